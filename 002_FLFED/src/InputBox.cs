@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+namespace AldaNix
+{
+    public delegate void InputBoxValidatingHandler(object sender, InputBoxValidatingArgs e);
+}

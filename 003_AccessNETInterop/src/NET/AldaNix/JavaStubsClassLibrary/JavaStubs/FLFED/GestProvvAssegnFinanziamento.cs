@@ -1,0 +1,104 @@
+using System;
+using PD_EDISAN;
+using AldaNix.JavaStub.Utils;
+using AldaNix.JavaStub.ServicesStub;
+
+namespace AldaNix.JavaStub.FLFED
+{
+    public class GestProvvAssegnFinanziamento
+    {
+        private short mErrNumber;
+        private string mErrDescription;
+        private Assegnazione mAssegnazione;
+
+        public GestProvvAssegnFinanziamento()
+        { }
+
+        public GestProvvAssegnFinanziamento(FLFEDGesAssegnazioni interopObject)
+        {
+            this.mErrNumber = ((_FLFEDGesAssegnazioni)interopObject).errNumber.value;
+            this.mErrDescription = ((_FLFEDGesAssegnazioni)interopObject).errDescription.value;
+            this.mAssegnazione = new Assegnazione(((_FLFEDGesAssegnazioni)interopObject).assegnazione as FLFEDAssegnazione);
+        }
+
+        public short ErrNumber
+        {
+            get { return mErrNumber; }
+            set { mErrNumber = value; }
+        }
+
+        public string ErrDescription
+        {
+            get { return mErrDescription; }
+            set { mErrDescription = value; }
+        }
+
+        public Assegnazione Assegnazione
+        {
+            get { return mAssegnazione; }
+            set { mAssegnazione = value; }
+        }
+
+        public static GestProvvAssegnFinanziamentoClsEntrataVB[] UnmarshalAssegnazioneEntrateArray(Array interopObjectArray)
+        {
+            try
+            {
+                if (interopObjectArray == null) return null;
+
+                GestProvvAssegnFinanziamentoClsEntrataVB[] clsEntrateVB = new GestProvvAssegnFinanziamentoClsEntrataVB[interopObjectArray.Length];
+                for (int i = 0; i < interopObjectArray.Length; i++)
+                {
+                    FLFEDClassEntrata numero = (FLFEDClassEntrata)interopObjectArray.GetValue(i);
+                    GestProvvAssegnFinanziamentoClsEntrataVB clsEntrateVB2 = new GestProvvAssegnFinanziamentoClsEntrataVB();
+                    clsEntrateVB2.Numero = ((_FLFEDClassEntrata)numero).numero.value;
+                    clsEntrateVB2.Descrizione = ((_FLFEDClassEntrata)numero).descrizione.value;
+                    clsEntrateVB2.TipoFondi = ((_FLFEDClassEntrata)numero).tipoFondi.value;
+                    clsEntrateVB.SetValue(clsEntrateVB2, i);
+                }
+                return clsEntrateVB;
+            }
+            catch (Exception ex)
+            {
+                string message = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
+                StubException lightEx = new StubException(message, ex);
+
+                throw lightEx;
+            }
+            finally
+            {
+                StubUtil.ReleaseUnmanagedResource(interopObjectArray);
+            }
+        }
+
+        public static GestProvvAssegnFinanziamentoClsSpesaVB[] UnmarshalAssegnazioneSpesaArray(Array interopObjectArray)
+        {
+            try
+            {
+                if (interopObjectArray == null) return null;
+
+                GestProvvAssegnFinanziamentoClsSpesaVB[] clsSpesaVB = new GestProvvAssegnFinanziamentoClsSpesaVB[interopObjectArray.Length];
+                for (int i = 0; i < interopObjectArray.Length; i++)
+                {
+                    FLFEDClassUscita numero = (FLFEDClassUscita)interopObjectArray.GetValue(i);
+                    GestProvvAssegnFinanziamentoClsSpesaVB clsSpesaVB2 = new GestProvvAssegnFinanziamentoClsSpesaVB();
+                    clsSpesaVB2.Numero = ((_FLFEDClassUscita)numero).numero.value;
+                    clsSpesaVB2.Descrizione = ((_FLFEDClassUscita)numero).descrizione.value;
+                    clsSpesaVB2.TipoFondi = ((_FLFEDClassUscita)numero).tipoFondi.value;
+                    clsSpesaVB.SetValue(clsSpesaVB2, i);
+                }
+                return clsSpesaVB;
+            }
+            catch (Exception ex)
+            {
+                string message = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
+                StubException lightEx = new StubException(message, ex);
+
+                throw lightEx;
+            }
+            finally
+            {
+                StubUtil.ReleaseUnmanagedResource(interopObjectArray);
+            }
+        }
+    }
+}
