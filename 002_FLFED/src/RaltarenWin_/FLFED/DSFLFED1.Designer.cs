@@ -151,29 +151,29 @@ namespace AldaNix.FLFED {
             
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aq != null)) {
-                    this.aq(this, new LiquidazioniRowChangeEvent(((LiquidazioniRow)(e.Row)), e.Action));
+                if ((this.LiquidazioniRowChanged != null)) {
+                    this.LiquidazioniRowChanged(this, new LiquidazioniRowChangeEvent(((LiquidazioniRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.at != null)) {
-                    this.at(this, new LiquidazioniRowChangeEvent(((LiquidazioniRow)(e.Row)), e.Action));
+                if ((this.LiquidazioniRowChanging != null)) {
+                    this.LiquidazioniRowChanging(this, new LiquidazioniRowChangeEvent(((LiquidazioniRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.au != null)) {
-                    this.au(this, new LiquidazioniRowChangeEvent(((LiquidazioniRow)(e.Row)), e.Action));
+                if ((this.LiquidazioniRowDeleted != null)) {
+                    this.LiquidazioniRowDeleted(this, new LiquidazioniRowChangeEvent(((LiquidazioniRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.av != null)) {
-                    this.av(this, new LiquidazioniRowChangeEvent(((LiquidazioniRow)(e.Row)), e.Action));
+                if ((this.LiquidazioniRowDeleting != null)) {
+                    this.LiquidazioniRowDeleting(this, new LiquidazioniRowChangeEvent(((LiquidazioniRow)(e.Row)), e.Action));
                 }
             }
             
