@@ -876,7 +876,7 @@ namespace AldaNix.FLFED {
                 base.Columns.Add(this.columnDescrStato);
                 this.columnAnnoProvv = new global::System.Data.DataColumn("AnnoProvv", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAnnoProvv);
-                this.columnNumProvv = new global::System.Data.DataColumn("NumProvv", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnNumProvv = new global::System.Data.DataColumn("NumProvv", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumProvv);
                 this.columnDescrProvv = new global::System.Data.DataColumn("DescrProvv", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescrProvv);
@@ -1055,10 +1055,10 @@ namespace AldaNix.FLFED {
                 }
             }
             
-            public int NumProvv {
+            public string NumProvv {
                 get {
                     try {
-                        return ((int)(this[this.tableAccertamenti.NumProvvColumn]));
+                        return ((string)(this[this.tableAccertamenti.NumProvvColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossibile ottenere un valore perché è DBNull.", e);
@@ -5388,7 +5388,7 @@ namespace AldaNix.FLFED {
             private void InitClass() {
                 this.columnAnnoEsercizio = new global::System.Data.DataColumn("AnnoEsercizio", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAnnoEsercizio);
-                this.columnNumMandato = new global::System.Data.DataColumn("NumMandato", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnNumMandato = new global::System.Data.DataColumn("NumMandato", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumMandato);
                 this.columnEsercizioMandato = new global::System.Data.DataColumn("EsercizioMandato", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEsercizioMandato);
@@ -5485,10 +5485,10 @@ namespace AldaNix.FLFED {
                 }
             }
             
-            public int NumMandato {
+            public decimal NumMandato {
                 get {
                     try {
-                        return ((int)(this[this.tableMandati.NumMandatoColumn]));
+                        return ((decimal)(this[this.tableMandati.NumMandatoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossibile ottenere un valore perché è DBNull.", e);
@@ -6141,9 +6141,9 @@ namespace AldaNix.FLFED {
             private void InitClass() {
                 this.columnAnnoEsercizio = new global::System.Data.DataColumn("AnnoEsercizio", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAnnoEsercizio);
-                this.columnNroReversale = new global::System.Data.DataColumn("NroReversale", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnNroReversale = new global::System.Data.DataColumn("NroReversale", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNroReversale);
-                this.columnCodBeneficiario = new global::System.Data.DataColumn("CodBeneficiario", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnCodBeneficiario = new global::System.Data.DataColumn("CodBeneficiario", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCodBeneficiario);
                 this.columnDescrBeneficiario = new global::System.Data.DataColumn("DescrBeneficiario", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescrBeneficiario);
@@ -6238,10 +6238,10 @@ namespace AldaNix.FLFED {
                 }
             }
             
-            public int NroReversale {
+            public decimal NroReversale {
                 get {
                     try {
-                        return ((int)(this[this.tableReversali.NroReversaleColumn]));
+                        return ((decimal)(this[this.tableReversali.NroReversaleColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossibile ottenere un valore perché è DBNull.", e);
@@ -6252,10 +6252,10 @@ namespace AldaNix.FLFED {
                 }
             }
             
-            public int CodBeneficiario {
+            public decimal CodBeneficiario {
                 get {
                     try {
-                        return ((int)(this[this.tableReversali.CodBeneficiarioColumn]));
+                        return ((decimal)(this[this.tableReversali.CodBeneficiarioColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossibile ottenere un valore perché è DBNull.", e);
