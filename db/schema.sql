@@ -342,3 +342,31 @@ CREATE TABLE edisan_t_interrogazioni (
   modello             varchar(260)               -- Excel template file name (PathReportTemplate + MODELLO)
 );
 
+
+-- ---------------------------------------------------------------------
+-- 7. Compatibilità con l'SQL Oracle delle form (sostituto OleDb in stubs/OleDb)
+--    Il sostituto si collega con search_path = public, pg_catalog: così gli
+--    operatori || qui sotto vincono su quelli di sistema (solo per le form).
+-- ---------------------------------------------------------------------
+CREATE VIEW dual AS SELECT 'X'::varchar(1) AS dummy;   -- "UNION SELECT ... FROM DUAL"
+
+-- NVL: anche con argomenti di tipo diverso (NVL(DESCRIZIONE, CODBEN), NVL(NPROV, 0)),
+-- che COALESCE rifiuta; la stringa vuota vale NULL, come in Oracle
+CREATE FUNCTION nvl(text, text) RETURNS text
+  LANGUAGE sql IMMUTABLE AS $$ SELECT coalesce(nullif($1, ''), $2) $$;
+CREATE FUNCTION nvl(numeric, numeric) RETURNS numeric
+  LANGUAGE sql IMMUTABLE AS $$ SELECT coalesce($1, $2) $$;
+CREATE FUNCTION nvl(text, numeric) RETURNS text
+  LANGUAGE sql IMMUTABLE AS $$ SELECT coalesce(nullif($1, ''), $2::text) $$;
+
+-- || come in Oracle: NULL vale '' ("2005/" || NULL = "2005/", non NULL) e un
+-- risultato vuoto è NULL (codici "NRO_CAPITOLO,EX_CAPITOLO" con EX_CAPITOLO nullo)
+CREATE FUNCTION ora_concat(text, text) RETURNS text
+  LANGUAGE sql STABLE AS $$ SELECT nullif(concat($1, $2), '') $$;
+CREATE FUNCTION ora_concat(anynonarray, text) RETURNS text
+  LANGUAGE sql STABLE AS $$ SELECT nullif(concat($1, $2), '') $$;
+CREATE FUNCTION ora_concat(text, anynonarray) RETURNS text
+  LANGUAGE sql STABLE AS $$ SELECT nullif(concat($1, $2), '') $$;
+CREATE OPERATOR || (LEFTARG = text, RIGHTARG = text, FUNCTION = ora_concat);
+CREATE OPERATOR || (LEFTARG = anynonarray, RIGHTARG = text, FUNCTION = ora_concat);
+CREATE OPERATOR || (LEFTARG = text, RIGHTARG = anynonarray, FUNCTION = ora_concat);
