@@ -34,5 +34,5 @@ INSERT INTO edisan_t_interrogazioni
    esercizio, anno_impegno, capitolo, azienda, intestazione, formato, modello)
 VALUES
   (1, 'IMPCAP', 'Impegni per capitolo di spesa', 'EDISAN_REP_IMPEGNI_CAPITOLO', 'S', 'N', 'N',
-   'S', 'N', 'S', 'N', 'Impegni per capitolo di spesa', 'XLS', 'ImpegniCapitolo.xls')
+   'S', 'N', 'S', 'N', 'Impegni per capitolo di spesa', 'XLS', 'Interrogazione.xlsx')
 ON CONFLICT (id_interrogazione) DO NOTHING;
