@@ -7,6 +7,7 @@ namespace AldaNix {
   using System.Windows.Forms;
   using System.Configuration;
   using C1.Win.C1FlexGrid;
+  using CSEnXPButton;
 
   using AldaNix.Utils;
   using AldaNix.Data;
