@@ -349,6 +349,7 @@ namespace DevExpress.XtraEditors
 		#region Campi
 		private object _editValue;
 		private Control _editore;
+		private bool _mostrando;
 		#endregion
 
 		protected override Size DefaultSize
@@ -379,7 +380,15 @@ namespace DevExpress.XtraEditors
 				if (object.Equals(value, _editValue))
 					return;
 				_editValue = value;
-				MostraValore();
+				_mostrando = true;
+				try
+				{
+					MostraValore();
+				}
+				finally
+				{
+					_mostrando = false;
+				}
 				OnEditValueChanged();
 			}
 		}
@@ -389,7 +398,7 @@ namespace DevExpress.XtraEditors
 		/// </summary>
 		internal void ImpostaValoreDaEditore(object valore)
 		{
-			if (object.Equals(valore, _editValue))
+			if (_mostrando || object.Equals(valore, _editValue))
 				return;
 			_editValue = valore;
 			OnEditValueChanged();
@@ -610,8 +619,10 @@ namespace DevExpress.XtraEditors
 		internal override void ApplicaProprieta()
 		{
 			ApplicaCarattere(Properties);
-			_lista.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard
+			ComboBoxStyle stile = Properties.TextEditStyle == TextEditStyles.Standard
 				? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+			if (_lista.DropDownStyle != stile)
+				_lista.DropDownStyle = stile;
 		}
 
 		private void Lista_SelectedIndexChanged(object sender, EventArgs e)
