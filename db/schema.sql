@@ -54,7 +54,8 @@ CREATE TABLE edisan_d_beneficiario (
 
 CREATE TABLE edisan_d_tipo_intervento (
   tipo_intervento varchar(10) PRIMARY KEY,    -- concatenated: TIPO_INTERVENTO || ' - ' || DESCRIZIONE
-  descrizione     varchar(1000)
+  descrizione     varchar(1000),
+  tipo_padre      varchar(10)                 -- servizi: tipo padre (elenco TIPOINTERVENTO, ricerca per tipo)
 );
 
 CREATE TABLE edisan_d_modalita_finanziament ( -- (sic: 30-char Oracle name)
@@ -64,7 +65,8 @@ CREATE TABLE edisan_d_modalita_finanziament ( -- (sic: 30-char Oracle name)
 
 CREATE TABLE edisan_d_classificazione_fin (   -- "filone"
   cod_classificazione_fin varchar(10) PRIMARY KEY,
-  descrizione             varchar(1000)
+  descrizione             varchar(1000),
+  tipofin                 varchar(1)          -- servizi: R regionale / S statale (elenchi TIPOLFINREG, TIPOLFINSTAT)
 );
 
 CREATE TABLE edisan_d_tipo_struttura (
@@ -80,6 +82,57 @@ CREATE TABLE edisan_d_macro_area_intervento (
 CREATE TABLE edisan_d_tipo_provvass (          -- tipo provvedimento di assegnazione
   codprov      varchar(10)   PRIMARY KEY,
   descrizione  varchar(1000)
+);
+
+-- Decodifiche lette solo dai servizi EDISAN (elenchi del file XML del sostituto PD_EDISAN)
+CREATE TABLE edisan_d_categoria (              -- categoria dell'intervento
+  cod_categoria  varchar(10) PRIMARY KEY,
+  descrizione    varchar(1000)
+);
+
+CREATE TABLE edisan_d_finalita (               -- finalità dell'intervento
+  cod_finalita   varchar(10) PRIMARY KEY,
+  descrizione    varchar(1000)
+);
+
+CREATE TABLE edisan_d_qualifica (              -- qualifica dell'intervento (00003 in corso d'opera, 00004 elenco annuale)
+  cod_qualifica  varchar(10) PRIMARY KEY,
+  descrizione    varchar(1000)
+);
+
+CREATE TABLE edisan_d_stato_progetto (         -- stato della progettazione
+  stato_progettazione varchar(10) PRIMARY KEY,
+  descrizione         varchar(1000)
+);
+
+CREATE TABLE edisan_d_classe_attrezz (         -- classe CIVAB delle attrezzature
+  cod_classe_civab varchar(10) PRIMARY KEY,
+  descrizione      varchar(1000)
+);
+
+CREATE TABLE edisan_d_altra_modalita_fin (     -- altra modalità di finanziamento
+  tipo_fin_altro varchar(10) PRIMARY KEY,
+  descrizione    varchar(1000)
+);
+
+CREATE TABLE edisan_d_stati_assegnazione (     -- stato del provvedimento di assegnazione
+  stato        varchar(10)   PRIMARY KEY,
+  descrizione  varchar(1000)
+);
+
+CREATE TABLE edisan_d_piano_triennale (        -- piani triennali (elenco PIANIT)
+  id_piano     numeric(6,0)  PRIMARY KEY,
+  descrizione  varchar(1000),
+  anno_da      numeric(4,0)  NOT NULL,
+  anno_a       numeric(4,0)  NOT NULL
+);
+
+CREATE TABLE edisan_d_qsa (                    -- quadranti (Q), sub-aree (S) e aziende sanitarie (A)
+  tipo         varchar(1)    NOT NULL,
+  codice       varchar(6)    NOT NULL,         -- azienda: regione (3) + ASL (3), come EDISAN_T_INTERVENTO.CODAZIENDA
+  codice_padre varchar(6),                     -- azienda -> sub-area -> quadrante
+  descrizione  varchar(1000),
+  PRIMARY KEY (tipo, codice)
 );
 
 -- ---------------------------------------------------------------------
@@ -267,7 +320,38 @@ CREATE TABLE edisan_t_intervento (
   tipo_intervento     varchar(10),               -- -> edisan_d_tipo_intervento
   importo_intervento  numeric(16,2),             -- typed double
   cod_tipo_struttura  varchar(10),               -- -> edisan_d_tipo_struttura (inner join)
-  cod_macroarea       varchar(10)                -- -> edisan_d_macro_area_intervento (inner join)
+  cod_macroarea       varchar(10),               -- -> edisan_d_macro_area_intervento (inner join)
+  -- colonne dei servizi EDISAN (EDISANIntervento)
+  cod_regione         varchar(3),
+  cod_hsp11           varchar(10),               -- struttura: codice FIM
+  cod_bis             varchar(10),               -- struttura: sub-codice
+  cod_finalita        varchar(10),
+  cod_qualifica       varchar(10),
+  cod_categoria       varchar(10),
+  cod_classe_civab    varchar(10),
+  stato_progettazione varchar(10),
+  cup                 varchar(30),
+  id_attappreg        varchar(30),
+  impatto             varchar(1),                -- impatto su costi/ricavi: '0' no, '1' sì
+  perc_avanzamento    numeric(3,0),
+  cognome_resp        varchar(100),
+  nome_resp           varchar(100),
+  pervenuto_data      date,
+  num_protocollo      numeric(10,0),
+  num_delibera        numeric(10,0),
+  data_delibera       date,
+  num_determina       numeric(10,0),
+  data_determina      date,
+  data_inizio_lavori  date,
+  data_fine_lavori    date,
+  anno_elenco_annuale numeric(4,0),
+  anno_in_corso_dopera numeric(4,0),
+  anno_priorita       numeric(4,0),              -- anno e numero di priorità: unici per azienda
+  num_priorita        numeric(4,0),
+  cod_utente_ins      varchar(16),
+  cod_utente_upd      varchar(16),
+  data_ins            timestamp(0),
+  data_upd            timestamp(0)
 );
 
 CREATE TABLE edisan_t_assegnazioni (           -- provvedimenti di assegnazione
@@ -279,7 +363,13 @@ CREATE TABLE edisan_t_assegnazioni (           -- provvedimenti di assegnazione
   cod_classificazione_fin  varchar(10),               -- -> edisan_d_classificazione_fin
   codprov                  varchar(10),               -- -> edisan_d_tipo_provvass
   tipofin                  varchar(1),
-  id_livello               numeric(2,0)               -- "ID_LIVELLO = 2"
+  id_livello               numeric(2,0),              -- "ID_LIVELLO = 2"; servizi: la tipologia
+  -- colonne dei servizi EDISAN (FLFEDAssegnazione)
+  id_padre                 numeric(6,0),              -- provvedimento padre
+  importo_assegnato        numeric(16,2) NOT NULL DEFAULT 0,
+  ente_provenienza         varchar(200),
+  note                     varchar(2000),
+  stato                    varchar(10)                -- -> edisan_d_stati_assegnazione
 );
 
 CREATE TABLE edisan_t_finanziamento (
@@ -293,7 +383,13 @@ CREATE TABLE edisan_t_finanziamento (
   tot_liquidato       numeric(16,2) NOT NULL DEFAULT 0,
   tot_pagato          numeric(16,2) NOT NULL DEFAULT 0,
   economia_progetto   numeric(16,2) NOT NULL DEFAULT 0,
-  economia_bilancio   numeric(16,2) NOT NULL DEFAULT 0
+  economia_bilancio   numeric(16,2) NOT NULL DEFAULT 0,
+  -- colonne dei servizi EDISAN (EDISANFinanziamento)
+  tipo_fin_altro      varchar(10),               -- -> edisan_d_altra_modalita_fin
+  codice_classif      varchar(10),               -- -> edisan_d_classificazione_fin
+  codice_fin          varchar(30),
+  note                varchar(2000),
+  cod_utente          varchar(16)
 );
 
 CREATE TABLE edisan_r_impegni_interventi (     -- written by CollegaImpegno (DELETE + INSERT)
@@ -320,6 +416,63 @@ CREATE TABLE edisan_r_liquid_interventi (
   -- the INSERT is done by CollegaLiquidazione, which is NOT in the repository:
   -- further columns (e.g. id_intervento, like edisan_r_impegni_interventi) may exist.
   PRIMARY KEY (id_finanziamento, anno_esercizio, nro_liq)   -- evident: cmdDelLiquid key
+);
+
+-- Tabelle lette e scritte solo dai servizi EDISAN (sostituto PD_EDISAN)
+CREATE TABLE edisan_t_strutture (               -- strutture sanitarie delle aziende
+  id_struttura   numeric(6,0) PRIMARY KEY,
+  asl            varchar(6)   NOT NULL,         -- = EDISAN_T_INTERVENTO.CODAZIENDA
+  cod_fim        varchar(10),                   -- = EDISAN_T_INTERVENTO.COD_HSP11
+  sub_cod        varchar(10),                   -- = EDISAN_T_INTERVENTO.COD_BIS
+  priv_pubb      varchar(1),
+  denominazione  varchar(1000),
+  indirizzo      varchar(1000),
+  data_att       date,
+  data_chi       date
+);
+
+CREATE TABLE edisan_r_intervento_piano (        -- piani triennali dell'intervento
+  id_intervento  numeric(6,0) NOT NULL,
+  id_piano       numeric(6,0) NOT NULL,
+  PRIMARY KEY (id_intervento, id_piano)
+);
+
+CREATE TABLE edisan_t_avanzamento_spesa (       -- previsione di spesa per anno dell'intervento
+  id_avanzamento_spesa numeric(8,0) PRIMARY KEY,
+  id_intervento        numeric(6,0) NOT NULL,
+  anno_erogazione      numeric(4,0),
+  importo_preventivo   numeric(16,2),
+  importo_effettivo    numeric(16,2)
+);
+
+CREATE TABLE edisan_t_avanzamento_lavori (      -- avanzamento dei lavori dell'intervento
+  id_avanzamento  numeric(8,0) PRIMARY KEY,
+  id_intervento   numeric(6,0) NOT NULL,
+  id_att_ass_reg  varchar(30),                  -- atto di approvazione regionale
+  id_att_liq      varchar(30),                  -- atto di liquidazione
+  perc_avanz      numeric(5,2),
+  note            varchar(2000),
+  cod_utente      varchar(16)
+);
+
+CREATE TABLE edisan_t_atti_approvazione (       -- atti di approvazione (elenco ATTIAPPREG)
+  id_approvazione numeric(6,0) PRIMARY KEY,
+  estremi         varchar(100),
+  descrizione     varchar(1000),
+  tipofin         varchar(1)                    -- R regionale / S statale
+);
+
+CREATE TABLE edisan_r_finanziamento_approvazione (
+  id_finanziamento numeric(6,0) NOT NULL,
+  id_approvazione  numeric(6,0) NOT NULL,
+  PRIMARY KEY (id_finanziamento, id_approvazione)
+);
+
+CREATE TABLE edisan_r_assegnazione_capitoli (   -- capitoli di entrata (E) e di spesa (U) del provvedimento
+  id_assegnazione numeric(6,0) NOT NULL,
+  tipo_capitolo   varchar(1)   NOT NULL,
+  nro_capitolo    numeric(6,0) NOT NULL,
+  PRIMARY KEY (id_assegnazione, tipo_capitolo, nro_capitolo)
 );
 
 -- ---------------------------------------------------------------------

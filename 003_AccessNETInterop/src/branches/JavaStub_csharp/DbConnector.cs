@@ -239,6 +239,48 @@ namespace AldaNix.JavaStub.ServicesStub
 
 			return arr;
 		}
+
+		private Array FinanziamentiToArray( Finanziamento[] lista )
+		{
+			int i = 0;
+			Array arr = new EDISANFinanziamentoClass[ lista.Length ];
+
+			foreach( Finanziamento item in lista )
+			{
+				EDISANFinanziamento fin = new EDISANFinanziamentoClass();
+				fin.idFinanziamento		= StubUtil.ToWLong( item.IdFinanziamento );
+				fin.idIntervento		= StubUtil.ToWLong( item.IdIntervento );
+				fin.tipoFinanziamento	= StubUtil.ToWString( item.TipoFinanziamento );
+				fin.tipoFinAltro		= StubUtil.ToWString( item.TipoFinAltro );
+				fin.importoFinanziato	= StubUtil.ToWDouble( item.ImportoFinanziato );
+				fin.note				= StubUtil.ToWString( item.Note );
+				fin.codUtente			= StubUtil.ToWString( item.CodUtente );
+				fin.stato				= StubUtil.ToWString( item.Stato );
+				fin.idAssegnazione		= StubUtil.ToWLong( item.IdAssegnazione );
+				if( item.Assegnazione != null )
+					fin.assegnazione	= item.Assegnazione.GetStubType();
+				if( item.AttiApprovazione != null )
+				{
+					Array atti = new EDISANAttoApprovazioneClass[ item.AttiApprovazione.Length ];
+					for( int j=0; j<atti.Length; j++ )
+						atti.SetValue( item.AttiApprovazione[j].GetStubType(), j );
+					fin.attiApprovazione = atti;
+				}
+				fin.statoFinanziamento	= StubUtil.ToWString( item.StatoFinanziamento );
+				fin.totImpegnato		= StubUtil.ToWDouble( item.TotImpegnato );
+				fin.totLiquidato		= StubUtil.ToWDouble( item.TotLiquidato );
+				fin.totPagato			= StubUtil.ToWDouble( item.TotPagato );
+				fin.economiaProgetto	= StubUtil.ToWDouble( item.EconomiaProgetto );
+				fin.economiaBilancio	= StubUtil.ToWDouble( item.EconomiaBilancio );
+				fin.codiceFin			= StubUtil.ToWString( item.CodiceFin );
+				fin.codiceClassif		= StubUtil.ToWString( item.CodiceClassif );
+				fin.descrClassif		= StubUtil.ToWString( item.DescrClassif );
+
+				arr.SetValue( fin, i++ );
+			}
+
+			return arr;
+		}
 		#endregion
 
 		#region trasforma InterventiDettaglio
@@ -705,9 +747,9 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != "0" )
 				throw new StubException( results.errDescription.value, results.errNumber.value );
 
-			Intervento intervento = new Intervento( results.intervento, results.elencoPT, results.avanzamentoSpesa );
+			Intervento interventoLetto = new Intervento( results.intervento, results.elencoPT, results.avanzamentoSpesa );
 
-			return intervento;
+			return interventoLetto;
 		}
 
 		public Boolean AnnoPrioritaNumeroDisponibile( int anno, int numero, string codRegione, string codAsl )
@@ -1033,7 +1075,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_elencoAssegnazioneInterventi() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ProvvedimentoInterventi[] lista = ElencoProvvInterv(results.provvedimenti);
@@ -1059,7 +1101,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoImpegniLiq() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
@@ -1086,7 +1128,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoImpegniLiq() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
@@ -1113,7 +1155,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoImpegniLiq() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
@@ -1139,7 +1181,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoImpegniLiq() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoMandatiPagVB[] lista = ElencoMandatiFromArray(results.clsMandatiPag);
@@ -1164,7 +1206,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoMandatiIdFinanziamento() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoMandatiPagVB[] lista = ElencoMandatiFromArray(results.clsMandatiPag);
@@ -1189,7 +1231,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoInterventiFinanziamento() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 
@@ -1215,7 +1257,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoInterventiLiq() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoInterventiLiqVB[] lista = ElencoIntLiqFromArray(results.clsInterventoLiq);
@@ -1241,7 +1283,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoLiqXImpegno() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoLiquidazioniVB[] lista = ElencoLiqFromArray(results.clsLiquidazione);
@@ -1267,7 +1309,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoLiqXNumero() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoLiquidazioniVB[] lista = ElencoLiqFromArray(results.clsLiquidazione);
@@ -1293,7 +1335,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoLiqXImpegno() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoLiquidazioniVB[] lista = ElencoLiqFromArray(results.clsLiquidazione);
@@ -1317,7 +1359,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoLiquidazioniIdFinanziamento() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoLiquidazioniVB[] lista = ElencoLiqFromArray(results.clsLiquidazione);
@@ -1341,7 +1383,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoImpegniInt() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
@@ -1365,7 +1407,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoImpegniInt() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
@@ -1390,7 +1432,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoImpegniInt() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
@@ -1416,7 +1458,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoImpegniCapSpesa() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
@@ -1443,7 +1485,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_DettaglioImpegni() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			DettaglioImpegniVB[] lista = DettImpFromArray(results.ClsDettaglioImpegniArray);
@@ -1468,7 +1510,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_DettaglioLiquidazione() ha restituito un valore null.");
 
-			if(results.errNumber.value.Equals(0))
+			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			DettaglioLiquidazioneVB[] lista = DettLiqFromArray(results.clsLiquidazione);
@@ -1496,7 +1538,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results == null )
 				throw new StubException( "L'esecuzione del metodo EDISANInterface_ElencoProvvAssegnFin(" + tipoFondi + ", " + classFinaziamento + ") ha restituito un valore null."  );
 
-			if( results.errNumber.value.Equals( 0 ) )
+			if( !results.errNumber.value.Equals( 0 ) )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			Assegnazione[] lista = (Assegnazione[])StubUtil.UnmarshalComArray( results.assegnazioni, typeof( Assegnazione ) );
@@ -1524,7 +1566,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results == null )
 				throw new StubException( "L'esecuzione del metodo EDISANInterface_ElencoProvvAssegnFin(" + codTabella + ", " + tipoFondi + ", " + classFinaziamento + ") ha restituito un valore null."  );
 
-			if( results.errNumber.value.Equals( 0 ) )
+			if( !results.errNumber.value.Equals( 0 ) )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			ElencoVociCapitoliProvvedimentiAssegnazioni[] lista = ElencoCapAssFromArray( results.Elementi );
@@ -1954,7 +1996,7 @@ namespace AldaNix.JavaStub.ServicesStub
 
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoInterventiApprovati() ha restituito un valore null.");
-			if( results.errNumber.value.Equals(0) )
+			if( !results.errNumber.value.Equals(0) )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 			ElencoInterventiApprovatiVB[] lista = ElencoIntApprFromArray(results.clsInterventoApp);
 
@@ -2011,7 +2053,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results == null)
 				throw new StubException("L'esecuzione del metodo EDISANInterface_gestioneCapitoli() ha restituito un valore null.");
 
-			if( results.errNumber.value.Equals(0) )
+			if( !results.errNumber.value.Equals(0) )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 			RisElencoVociCapitoliProvvedimentiAssegnazioni capAss = new RisElencoVociCapitoliProvvedimentiAssegnazioni( results );

@@ -48,7 +48,7 @@ namespace AldaNix.JavaStub.ServicesStub
     {
       try
       {
-        if(mEdisan != null)
+        if(mEdisan != null && Marshal.IsComObject(mEdisan))
           Marshal.ReleaseComObject(mEdisan);
       }
       finally

@@ -225,7 +225,8 @@ namespace AldaNix.JavaStub.Utils
 			{
 				for (int i=0; i < comArray.Length; i++) 
 				{
-					Marshal.ReleaseComObject(comArray.GetValue(i));
+					if (Marshal.IsComObject(comArray.GetValue(i)))
+						Marshal.ReleaseComObject(comArray.GetValue(i));
 				}
 
 				comArray = null;
@@ -237,7 +238,7 @@ namespace AldaNix.JavaStub.Utils
 		/// <param name="comObject"></param>
 		public static void ReleaseUnmanagedResource(Object comObject)
 		{ 
-			if (comObject != null)
+			if (comObject != null && Marshal.IsComObject(comObject))
 				Marshal.ReleaseComObject(comObject);
 		}
 	}
