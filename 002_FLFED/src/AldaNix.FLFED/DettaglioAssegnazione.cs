@@ -420,7 +420,7 @@ namespace AldaNix.FLFED
             this.gbxProvvedimento.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
             this.gbxProvvedimento.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
             this.gbxProvvedimento.LabelProp.Immagine = null;
-            this.gbxProvvedimento.LabelProp.Tipo = CustomControls.LabelType.MediaLabel;
+            this.gbxProvvedimento.LabelProp.Tipo = CustomControls.LabelType.Nessuna;
             this.gbxProvvedimento.Location = new System.Drawing.Point(0, 0);
             this.gbxProvvedimento.Name = "gbxProvvedimento";
             this.gbxProvvedimento.Size = new System.Drawing.Size(692, 141);

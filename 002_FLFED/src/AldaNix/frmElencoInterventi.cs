@@ -1670,7 +1670,7 @@ namespace AldaNix {
     }
 
     private void CurrentDataLoader_LoadDataComplete(object sender, LoadDataCompleteEventArgs e) {
-      if(e.State == LoadDataCompleteEventArgs.ExitStatus.Success) {
+      if(e.State == LoadDataStatusEnum.Succesfully) {
         if(Utility.CurrentDataLoader.IsAllDataLoaded) {
           this.initData();
           this.enableUI(true);

@@ -98,12 +98,12 @@ namespace AldaNix
 
 			if (Utility.CurrentDataLoader.IsDataLoaded)
 			{
-				this.setStatusMessage("Pronto.", InfoBarIconEnum.Remove);
+				this.setStatusMessage("Pronto.", InfoBarIconEnum.Information);
 				this.setStatusMessage(AppIconsEnum.Connected);
 			}
 			else
 			{
-				this.setStatusMessage("Caricamento dati...", InfoBarIconEnum.Remove);
+				this.setStatusMessage("Caricamento dati...", InfoBarIconEnum.Information);
 				this.setStatusMessage(AppIconsEnum.Disconnected);
 			}
 
@@ -125,17 +125,17 @@ namespace AldaNix
 				switch (e.DataType)
 				{
 					case LoadDataTypeEnum.CommonData:
-						this.setStatusMessage("Caricamento dati comuni...completato.", InfoBarIconEnum.Remove);
+						this.setStatusMessage("Caricamento dati comuni...completato.", InfoBarIconEnum.Information);
 						break;
 					case LoadDataTypeEnum.UserData:
-						this.setStatusMessage("Caricamento dati utente...completato.", InfoBarIconEnum.Remove);
+						this.setStatusMessage("Caricamento dati utente...completato.", InfoBarIconEnum.Information);
 						break;
 					case LoadDataTypeEnum.SecondaryData:
-						this.setStatusMessage("Caricamento dati secondari...completato.", InfoBarIconEnum.Remove);
+						this.setStatusMessage("Caricamento dati secondari...completato.", InfoBarIconEnum.Information);
 						break;
 					case LoadDataTypeEnum.Undefined:
 					default:
-						this.setStatusMessage("Caricamento dati...completato.", InfoBarIconEnum.Remove);
+						this.setStatusMessage("Caricamento dati...completato.", InfoBarIconEnum.Information);
 						break;
 				}
 
@@ -143,7 +143,7 @@ namespace AldaNix
 				if ((Utility.CurrentDataLoader.IsDataLoaded) && (Utility.CurrentDataLoader.IsSecondaryDataLoaded))
 				{
 					this.setStatusMessage(AppIconsEnum.Connected);
-					this.setStatusMessage("Pronto.", InfoBarIconEnum.Remove);
+					this.setStatusMessage("Pronto.", InfoBarIconEnum.Information);
 				}
 			}
 			else if (e.State == LoadDataStatusEnum.Unsuccesfully)
@@ -351,7 +351,7 @@ namespace AldaNix
 			// mostriamo la versione nel titolo
 			string sVersion = ConfigurationSettings.AppSettings["version"];
 			this.Text += String.Format("  -  v. {0}", sVersion);
-			this.setStatusMessage("Updater inizializzato correttamente", InfoBarIconEnum.Remove);
+			this.setStatusMessage("Updater inizializzato correttamente", InfoBarIconEnum.Information);
 		}
 
 		private void frmMain_Closed(object sender, EventArgs e)
@@ -400,11 +400,11 @@ namespace AldaNix
 			if (DialogResult.No == answer)
 			{
 				_updater.StopUpdater((string)e.ApplicationName);
-				this.setStatusMessage("Updater: Aggiornamento interrotto.", InfoBarIconEnum.Remove);
+				this.setStatusMessage("Updater: Aggiornamento interrotto.", InfoBarIconEnum.Information);
 			}
 			else
 			{
-				this.setStatusMessage("Updater: Aggiornamento in corso.", InfoBarIconEnum.Remove);
+				this.setStatusMessage("Updater: Aggiornamento in corso.", InfoBarIconEnum.Information);
 			}
 		}
 
@@ -416,8 +416,8 @@ namespace AldaNix
 
 		private void OnUpdaterDownloadCompletedHandler(object sender, UpdaterActionEventArgs e)
 		{
-			this.setStatusMessage("Download completato.", InfoBarIconEnum.Remove);
-			this.setStatusMessage("Pronto.", InfoBarIconEnum.Remove);
+			this.setStatusMessage("Download completato.", InfoBarIconEnum.Information);
+			this.setStatusMessage("Pronto.", InfoBarIconEnum.Information);
 		}
 
 		private void OnUpdaterDownloadCompleted(object sender, UpdaterActionEventArgs e)

@@ -408,7 +408,7 @@ namespace AldaNix.FLFED
 			this.TabPageImpegni = new DevExpress.XtraTab.XtraTabPage();
 			this.panelGridImpegni = new System.Windows.Forms.Panel();
 			this.gridImpegni = new DevExpress.XtraGrid.GridControl();
-			this.dsFLFED = new AldaNix.DSFLFED();
+			this.dsFLFED = new AldaNix.FLFED.DSFLFED();
 			this.gridViewImpegni = new DevExpress.XtraGrid.Views.Grid.GridView();
 			this.colEsercizio1 = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.colAnnoImpegno1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -1712,7 +1712,7 @@ namespace AldaNix.FLFED
 			this.gbxCapitolo.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
 			this.gbxCapitolo.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
 			this.gbxCapitolo.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label.gif"+"";
-			this.gbxCapitolo.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Text;
+			this.gbxCapitolo.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
 			this.gbxCapitolo.Location = new System.Drawing.Point(0, 0);
 			this.gbxCapitolo.Name = "gbxCapitolo";
 			this.gbxCapitolo.Size = new System.Drawing.Size(710, 193);

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using AldaNix.Data;
 using AldaNix.Utils;
-using AldaNix.Exceptions;
 using AldaNix.JavaStub.ServicesStub;
 using ServicesStubList = AldaNix.JavaStub.ServicesStub.ServicesStubList;
 
@@ -369,7 +368,7 @@ namespace AldaNix.FLFED
 			this.gbxElenco.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
 			this.gbxElenco.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_labe" +
 				"l.gif";
-			this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.SFONDO_IMMAGINE;
+			this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
 			this.gbxElenco.Location = new System.Drawing.Point(0, 0);
 			this.gbxElenco.Name = "gbxElenco";
 			this.gbxElenco.Size = new System.Drawing.Size(662, 255);
@@ -775,7 +774,7 @@ namespace AldaNix.FLFED
 			this.gbxFiltri.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
 			this.gbxFiltri.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_labe" +
 				"l.gif";
-			this.gbxFiltri.LabelProp.Tipo = AldaNix.CustomControls.LabelType.SFONDO_IMMAGINE;
+			this.gbxFiltri.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
 			this.gbxFiltri.Location = new System.Drawing.Point(0, 0);
 			this.gbxFiltri.Name = "gbxFiltri";
 			this.gbxFiltri.Size = new System.Drawing.Size(662, 97);

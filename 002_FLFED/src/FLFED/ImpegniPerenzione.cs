@@ -10,7 +10,6 @@ using System.Data.OleDb;
 using System.Configuration;
 
 
-using ExcelHelper;
 using AldaNix.Utils;
 
 namespace AldaNix.FLFED
@@ -277,7 +276,7 @@ namespace AldaNix.FLFED
             this.gbxElenco.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
             this.gbxElenco.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label" +
                 ".gif";
-            this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Normal;
+            this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
             this.gbxElenco.Location = new System.Drawing.Point(0, 0);
             this.gbxElenco.Name = "gbxElenco";
             this.gbxElenco.Size = new System.Drawing.Size(656, 273);
@@ -703,7 +702,7 @@ namespace AldaNix.FLFED
             this.gbxFiltri.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
             this.gbxFiltri.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label" +
                 ".gif";
-            this.gbxFiltri.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Normal;
+            this.gbxFiltri.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
             this.gbxFiltri.Location = new System.Drawing.Point(0, 0);
             this.gbxFiltri.Name = "gbxFiltri";
             this.gbxFiltri.Size = new System.Drawing.Size(656, 73);

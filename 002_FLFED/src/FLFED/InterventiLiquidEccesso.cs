@@ -349,7 +349,7 @@ namespace AldaNix.FLFED {
             this.gbxElenco.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
             this.gbxElenco.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label" +
                 ".gif";
-            this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.None;
+            this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Nessuna;
             this.gbxElenco.Location = new System.Drawing.Point(0, 0);
             this.gbxElenco.Name = "gbxElenco";
             this.gbxElenco.Size = new System.Drawing.Size(656, 273);
@@ -770,7 +770,7 @@ namespace AldaNix.FLFED {
             this.gbxFiltri.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
             this.gbxFiltri.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label" +
                 ".gif";
-            this.gbxFiltri.LabelProp.Tipo = AldaNix.CustomControls.LabelType.None;
+            this.gbxFiltri.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Nessuna;
             this.gbxFiltri.Location = new System.Drawing.Point(0, 0);
             this.gbxFiltri.Name = "gbxFiltri";
             this.gbxFiltri.Size = new System.Drawing.Size(656, 73);

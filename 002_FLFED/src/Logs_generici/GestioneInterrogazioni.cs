@@ -8,13 +8,8 @@ using System.Data.OleDb;
 using AldaNix.Utils;
 using Microsoft.ApplicationBlocks.ExceptionManagement;
 using AldaNix.ExcelUtility;
-using AldaNix.Forms;
 using AldaNix.Data;
-using AldaNix.FormsAddOn;
-using AldaNix.JavaStub.ServicesStub.ServicesStubList;
-using AldaNix.JavaStub.ServicesStub.ServicesStubList.BENEF;
-using AldaNix.JavaStub.ServicesStub.ServicesStubPermissions.BASE;
-using AldaNix.FormsAddOn.FilterEngine;
+using static AldaNix.JavaStub.ServicesStub.ServicesStubList;
 using System.Data.OracleClient;
 
 namespace AldaNix.FLFED

@@ -6,7 +6,8 @@ using System.Windows.Forms;
 using AldaNix.Data;
 using AldaNix.Utils;
 using AldaNix.JavaStub.FLFED;
-using AldaNix.JavaStub.ServicesStub.ServicesStubList;
+using AldaNix.JavaStub.ServicesStub;
+using static AldaNix.JavaStub.ServicesStub.ServicesStubList;
 using System.Globalization;
 
 namespace AldaNix.FLFED

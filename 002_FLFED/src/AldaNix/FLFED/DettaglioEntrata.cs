@@ -1247,7 +1247,7 @@ namespace AldaNix.FLFED
             this.gbxCapitolo.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
             this.gbxCapitolo.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
             this.gbxCapitolo.LabelProp.Immagine = @"C:\Progetti\Sanita\AldaNix\AldaNix\icons\Buttons\sfondo_label.gif";
-            this.gbxCapitolo.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Image;
+            this.gbxCapitolo.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
             this.gbxCapitolo.Location = new System.Drawing.Point(0, 0);
             this.gbxCapitolo.Name = "gbxCapitolo";
             this.gbxCapitolo.Size = new System.Drawing.Size(710, 193);

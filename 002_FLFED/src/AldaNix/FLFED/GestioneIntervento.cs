@@ -10,7 +10,6 @@ using AldaNix.JavaStub;
 using AldaNix.JavaStub.Interventi;
 using AldaNix.JavaStub.ServicesStub;
 using AldaNix.Utils;
-using AldaNix.Root.Utils;
 using AldaNix.Data;
 using AldaNix.FLFED;
 using AldaNix.JavaStub.Utils;
@@ -1510,7 +1509,7 @@ namespace AldaNix.FLFED
         }
         void CurrentDataLoader_LoadDataComplete(object sender, AldaNix.Data.LoadDataCompleteEventArgs e)
         {
-            if (e.State == AldaNix.Data.LoadDataEventState.COMPLETED)
+            if (e.State == AldaNix.Data.LoadDataStatusEnum.Succesfully)
             {
                 if (Utility.CurrentDataLoader.IsAllDataLoaded)
                 {

@@ -1681,7 +1681,7 @@ namespace AldaNix
 			this.gbxDettaglioFinanz.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
 			this.gbxDettaglioFinanz.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
 			this.gbxDettaglioFinanz.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label.gif";
-			this.gbxDettaglioFinanz.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Classe;
+			this.gbxDettaglioFinanz.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
 			this.gbxDettaglioFinanz.Location = new System.Drawing.Point(0, 0);
 			this.gbxDettaglioFinanz.Name = "gbxDettaglioFinanz";
 			this.gbxDettaglioFinanz.Size = new System.Drawing.Size(674, 193);
@@ -1919,7 +1919,7 @@ namespace AldaNix
 			this.gbxRiepilogoFinanz.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
 			this.gbxRiepilogoFinanz.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
 			this.gbxRiepilogoFinanz.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label.gif";
-			this.gbxRiepilogoFinanz.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Classe;
+			this.gbxRiepilogoFinanz.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
 			this.gbxRiepilogoFinanz.Location = new System.Drawing.Point(0, 0);
 			this.gbxRiepilogoFinanz.Name = "gbxRiepilogoFinanz";
 			this.gbxRiepilogoFinanz.Size = new System.Drawing.Size(674, 218);

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using AldaNix.DataLayers;
 using AldaNix.Utils;
 
 using DevExpress.XtraEditors.Repository;

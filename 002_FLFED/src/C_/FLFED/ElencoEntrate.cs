@@ -318,7 +318,7 @@ namespace AldaNix.FLFED
 			this.gbxElenco.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
 			this.gbxElenco.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
 			this.gbxElenco.LabelProp.Immagine = @"C:\Progetti\Sanita\AldaNix\AldaNix\icons\Buttons\sfondo_label.gif";
-			this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.ImageLabel;
+			this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
 			this.gbxElenco.Location = new System.Drawing.Point(0, 0);
 			this.gbxElenco.Name = "gbxElenco";
 			this.gbxElenco.Size = new System.Drawing.Size(662, 255);
@@ -696,7 +696,7 @@ namespace AldaNix.FLFED
 			this.gbxFiltri.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
 			this.gbxFiltri.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
 			this.gbxFiltri.LabelProp.Immagine = @"C:\Progetti\Sanita\AldaNix\AldaNix\icons\Buttons\sfondo_label.gif";
-			this.gbxFiltri.LabelProp.Tipo = AldaNix.CustomControls.LabelType.ImageLabel;
+			this.gbxFiltri.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
 			this.gbxFiltri.Location = new System.Drawing.Point(0, 0);
 			this.gbxFiltri.Name = "gbxFiltri";
 			this.gbxFiltri.Size = new System.Drawing.Size(662, 97);

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using C1.Win.C1Input;
 using Microsoft.Win32;
 using AldaNix.CustomControls;
-using AldaNix.CommonsFunctions;
 using AldaNix.JavaStub.FLFED;
 
 

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 
-using AldaNix.Data.DataAccessLayer;
 using AldaNix.Data;
 using AldaNix.Utils;
 using AldaNix.JavaStub.FLFED;

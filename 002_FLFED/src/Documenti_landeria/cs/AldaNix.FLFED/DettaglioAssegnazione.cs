@@ -12,7 +12,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList.Nodes.Operations;
 
-using CustomControls;
 using DevExpress.XtraEditors.Controls;
 
 

@@ -287,7 +287,7 @@ namespace AldaNix
 			this.gbxElenco.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
 			this.gbxElenco.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
 			this.gbxElenco.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label.gif";
-			this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Exported;
+			this.gbxElenco.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
 			this.gbxElenco.Location = new System.Drawing.Point(0, 0);
 			this.gbxElenco.Name = "gbxElenco";
 			this.gbxElenco.Size = new System.Drawing.Size(592, 384);

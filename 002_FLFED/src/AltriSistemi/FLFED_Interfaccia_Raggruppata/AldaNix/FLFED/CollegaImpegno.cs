@@ -13,14 +13,9 @@ using Microsoft.ApplicationBlocks.ExceptionManagement;
 using System.Configuration;
 using AldaNix.CustomControls;
 
-using AldaNix.classiDAO;
-using AldaNix.riclassificazione;
 using System.Collections.Generic;
 using System.Drawing.Printing;
-using AldaNix.Reports;
 
-using AldaNix.FLFED.XMLValidator;
-using AldaNix.FLFED.XMLSerializer;
 using System.Xml.Serialization;
 #endregion
 
@@ -868,7 +863,7 @@ namespace AldaNix.FLFED
             this.gbxImpegnoSel.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
             this.gbxImpegnoSel.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
             this.gbxImpegnoSel.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label.gif";
-            this.gbxImpegnoSel.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Intera;
+            this.gbxImpegnoSel.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
             this.gbxImpegnoSel.Location = new System.Drawing.Point(0, 0);
             this.gbxImpegnoSel.Name = "gbxImpegnoSel";
             this.gbxImpegnoSel.Size = new System.Drawing.Size(722, 283);
@@ -1428,7 +1423,7 @@ namespace AldaNix.FLFED
             this.gbxElencoImpegni.LabelProp.ColoreSfondo = System.Drawing.Color.Empty;
             this.gbxElencoImpegni.LabelProp.ColoreTesto = System.Drawing.Color.Empty;
             this.gbxElencoImpegni.LabelProp.Immagine = "C:\\Progetti\\Sanita\\AldaNix\\AldaNix\\icons\\Buttons\\sfondo_label.gif";
-            this.gbxElencoImpegni.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Intera;
+            this.gbxElencoImpegni.LabelProp.Tipo = AldaNix.CustomControls.LabelType.Immagine;
             this.gbxElencoImpegni.Location = new System.Drawing.Point(0, 0);
             this.gbxElencoImpegni.Name = "gbxElencoImpegni";
             this.gbxElencoImpegni.Size = new System.Drawing.Size(722, 164);

@@ -9,7 +9,6 @@ namespace AldaNix {
     
     
     using AldaNix.Data;
-    using AldaNix.Data.Struttura;
     using AldaNix.Utils;
     using AldaNix.CustomControls;
 

@@ -169,7 +169,7 @@ namespace AldaNix
         private void CurrentDataLoader_LoadDataComplete(object sender, LoadDataCompleteEventArgs e)
 		{
 
-			if(e.State == LoadDataStatusEnum.Successfull)
+			if(e.State == LoadDataStatusEnum.Succesfully)
 			{
 				switch(e.DataType){
 					case LoadDataTypeEnum.CommonData: this.setStatusMessage("Caricamento dati comuni...completato.", InfoBarIconEnum.Information);break;
