@@ -251,6 +251,7 @@ namespace AldaNix.Data
 					DataCache.TipologiaFinanziamento = connector.GetStandardJavaStubList("TIPOLFIN");
 					DataCache.TipologiaFinanziamentoReg = connector.GetStandardJavaStubList("TIPOLFINREG");
 					DataCache.TipologiaFinanziamentoStat = connector.GetStandardJavaStubList("TIPOLFINSTAT");
+					DataCache.TipoProvvAssegnazioni = connector.GetStandardJavaStubList("TIPOPROVVASS");
 					DataCache.AttiRegionaliApp = connector.GetEstremiJavaStubList("ATTIAPPREG");
 					break;
 			}
