@@ -79,7 +79,7 @@ namespace AldaNix.FLFED
             this.txtCapitolo.Text = row.NroCapitolo.ToString();
             this.txtDescrCapitolo.Text = row.Descrizione;
             this.txtEsercizio.Text = row.AnnoEsercizio;
-            this.txtExCapitolo.Text = row.ExCapitolo.ToString();
+            this.txtExCapitolo.Text = row["ExCapitolo"].ToString();
             this.txtProvenienzaCap.Text = row.DescrProvenienzaCap;
             this.txtRiscossoComp.Value = row.TotRiscossoComp;
             this.txtRiscossoRes.Value = row.TotRiscossoRes;

@@ -200,7 +200,7 @@ namespace AldaNix.FLFED
 			txtCapitolo.Text = row.NumCapitolo.ToString();
 			txtDescrCapitolo.Text = row.DescrCapitolo;
 			txtEsercizio.Text = row.AnnoEsercizio;
-			txtExCapitolo.Text = row.ExCapitolo.ToString();
+			txtExCapitolo.Text = row["ExCapitolo"].ToString();
 			txtImpegnatoComp.Value = row.TotaleImpegnatoComp;
 			txtImpegnatoRes.Value = row.TotaleImpegnatoRes;
 			txtImpegnatoTot.Value = row.TotaleImpegnatoComp + row.TotaleImpegnatoRes;
