@@ -373,6 +373,7 @@ namespace AldaNix.FLFED {
             this.dgdInterventi.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
                                                                                                           this.gridViewInterventi});
             this.dgdInterventi.Click += new System.EventHandler(this.dgdInterventi_Click);
+            this.dgdInterventi.DoubleClick += new System.EventHandler(this.gridImpegni_DoubleClick);
             // 
             // dsFLFED
             // 

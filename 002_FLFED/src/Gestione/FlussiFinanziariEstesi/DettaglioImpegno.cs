@@ -1259,7 +1259,6 @@ namespace AldaNix.FLFED
 			this.gridLiquidazioni.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
 																											this.gridViewLiquidazioni});
 			this.gridLiquidazioni.Click += new System.EventHandler(this.gridViewLiquidazioni_Click);
-			this.gridLiquidazioni.DoubleClick += new System.EventHandler(this.gridViewLiquidazioni_DoubleClick);
 			// 
 			// gridViewLiquidazioni
 			// 

@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AldaNix.Data;
+using AldaNix.FLFED;
+using AldaNix.JavaStub.ServicesStub;
+using AldaNix.Utils;
+using C1.Win.C1Input;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Npgsql;
+using Xunit;
+
+namespace AldaNix.Tests
+{
+	/// <summary>
+	/// Righe di prova delle form FLFED (esercizio 2087, chiavi 97xx, azienda 097101), riscritte a ogni
+	/// esecuzione; poi i dati del programma caricati come all'avvio e l'utente regionale collegato.
+	/// </summary>
+	public class DatiFormeFlfed
+	{
+		private const string RIGHE = @"
+DELETE FROM edisan_r_liquid_interventi WHERE anno_esercizio = '2087';
+DELETE FROM edisan_r_impegni_interventi WHERE anno_impegno = '2087';
+DELETE FROM edisan_r_finanziamento_approvazione WHERE id_finanziamento = 9701;
+DELETE FROM edisan_t_finanziamento WHERE id_finanziamento = 9701;
+DELETE FROM edisan_t_assegnazioni WHERE id_assegnazione = 9701;
+DELETE FROM edisan_t_intervento WHERE id_intervento = 9701;
+DELETE FROM edisan_t_mandati WHERE anno_esercizio = '2087';
+DELETE FROM edisan_t_liquidazioni WHERE anno_esercizio = '2087';
+DELETE FROM edisan_t_impegni WHERE anno_esercizio = '2087';
+DELETE FROM edisan_t_atti_liquid WHERE anno_atto = '2087';
+DELETE FROM edisan_t_bilancio_spese WHERE anno_esercizio = '2087';
+DELETE FROM edisan_t_atti_approvazione WHERE id_approvazione = 9701;
+DELETE FROM edisan_d_classificazione_fin WHERE cod_classificazione_fin = 'TFLR';
+DELETE FROM edisan_d_stati_liquid WHERE staoper = 'TFL';
+DELETE FROM edisan_d_beneficiario WHERE codben = 9701;
+
+INSERT INTO edisan_d_tipo_fondo (tipofin, descrizione) VALUES ('R', 'Regionali') ON CONFLICT DO NOTHING;
+INSERT INTO edisan_d_classificazione_fin VALUES ('TFLR', 'Filone FLFED di prova', 'R');
+INSERT INTO edisan_d_stati_liquid VALUES ('TFL', 'Liquidata');
+INSERT INTO edisan_d_beneficiario (codben, codazienda, descrizione, attiva) VALUES (9701, '097101', 'Beneficiario FLFED di prova', 'S');
+INSERT INTO edisan_t_atti_approvazione VALUES (9701, 'DGR 97/2087', 'Atto FLFED di prova', 'R');
+INSERT INTO edisan_t_bilancio_spese (anno_esercizio, nro_capitolo, titolo, tipofin, descri) VALUES ('2087', 9701, '2', 'R', 'Capitolo FLFED di prova');
+INSERT INTO edisan_t_impegni (anno_esercizio, anno_impegno, nro_impegno, nro_capitolo, descri, importo_ini, importo_att)
+  VALUES ('2087', '2087', 9701, 9701, 'Impegno FLFED di prova', 400000, 400000);
+INSERT INTO edisan_t_atti_liquid VALUES ('2087', 'L97', 'D97', 'Causale FLFED di prova', 'Note FLFED di prova', 100000);
+INSERT INTO edisan_t_liquidazioni (anno_esercizio, nro_liq, anno_impegno, nro_impegno, nro_capitolo, codben, descri, importo, staoper, anno_atto, nro_atto, direzione_atto) VALUES
+  ('2087', 9701, '2087', 9701, 9701, 9701, 'Liquidazione FLFED di prova', 100000, 'TFL', '2087', 'L97', 'D97'),
+  ('2087', 9702, '2087', 9701, 9701, 9701, 'Seconda liquidazione FLFED di prova', 80000, 'TFL', NULL, NULL, NULL);
+INSERT INTO edisan_t_mandati VALUES ('2087', 970001, 9701, 'Mandato FLFED di prova', 60000, '2087-05-02', '2087-05-20');
+INSERT INTO edisan_t_intervento (id_intervento, codazienda, anno_rif, numero_progressivo, titolo_intervento, importo_intervento)
+  VALUES (9701, '097101', '2087', 1, 'Intervento FLFED di prova', 1000000);
+INSERT INTO edisan_t_assegnazioni (id_assegnazione, numero, numero2, data, provvedimento, cod_classificazione_fin, tipofin, importo_assegnato)
+  VALUES (9701, 97, 1, '2087-01-15', 'Assegnazione FLFED di prova', 'TFLR', 'R', 1000000);
+INSERT INTO edisan_t_finanziamento (id_finanziamento, id_intervento, id_assegnazione, importo_finanziato, stato) VALUES (9701, 9701, 9701, 500000, 'A');
+INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_impegno, importo, id_intervento, id_assegnazione) VALUES (9701, '2087', 9701, 400000, 9701, 9701);
+INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_liq, anno_impegno, nro_impegno, importo, id_assegnazione)
+  VALUES (9701, '2087', 9701, '2087', 9701, 100000, 9701);";
+
+		public DatiFormeFlfed()
+		{
+			CaricamentoDatiTests.ScriviDefinizione("PD_EDISAN_prova.xml", "Database=aldanix_test;");
+			DatiEdisan.Esegui(RIGHE);
+			CaricamentoDatiTests.Carica(Utility.CurrentDataLoader, 3, new List<int>());
+			bool scaduta;
+			Utility.CurrentIdentity = DataCache.Connetor.Login("regione", "regione", out scaduta);
+		}
+	}
+
+	/// <summary>
+	/// Le form FLFED che mancavano (DettaglioLiquidazione, CollegaLiquidazione, Interventi), aperte come le aprono
+	/// i loro chiamanti e guidate dai loro controlli.
+	/// </summary>
+	public class FormeFlfedTests : IClassFixture<DatiFormeFlfed>
+	{
+		[Fact]
+		public void ElencoLiquidazioni_DettaglioDellaLiquidazioneTrovata_MostraLiquidazioneEMandati()
+		{
+			using (ElencoLiquidazioni elenco = new ElencoLiquidazioni())
+			{
+				elenco.Show();
+				Campo<Control>(elenco, "txtAnnoAtto").Text = "2087";
+				Campo<TextBox>(elenco, "txtNroAtto").Text = "L97";
+				Premi(elenco, "CERCA");
+
+				Assert.Equal(1, Campo<GridView>(elenco, "gridViewLiquidazioni").RowCount);
+				ConModale<DettaglioLiquidazione>(() => Premi(elenco, "DETTAGLIO"), dettaglio =>
+				{
+					DataRow mandato = Campo<GridView>(dettaglio, "gridViewMandati").GetDataRow(0);
+					Assert.Equal("2087/9701", Campo<TextBox>(dettaglio, "txtLiquidazione").Text);
+					Assert.Equal("Liquidazione FLFED di prova", Campo<TextBox>(dettaglio, "txtDescrizione").Text);
+					Assert.Equal("Impegno FLFED di prova", Campo<TextBox>(dettaglio, "txtDescrImpegno").Text);
+					Assert.Equal(60000.0, Campo<C1TextBox>(dettaglio, "txtPagato").Value);
+					Assert.Equal(40000.0, Campo<C1TextBox>(dettaglio, "txtDaPagare").Value);
+					Assert.Equal(1, Campo<GridView>(dettaglio, "gridViewMandati").RowCount);
+					Assert.Equal("2087/970001", mandato["EsercizioMandato"]);
+					Assert.Equal(new DateTime(2087, 5, 20), mandato["DataPagamento"]);
+				});
+			}
+		}
+
+		[Fact]
+		public void DettaglioFinanziamIntervento_AggiungiLiquidazione_CollegataAlFinanziamento()
+		{
+			DSInterventi.DettaglioFinanziamentoRow finanziamento;
+			using (DettaglioFinanziamIntervento dettaglio = new DettaglioFinanziamIntervento(Intervento(out finanziamento), finanziamento))
+			{
+				dettaglio.Show();
+				Campo<XtraTabControl>(dettaglio, "TabControlDati").SelectedTabPage = Campo<XtraTabPage>(dettaglio, "TabPageLiquidazioni");
+				ConModale<CollegaLiquidazione>(() => Premi(dettaglio, "AGGIUNGI"), collega =>
+				{
+					Premi(collega, "CERCA");
+					Scegli(collega, 9702);
+					Campo<C1TextBox>(collega, "txtImportoSuIntervento").Value = 30000.0;
+					Premi(collega, "SALVA");
+				});
+
+				Assert.Equal(30000m, Importo(9702));
+				Assert.Contains(Righe(Campo<GridView>(dettaglio, "gridViewLiquidazioni")), r => (int)r["NumeroLiquidazione"] == 9702);
+			}
+		}
+
+		[Fact]
+		public void CollegaLiquidazione_ImportoOltreLaDisponibilita_AvvisaENonCollega()
+		{
+			DSInterventi.DettaglioFinanziamentoRow finanziamento;
+			DSInterventi.InterventiRow intervento = Intervento(out finanziamento);
+			DSFLFED.ImpegniDataTable impegni = new DSFLFED().Impegni;
+			DSFLFED.ImpegniRow impegno = impegni.NewImpegniRow();
+			impegno.AnnoImpegno = "2087";
+			impegno.NumeroImpegno = 9701;
+			impegno.AnnoNumeroImpegno = "2087/9701";
+			impegno.Descrizione = "Impegno FLFED di prova";
+			impegni.AddImpegniRow(impegno);
+			object prima = Importo(9702);
+			using (CollegaLiquidazione collega = new CollegaLiquidazione(intervento, finanziamento, 400000, impegni))
+			{
+				collega.Show();
+				Premi(collega, "CERCA");
+				Scegli(collega, 9702);
+				Campo<C1TextBox>(collega, "txtImportoSuIntervento").Value = 90000.0;
+				ConModale<Form>(() => Premi(collega, "SALVA"), avviso => Assert.Equal("Attenzione!", avviso.Text));
+
+				Assert.True(collega.Visible);
+				Assert.NotEqual(DialogResult.OK, collega.DialogResult);
+				Assert.Equal(prima, Importo(9702));
+			}
+		}
+
+		[Fact]
+		public void Interventi_CercaApprovaEApreIlDettaglioDelFinanziamento()
+		{
+			using (Interventi interventi = new Interventi())
+			{
+				interventi.Show();
+				Scegli(Campo<ComboBox>(interventi, "cmbTipoFondi"), "R");
+				Scegli(Campo<ComboBox>(interventi, "cmbTipologiaFin"), "TFLR");
+				Premi(interventi, "CERCA");
+				GridView vista = Campo<GridView>(interventi, "gridViewFinanziamenti");
+
+				Assert.Equal(1, vista.RowCount);
+				Assert.Equal("Intervento FLFED di prova", vista.GetRowCellValue(0, vista.Columns["colTitolo"]));
+				Assert.Equal(500000.0, vista.GetDataRow(0)["importo"]);
+
+				Scegli(Campo<ComboBox>(interventi, "cmbAttiApprovazione"), "9701");
+				Premi(interventi, "APPROVA");
+				Assert.Equal(1L, Valore("SELECT count(*) FROM edisan_r_finanziamento_approvazione WHERE id_finanziamento = 9701 AND id_approvazione = 9701"));
+
+				ConModale<DettaglioFinanziamIntervento>(() => Premi(interventi, "DETTAGLIO"), dettaglio =>
+				{
+					Assert.Equal(9701, dettaglio.RowFinanziamento.idFinanziamento);
+					Assert.Equal("Intervento FLFED di prova", dettaglio.RowInterventi.titolo);
+					Assert.Equal("2087/9701", Campo<GridView>(dettaglio, "gridViewImpegni").GetDataRow(0)["AnnoNumeroImpegno"]);
+				});
+			}
+		}
+
+		#region aiuti
+
+		// Le righe del finanziamento di prova come le costruisce InterventiLiquidEccesso per il dettaglio
+		private static DSInterventi.InterventiRow Intervento(out DSInterventi.DettaglioFinanziamentoRow finanziamento)
+		{
+			DSInterventi ds = new DSInterventi();
+			DSInterventi.InterventiRow intervento = ds.Interventi.NewInterventiRow();
+			foreach (DataColumn c in ds.Interventi.Columns)
+				intervento[c] = c.DataType == typeof(string) ? (object)string.Empty : 0;
+			intervento.identificativoIntervento = 9701;
+			intervento.titolo = "Intervento FLFED di prova";
+			finanziamento = ds.DettaglioFinanziamento.NewDettaglioFinanziamentoRow();
+			foreach (DataColumn c in ds.DettaglioFinanziamento.Columns)
+				finanziamento[c] = c.DataType == typeof(string) ? (object)string.Empty : 0;
+			finanziamento.idFinanziamento = 9701;
+			finanziamento.idIntervento = 9701;
+			finanziamento.idProvvedimentoAssegnazione = 9701;
+			finanziamento.importo = 500000;
+			return intervento;
+		}
+
+		// Doppio clic sulla liquidazione indicata nella griglia delle liquidazioni trovate
+		private static void Scegli(CollegaLiquidazione collega, int numeroLiquidazione)
+		{
+			GridView vista = Campo<GridView>(collega, "gridViewLiquidazioni");
+			vista.FocusedRowHandle = Enumerable.Range(0, vista.RowCount).First(i => (int)vista.GetDataRow(i)["NumeroLiquidazione"] == numeroLiquidazione);
+			Control griglia = Campo<GridControl>(collega, "gridLiquidazioni").Controls[0];
+			griglia.GetType().GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(griglia, new object[] { EventArgs.Empty });
+		}
+
+		private static void Scegli(ComboBox combo, string codice)
+		{
+			combo.SelectedItem = combo.Items.Cast<ServicesStubList.IElement>().Single(e => e.Code == codice);
+		}
+
+		private static IEnumerable<DataRow> Righe(GridView vista)
+		{
+			return Enumerable.Range(0, vista.RowCount).Select(i => vista.GetDataRow(i));
+		}
+
+		// Il pulsante della barra con il Tag indicato, premuto
+		private static void Premi(Form form, string tag)
+		{
+			ToolBar barra = Campo<ToolBar>(form, "toolbarMain");
+			ToolBarButton pulsante = barra.Buttons.Cast<ToolBarButton>().Single(b => tag.Equals(b.Tag));
+			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barra, new object[] { new ToolBarButtonClickEventArgs(pulsante) });
+		}
+
+		private static T Campo<T>(object oggetto, string nome)
+		{
+			return (T)oggetto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oggetto);
+		}
+
+		// Esegue apri(), che mostra una finestra modale di tipo T; quando è aperta la passa ad agisci e poi la chiude.
+		private static void ConModale<T>(Action apri, Action<T> agisci) where T : Form
+		{
+			List<Form> aperte = Application.OpenForms.Cast<Form>().ToList();
+			Exception errore = null;
+			bool aperta = false;
+			using (Timer timer = new Timer())
+			{
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					T modale = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal && !aperte.Contains(f));
+					if (modale == null)
+						return;
+					timer.Stop();
+					aperta = true;
+					try { agisci(modale); }
+					catch (Exception ex) { errore = ex; }
+					if (modale.Visible)
+						modale.Close();
+				};
+				timer.Start();
+				apri();
+			}
+			Assert.True(aperta, "La finestra " + typeof(T).Name + " non si è aperta.");
+			if (errore != null)
+				throw new InvalidOperationException("Verifica nella finestra modale fallita: " + errore.Message, errore);
+		}
+
+		private static object Importo(int numeroLiquidazione)
+		{
+			return Valore("SELECT importo FROM edisan_r_liquid_interventi WHERE id_finanziamento = 9701 AND anno_esercizio = '2087' AND nro_liq = " + numeroLiquidazione);
+		}
+
+		private static object Valore(string sql)
+		{
+			using (NpgsqlConnection cn = new NpgsqlConnection("Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix"))
+			{
+				cn.Open();
+				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, cn))
+					return cmd.ExecuteScalar();
+			}
+		}
+
+		#endregion
+	}
+}
