@@ -2949,19 +2949,19 @@ namespace AldaNix.FLFED
         private void txtAnnoElencoAnnuale_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (this.mDisplayMode == FormDisplayModeEnum.Locked) return;
-            e.Cancel =  lutils.Validazione.TxtAnno_Validating_Cancel(txtAnnoElencoAnnuale.Text, 1990, 2020); 
+            e.Cancel =  lutils.Validazione.TxtAnno_Validating_Cancel(txtAnnoElencoAnnuale.Text, 1990, DateTime.Now.Year + 15); 
         }
 
         private void txtAnnoInCorsoOpera_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (this.mDisplayMode == FormDisplayModeEnum.Locked) return;
-            e.Cancel =  lutils.Validazione.TxtAnno_Validating_Cancel(txtAnnoInCorsoOpera.Text, 1990, 2020);
+            e.Cancel =  lutils.Validazione.TxtAnno_Validating_Cancel(txtAnnoInCorsoOpera.Text, 1990, DateTime.Now.Year + 15);
         }
 
         private void txtAnnoPriorita_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (this.mDisplayMode == FormDisplayModeEnum.Locked) return;
-            e.Cancel = lutils.Validazione.TxtAnno_Validating_Cancel(txtAnnoPriorita.Text, 1990, 2020);
+            e.Cancel = lutils.Validazione.TxtAnno_Validating_Cancel(txtAnnoPriorita.Text, 1990, DateTime.Now.Year + 15);
         }
         #endregion
         #endregion
