@@ -17,6 +17,11 @@ namespace AldaNix.Sostituti
 	internal class DocumentoStampa : PrintDocument
 	{
 		/// <summary>
+		/// Ciò che il documento stampa (es. il report): la finestra di anteprima lo tiene nel suo Tag.
+		/// </summary>
+		internal object Contenuto;
+
+		/// <summary>
 		/// Dimensione del foglio in centesimi di pollice: quella della stampante o, se non ce n'è,
 		/// un A4 (orizzontale se il contenuto è largo).
 		/// </summary>
@@ -24,12 +29,13 @@ namespace AldaNix.Sostituti
 		{
 			try
 			{
-				return DefaultPageSettings.Bounds.Size;
+				if (PrinterSettings.InstalledPrinters.Count > 0)
+					return DefaultPageSettings.Bounds.Size;
 			}
 			catch (InvalidPrinterException)
 			{
-				return largo ? new Size(1169, 827) : new Size(827, 1169);
 			}
+			return largo ? new Size(1169, 827) : new Size(827, 1169);
 		}
 
 		/// <summary>
@@ -70,6 +76,7 @@ namespace AldaNix.Sostituti
 			using (Form finestra = new Form())
 			{
 				finestra.Text = titolo;
+				finestra.Tag = Contenuto;
 				finestra.Size = new Size(900, 700);
 				finestra.StartPosition = FormStartPosition.CenterScreen;
 				Panel fogli = new Panel();

@@ -240,6 +240,7 @@ namespace DevExpress.XtraReports.UI
 			using (DocumentoStampa documento = new DocumentoStampa())
 			{
 				documento.DocumentName = GetType().Name;
+				documento.Contenuto = this;
 				documento.BeginPrint += new PrintEventHandler(Documento_BeginPrint);
 				documento.PrintPage += new PrintPageEventHandler(Documento_PrintPage);
 				documento.Mostra(null, documento.DocumentName, false, true, true);
