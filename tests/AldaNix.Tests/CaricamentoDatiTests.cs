@@ -64,14 +64,14 @@ namespace AldaNix.Tests
 		}
 
 		// Il file dei servizi di stubs/EDISAN, nella cartella dei test, sul database indicato.
-		private static void ScriviDefinizione(string file, string database)
+		internal static void ScriviDefinizione(string file, string database)
 		{
 			string xml = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PD_EDISAN.xml"));
 			File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), xml.Replace("Database=aldanix;", database));
 		}
 
 		// Avvia il caricamento come le form (poi si abbonano) e fa girare i messaggi finché arrivano gli esiti attesi.
-		private static List<LoadDataCompleteEventArgs> Carica(DataLoader loader, int attesi, List<int> thread)
+		internal static List<LoadDataCompleteEventArgs> Carica(DataLoader loader, int attesi, List<int> thread)
 		{
 			List<LoadDataCompleteEventArgs> esiti = new List<LoadDataCompleteEventArgs>();
 			SynchronizationContext precedente = SynchronizationContext.Current;
