@@ -26,7 +26,6 @@ namespace AldaNix.Tests
 		private const string RIGHE = @"
 DELETE FROM edisan_r_liquid_interventi WHERE anno_esercizio = '2087';
 DELETE FROM edisan_r_impegni_interventi WHERE anno_impegno = '2087';
-DELETE FROM edisan_r_finanziamento_approvazione WHERE id_finanziamento = 9701;
 DELETE FROM edisan_t_finanziamento WHERE id_finanziamento = 9701;
 DELETE FROM edisan_t_assegnazioni WHERE id_assegnazione = 9701;
 DELETE FROM edisan_t_intervento WHERE id_intervento = 9701;
@@ -35,7 +34,6 @@ DELETE FROM edisan_t_liquidazioni WHERE anno_esercizio = '2087';
 DELETE FROM edisan_t_impegni WHERE anno_esercizio = '2087';
 DELETE FROM edisan_t_atti_liquid WHERE anno_atto = '2087';
 DELETE FROM edisan_t_bilancio_spese WHERE anno_esercizio = '2087';
-DELETE FROM edisan_t_atti_approvazione WHERE id_approvazione = 9701;
 DELETE FROM edisan_d_classificazione_fin WHERE cod_classificazione_fin = 'TFLR';
 DELETE FROM edisan_d_stati_liquid WHERE staoper = 'TFL';
 DELETE FROM edisan_d_beneficiario WHERE codben = 9701;
@@ -44,7 +42,6 @@ INSERT INTO edisan_d_tipo_fondo (tipofin, descrizione) VALUES ('R', 'Regionali')
 INSERT INTO edisan_d_classificazione_fin VALUES ('TFLR', 'Filone FLFED di prova', 'R');
 INSERT INTO edisan_d_stati_liquid VALUES ('TFL', 'Liquidata');
 INSERT INTO edisan_d_beneficiario (codben, codazienda, descrizione, attiva) VALUES (9701, '097101', 'Beneficiario FLFED di prova', 'S');
-INSERT INTO edisan_t_atti_approvazione VALUES (9701, 'DGR 97/2087', 'Atto FLFED di prova', 'R');
 INSERT INTO edisan_t_bilancio_spese (anno_esercizio, nro_capitolo, titolo, tipofin, descri) VALUES ('2087', 9701, '2', 'R', 'Capitolo FLFED di prova');
 INSERT INTO edisan_t_impegni (anno_esercizio, anno_impegno, nro_impegno, nro_capitolo, descri, importo_ini, importo_att)
   VALUES ('2087', '2087', 9701, 9701, 'Impegno FLFED di prova', 400000, 400000);
@@ -73,7 +70,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 	}
 
 	/// <summary>
-	/// Le form FLFED che mancavano (DettaglioLiquidazione, CollegaLiquidazione, Interventi), aperte come le aprono
+	/// Le form FLFED che mancavano (DettaglioLiquidazione, CollegaLiquidazione), aperte come le aprono
 	/// i loro chiamanti e guidate dai loro controlli.
 	/// </summary>
 	public class FormeFlfedTests : IClassFixture<DatiFormeFlfed>
@@ -152,34 +149,6 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 			}
 		}
 
-		[Fact]
-		public void Interventi_CercaApprovaEApreIlDettaglioDelFinanziamento()
-		{
-			using (Interventi interventi = new Interventi())
-			{
-				interventi.Show();
-				Scegli(Campo<ComboBox>(interventi, "cmbTipoFondi"), "R");
-				Scegli(Campo<ComboBox>(interventi, "cmbTipologiaFin"), "TFLR");
-				Premi(interventi, "CERCA");
-				GridView vista = Campo<GridView>(interventi, "gridViewFinanziamenti");
-
-				Assert.Equal(1, vista.RowCount);
-				Assert.Equal("Intervento FLFED di prova", vista.GetRowCellValue(0, vista.Columns["colTitolo"]));
-				Assert.Equal(500000.0, vista.GetDataRow(0)["importo"]);
-
-				Scegli(Campo<ComboBox>(interventi, "cmbAttiApprovazione"), "9701");
-				Premi(interventi, "APPROVA");
-				Assert.Equal(1L, Valore("SELECT count(*) FROM edisan_r_finanziamento_approvazione WHERE id_finanziamento = 9701 AND id_approvazione = 9701"));
-
-				ConModale<DettaglioFinanziamIntervento>(() => Premi(interventi, "DETTAGLIO"), dettaglio =>
-				{
-					Assert.Equal(9701, dettaglio.RowFinanziamento.idFinanziamento);
-					Assert.Equal("Intervento FLFED di prova", dettaglio.RowInterventi.titolo);
-					Assert.Equal("2087/9701", Campo<GridView>(dettaglio, "gridViewImpegni").GetDataRow(0)["AnnoNumeroImpegno"]);
-				});
-			}
-		}
-
 		#region aiuti
 
 		// Le righe del finanziamento di prova come le costruisce InterventiLiquidEccesso per il dettaglio
@@ -210,7 +179,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 			griglia.GetType().GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(griglia, new object[] { EventArgs.Empty });
 		}
 
-		private static void Scegli(ComboBox combo, string codice)
+		internal static void Scegli(ComboBox combo, string codice)
 		{
 			combo.SelectedItem = combo.Items.Cast<ServicesStubList.IElement>().Single(e => e.Code == codice);
 		}
@@ -221,20 +190,20 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 		}
 
 		// Il pulsante della barra con il Tag indicato, premuto
-		private static void Premi(Form form, string tag)
+		internal static void Premi(Form form, string tag)
 		{
 			ToolBar barra = Campo<ToolBar>(form, "toolbarMain");
 			ToolBarButton pulsante = barra.Buttons.Cast<ToolBarButton>().Single(b => tag.Equals(b.Tag));
 			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barra, new object[] { new ToolBarButtonClickEventArgs(pulsante) });
 		}
 
-		private static T Campo<T>(object oggetto, string nome)
+		internal static T Campo<T>(object oggetto, string nome)
 		{
 			return (T)oggetto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oggetto);
 		}
 
 		// Esegue apri(), che mostra una finestra modale di tipo T; quando è aperta la passa ad agisci e poi la chiude.
-		private static void ConModale<T>(Action apri, Action<T> agisci) where T : Form
+		internal static void ConModale<T>(Action apri, Action<T> agisci) where T : Form
 		{
 			List<Form> aperte = Application.OpenForms.Cast<Form>().ToList();
 			Exception errore = null;
@@ -267,7 +236,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 			return Valore("SELECT importo FROM edisan_r_liquid_interventi WHERE id_finanziamento = 9701 AND anno_esercizio = '2087' AND nro_liq = " + numeroLiquidazione);
 		}
 
-		private static object Valore(string sql)
+		internal static object Valore(string sql)
 		{
 			using (NpgsqlConnection cn = new NpgsqlConnection("Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix"))
 			{
