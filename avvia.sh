@@ -26,4 +26,6 @@ exe=002_FLFED/bin/Debug/net48/AldaNix.exe
 [ -f "$exe" ] || dotnet build AldaNix.sln
 
 cd "$(dirname "$exe")"
+# il programma è scritto per un Windows italiano: date e importi nella cultura it-IT (Mono la prende da LANG)
+export LANG=it_IT.UTF-8
 if [ -n "${DISPLAY:-}" ]; then mono AldaNix.exe "$@"; else xvfb-run -a mono AldaNix.exe "$@"; fi

@@ -129,3 +129,9 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
   (1, '2005', 1, 450000, 1, 2), (3, '2006', 2, 600000, 2, 4), (4, '2006', 3, 60000, 3, 3);
 INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_liq, anno_impegno, nro_impegno, importo, id_assegnazione) VALUES
   (1, '2006', 1, '2005', 1, 300000, 2), (3, '2006', 2, '2006', 2, 100000, 4);
+
+-- Lavoro "Assegnazioni" (issue 8, lavoro 2): un secondo riparto regionale del filone 00012, perché
+-- GestioneAssegnazione possa spostare un'assegnazione sotto un altro padre (ParentNodeSelector)
+INSERT INTO edisan_t_assegnazioni (id_assegnazione, numero, numero2, data, provvedimento, cod_classificazione_fin, codprov, tipofin, id_livello,
+    id_padre, importo_assegnato, ente_provenienza, note, stato) VALUES
+  (21, 25, 2345, '2006-01-20', 'Riparto dei fondi regionali per l''edilizia sanitaria 2006', '00012', 'DGR', 'R', 1, NULL, 3000000, 'Regione', NULL, 'A');

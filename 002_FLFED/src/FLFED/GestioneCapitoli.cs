@@ -741,6 +741,7 @@ namespace AldaNix.FLFED
 						row.NRO_CAPITOLO = dr2.NRO_CAPITOLO;
 						row.DESCRIZIONE = dr2.DESCR2;
 						dsFLFEDe.EDISAN_T_CAP_SPESA.AddEDISAN_T_CAP_SPESARow(row);
+						dgdCapitoliE.DataSource = null;	// la DataGrid di Mono, legata a una tabella vuota, non mostra le righe aggiunte senza un nuovo legame
 						dgdCapitoliE.DataSource = dsFLFEDe.EDISAN_T_CAP_SPESA;
 					}
 				}
@@ -762,6 +763,7 @@ namespace AldaNix.FLFED
 						row.NRO_CAPITOLO = dr2.NRO_CAPITOLO;
 						row.DESCRIZIONE = dr2.DESCR2;
 						dsFLFEDu.EDISAN_T_CAP_SPESA.AddEDISAN_T_CAP_SPESARow(row);
+						dgdCapitoliU.DataSource = null;	// la DataGrid di Mono, legata a una tabella vuota, non mostra le righe aggiunte senza un nuovo legame
 						dgdCapitoliU.DataSource = dsFLFEDu.EDISAN_T_CAP_SPESA;
 					}
 				}
