@@ -159,6 +159,9 @@ namespace PD_EDISAN
 			return Servizio(ris, delegate(NpgsqlConnection cn)
 			{
 				ris.interventi = Leggi<EDISANSintesiInterventoClass>(cn, sql + " ORDER BY i.codazienda, i.anno_rif, i.numero_progressivo", par.ToArray());
+				// nessun intervento trovato: nessun elenco (frmElencoInterventi lo legge come «non trovato»)
+				if (ris.interventi.Length == 0)
+					ris.interventi = null;
 			});
 		}
 

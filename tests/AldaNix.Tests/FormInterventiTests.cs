@@ -72,32 +72,6 @@ namespace AldaNix.Tests
 	public class FormInterventiTests : IClassFixture<DatiFormInterventi>
 	{
 		[Fact]
-		public void RicercaStrutture_DelleAziendeFiltratePerDenominazione_RestituisceLeScelte()
-		{
-			Accedi("regione");
-			using (frmRicercaStrutture f = new frmRicercaStrutture(new string[] { "099301", "099302" }))
-			{
-				Quando(d => d == f, d =>
-				{
-					ListView lista = Controllo<ListView>(f, "lvwStrutture");
-					Assert.Equal(3, lista.Items.Count);
-					Controllo<TextBox>(f, "txtDenominazione").Text = "delle schede";
-					Controllo<Button>(f, "btnCerca").PerformClick();
-					foreach (ListViewItem item in lista.Items)
-						item.Selected = true;
-					Controllo<Button>(f, "btnConfirm").PerformClick();
-				}, () => f.ShowDialog());
-
-				Assert.Equal(DialogResult.OK, f.DialogResult);
-				ListViewItem[] scelte = f.Strutture;
-				Assert.Equal(new[] { "Ospedale delle schede", "Poliambulatorio delle schede" }, scelte.Select(i => ((Struttura)i.Tag).Denominazione).OrderBy(s => s));
-				Assert.Contains(scelte, i => i.Text == "F9301" && i.SubItems[2].Text == "Via Roma 1");
-				using (ListView chiamante = new ListView())
-					chiamante.Items.AddRange(scelte);
-			}
-		}
-
-		[Fact]
 		public void RicercaAttiAssegnFin_FiloneDelFinanziamento_RestituisceLAssegnazioneScelta()
 		{
 			Accedi("regione");
@@ -154,13 +128,13 @@ namespace AldaNix.Tests
 		}
 
 		// Entra come l'operatore indicato (la password è il nome).
-		private static void Accedi(string utente)
+		internal static void Accedi(string utente)
 		{
 			bool scaduta;
 			Utility.CurrentIdentity = AldaNix.Data.DataCache.Connetor.Login(utente, utente, out scaduta);
 		}
 
-		private static object Valore(string sql)
+		internal static object Valore(string sql)
 		{
 			using (Npgsql.NpgsqlConnection cn = new Npgsql.NpgsqlConnection("Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix"))
 			{
@@ -172,7 +146,7 @@ namespace AldaNix.Tests
 
 		// Avvia l'azione che apre la finestra modale cercata; quando la finestra compare, la guida e,
 		// se è ancora aperta, la chiude.
-		private static void Quando(Func<Form, bool> cercata, Action<Form> guida, Action avvia)
+		internal static void Quando(Func<Form, bool> cercata, Action<Form> guida, Action avvia)
 		{
 			Exception errore = null;
 			bool comparsa = false;
@@ -209,13 +183,13 @@ namespace AldaNix.Tests
 			Assert.True(comparsa, "La finestra non è comparsa.");
 		}
 
-		private static T Controllo<T>(Control contenitore, string nome) where T : Control
+		internal static T Controllo<T>(Control contenitore, string nome) where T : Control
 		{
 			return (T)contenitore.Controls.Find(nome, true).Single();
 		}
 
 		// Clic del mouse sul pulsante della barra con il Tag indicato.
-		private static void Premi(ToolBar barra, string tag)
+		internal static void Premi(ToolBar barra, string tag)
 		{
 			ToolBarButton pulsante = barra.Buttons.Cast<ToolBarButton>().Single(b => tag.Equals(b.Tag));
 			MouseEventArgs clic = new MouseEventArgs(MouseButtons.Left, 1, pulsante.Rectangle.X + pulsante.Rectangle.Width / 2, pulsante.Rectangle.Y + pulsante.Rectangle.Height / 2, 0);
