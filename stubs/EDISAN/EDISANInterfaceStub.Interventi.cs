@@ -293,8 +293,9 @@ namespace PD_EDISAN
 					object[] id = { "id", Lungo(f.idFinanziamento), "ass", Lungo(f.idAssegnazione) };
 					EDISANProvvAssegnasioniClass[] ass = Leggi<EDISANProvvAssegnasioniClass>(cn,
 						"SELECT a.id_assegnazione, a.numero, a.data, a.codprov AS tipo, a.provvedimento AS oggetto, a.importo_assegnato AS importo, " +
-						"a.cod_classificazione_fin AS filone, a.tipofin AS tipoFondi, a.ente_provenienza AS ente, a.note, " +
-						SQL_DISPONIBILITA_ASSEGNAZIONE + " AS disponibilita FROM edisan_t_assegnazioni a WHERE a.id_assegnazione = @ass", id);
+						"c.descrizione AS filone, a.tipofin AS tipoFondi, a.ente_provenienza AS ente, a.note, " +
+						SQL_DISPONIBILITA_ASSEGNAZIONE + " AS disponibilita FROM edisan_t_assegnazioni a LEFT JOIN edisan_d_classificazione_fin c ON c.cod_classificazione_fin = a.cod_classificazione_fin " +
+						"WHERE a.id_assegnazione = @ass", id);
 					f.assegnazione = ass.Length > 0 ? ass[0] : null;
 					f.attiApprovazione = Leggi<EDISANAttoApprovazioneClass>(cn,
 						"SELECT ap.* FROM edisan_r_finanziamento_approvazione r JOIN edisan_t_atti_approvazione ap ON ap.id_approvazione = r.id_approvazione " +

@@ -425,7 +425,7 @@ namespace AldaNix.FLFED
             txtInizioLavori.Value = System.DBNull.Value;
             txtFineLavori.Value = System.DBNull.Value;
             
-            foreach (int selected in lsbPiani.SelectedIndices)
+            foreach (int selected in new ArrayList(lsbPiani.SelectedIndices))
             {
                 lsbPiani.SetSelected(selected, false);
             }
