@@ -142,6 +142,9 @@ namespace DevExpress.XtraGrid
 				vista.Sort = Vista.OrdinamentoIniziale(vista.Table);
 
 			_origine.DataSource = lista;
+			// la griglia interna lega le sue colonne ai campi della nuova lista
+			_griglia.DataSource = null;
+			_griglia.DataSource = _origine;
 			if (_origine.Count > 0)
 				_origine.Position = 0;
 		}

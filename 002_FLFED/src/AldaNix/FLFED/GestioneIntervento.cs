@@ -1603,10 +1603,12 @@ namespace AldaNix.FLFED
                     case DialogResult.Yes:
                         if (saveData())
                         {
+                            mIdIntervento = 0;
                             resetUI();
                         }
                         break;
                     case DialogResult.No:
+                        mIdIntervento = 0;
                         resetUI();
                         break;
                 }
