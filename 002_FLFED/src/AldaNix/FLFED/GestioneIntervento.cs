@@ -425,7 +425,7 @@ namespace AldaNix.FLFED
             txtInizioLavori.Value = System.DBNull.Value;
             txtFineLavori.Value = System.DBNull.Value;
             
-            foreach (int selected in lsbPiani.SelectedIndices)
+            foreach (int selected in new ArrayList(lsbPiani.SelectedIndices))
             {
                 lsbPiani.SetSelected(selected, false);
             }
@@ -1603,10 +1603,12 @@ namespace AldaNix.FLFED
                     case DialogResult.Yes:
                         if (saveData())
                         {
+                            mIdIntervento = 0;
                             resetUI();
                         }
                         break;
                     case DialogResult.No:
+                        mIdIntervento = 0;
                         resetUI();
                         break;
                 }
