@@ -67,9 +67,7 @@ namespace AldaNix.Tests
 		public AssegnazioniTests()
 		{
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT");
-			DatiEdisan.Esegui(DATI);
-			CaricamentoDatiTests.ScriviDefinizione("PD_EDISAN_prova.xml", "Database=aldanix_test;");
-			Assert.Equal(3, CaricamentoDatiTests.Carica(Utility.CurrentDataLoader, 3, new List<int>()).Count(e => e.State == LoadDataStatusEnum.Succesfully));
+			Assert.Equal(3, CaricamentoDatiTests.NuovaSessione(DATI).Count(e => e.State == LoadDataStatusEnum.Succesfully));
 			bool scaduta;
 			Utility.CurrentIdentity = DataCache.Connetor.Login("regione", "regione", out scaduta);
 		}

@@ -70,6 +70,19 @@ namespace AldaNix.Tests
 			File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), xml.Replace("Database=aldanix;", database));
 		}
 
+		// Una sessione nuova del programma sul database di prova, come dopo un avvio: le righe del test, il file
+		// dei servizi, un DbConnector nuovo (senza le strutture che altri test gli hanno fatto leggere e tenere)
+		// e la DataCache ricaricata.
+		internal static List<LoadDataCompleteEventArgs> NuovaSessione(string righe)
+		{
+			DatiEdisan.Esegui(righe);
+			ScriviDefinizione("PD_EDISAN_prova.xml", "Database=aldanix_test;");
+			DataLoader loader = Utility.CurrentDataLoader;
+			string cartella = AppDomain.CurrentDomain.BaseDirectory;
+			DataCache.Connetor = new DbConnector(cartella, "PD_EDISAN_prova.xml", cartella, "servizi_prova.log");
+			return Carica(loader, 3, new List<int>());
+		}
+
 		// Avvia il caricamento come le form (poi si abbonano) e fa girare i messaggi finché arrivano gli esiti attesi.
 		internal static List<LoadDataCompleteEventArgs> Carica(DataLoader loader, int attesi, List<int> thread)
 		{

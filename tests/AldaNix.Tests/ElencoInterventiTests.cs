@@ -68,9 +68,7 @@ COMMIT;";
 
 		public DatiElencoInterventi()
 		{
-			DatiEdisan.Esegui(SQL);
-			CaricamentoDatiTests.ScriviDefinizione("PD_EDISAN_prova.xml", "Database=aldanix_test;");
-			CaricamentoDatiTests.Carica(Utility.CurrentDataLoader, 3, new List<int>());
+			CaricamentoDatiTests.NuovaSessione(SQL);
 		}
 	}
 

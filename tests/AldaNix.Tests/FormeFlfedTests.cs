@@ -61,9 +61,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 
 		public DatiFormeFlfed()
 		{
-			CaricamentoDatiTests.ScriviDefinizione("PD_EDISAN_prova.xml", "Database=aldanix_test;");
-			DatiEdisan.Esegui(RIGHE);
-			CaricamentoDatiTests.Carica(Utility.CurrentDataLoader, 3, new List<int>());
+			CaricamentoDatiTests.NuovaSessione(RIGHE);
 			bool scaduta;
 			Utility.CurrentIdentity = DataCache.Connetor.Login("regione", "regione", out scaduta);
 		}

@@ -37,11 +37,12 @@ DELETE FROM edisan_t_assegnazioni WHERE cod_classificazione_fin = 'TNSI';
 DELETE FROM edisan_t_strutture WHERE cod_fim IN ('G941', 'G942', 'G943');
 DELETE FROM edisan_d_qsa WHERE codice = '099401';
 DELETE FROM edisan_d_classificazione_fin WHERE cod_classificazione_fin = 'TNSI';
-DELETE FROM edisan_d_tipo_intervento WHERE tipo_intervento = 'TNI';
+DELETE FROM edisan_d_tipo_intervento WHERE tipo_intervento = 'TN';
 DELETE FROM edisan_d_macro_area_intervento WHERE cod_macroarea = 'TNM';
 DELETE FROM edisan_d_categoria WHERE cod_categoria = 'TNC';
 DELETE FROM edisan_d_finalita WHERE cod_finalita = 'TNF';
 DELETE FROM edisan_d_stato_progetto WHERE stato_progettazione = 'TNP';
+DELETE FROM edisan_d_classe_attrezz WHERE cod_classe_civab = 'TNA';
 DELETE FROM edisan_d_altra_modalita_fin WHERE tipo_fin_altro = 'TN1';
 DELETE FROM edisan_d_piano_triennale WHERE id_piano = 9941;
 INSERT INTO edisan_d_qualifica VALUES ('00002', 'Proposto'), ('00003', 'In corso d''opera'), ('00004', 'In elenco annuale') ON CONFLICT DO NOTHING;
@@ -49,11 +50,12 @@ INSERT INTO edisan_d_modalita_finanziament VALUES ('00006', 'Conto capitale regi
 INSERT INTO edisan_d_qsa VALUES ('A', '010101', NULL, 'ASL 1 Torino') ON CONFLICT DO NOTHING;
 INSERT INTO edisan_d_qsa VALUES ('A', '099401', NULL, 'ASL delle prove d''intervento');
 INSERT INTO edisan_d_classificazione_fin VALUES ('TNSI', 'Filone delle prove d''intervento', 'R');
-INSERT INTO edisan_d_tipo_intervento VALUES ('TNI', 'Tipo delle prove d''intervento', NULL);
+INSERT INTO edisan_d_tipo_intervento VALUES ('TN', 'Tipo delle prove d''intervento', NULL);
 INSERT INTO edisan_d_macro_area_intervento VALUES ('TNM', 'Macroarea delle prove d''intervento');
 INSERT INTO edisan_d_categoria VALUES ('TNC', 'Categoria delle prove d''intervento');
 INSERT INTO edisan_d_finalita VALUES ('TNF', 'Finalità delle prove d''intervento');
 INSERT INTO edisan_d_stato_progetto VALUES ('TNP', 'Progetto delle prove d''intervento');
+INSERT INTO edisan_d_classe_attrezz VALUES ('TNA', 'Attrezzatura delle prove d''intervento');
 INSERT INTO edisan_d_altra_modalita_fin VALUES ('TN1', 'Mutuo delle prove d''intervento');
 INSERT INTO edisan_d_piano_triennale VALUES (9941, 'Piano delle prove d''intervento', 2094, 2096);
 INSERT INTO edisan_t_strutture (id_struttura, asl, cod_fim, sub_cod, priv_pubb, denominazione, indirizzo)
@@ -66,7 +68,7 @@ INSERT INTO edisan_t_assegnazioni (id_assegnazione, numero, numero2, data, provv
   (3, 'Altra assegnazione delle prove d''intervento', 2, 300000)) v (n, ogg, liv, imp);
 INSERT INTO edisan_t_intervento (id_intervento, codazienda, anno_rif, numero_progressivo, titolo_intervento, tipo_intervento, importo_intervento, cod_regione,
     cod_hsp11, cod_bis, cod_qualifica, anno_priorita, num_priorita)
-  SELECT COALESCE(MAX(id_intervento), 0) + 1, '099401', '2094', 1, 'Priorità già data delle prove', 'TNI', 100000, '099', 'G942', '01', '00002', 1999, 7
+  SELECT COALESCE(MAX(id_intervento), 0) + 1, '099401', '2094', 1, 'Priorità già data delle prove', 'TN', 100000, '099', 'G942', '01', '00002', 1999, 7
   FROM edisan_t_intervento;
 INSERT INTO edisan_t_liquidazioni (anno_esercizio, nro_liq, anno_impegno, nro_impegno, nro_capitolo, descri, importo)
   VALUES ('2094', 9941, '2094', 9941, 9941, 'Liquidazione delle prove d''intervento', 90000);
@@ -74,9 +76,7 @@ COMMIT;";
 
 		public DatiNuovoIntervento()
 		{
-			DatiEdisan.Esegui(SQL);
-			CaricamentoDatiTests.ScriviDefinizione("PD_EDISAN_prova.xml", "Database=aldanix_test;");
-			CaricamentoDatiTests.Carica(Utility.CurrentDataLoader, 3, new List<int>());
+			CaricamentoDatiTests.NuovaSessione(SQL);
 		}
 	}
 
@@ -326,7 +326,7 @@ COMMIT;";
 		// costo e previsione di spesa del primo anno del piano 9941 (terza).
 		private static void Compila(Form gestione, string titolo, string qualifica, double costo)
 		{
-			Scegli(Controllo<ComboBox>(gestione, "cboTipoIntervento"), "TNI");
+			Scegli(Controllo<ComboBox>(gestione, "cboTipoIntervento"), "TN");
 			Scegli(Controllo<ComboBox>(gestione, "cboFinalitaInterv"), "TNF");
 			Scegli(Controllo<ComboBox>(gestione, "cmbStatoProgetto"), "TNP");
 			Controllo<TextBox>(gestione, "txtTitoloIntervento").Text = titolo;
