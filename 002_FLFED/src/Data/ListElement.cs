@@ -3,17 +3,11 @@ using AldaNix.JavaStub.ServicesStub;
 namespace AldaNix.Data
 {
 	/// <summary>
-	/// Elemento (codice, descrizione) da inserire nelle combo e nelle liste.
+	/// Elemento (codice, descrizione) da inserire nelle combo e nelle liste: l'Element degli
+	/// elenchi dei servizi, creato con il codice e la descrizione.
 	/// </summary>
-	public class ListElement : ServicesStubList.IElement
+	public class ListElement : ServicesStubList.Element
 	{
-		#region Variabili private
-		///<summary>Codice</summary>
-		private string mCode;
-		///<summary>Descrizione</summary>
-		private string mDescr;
-		#endregion
-
 		#region Costruttore
 		/// <summary>
 		/// Crea l'elemento con il codice e la descrizione indicati.
@@ -22,43 +16,6 @@ namespace AldaNix.Data
 		{
 			mCode = code;
 			mDescr = descr;
-		}
-		#endregion
-
-		#region Properties
-		/// <summary>
-		/// Codice
-		/// </summary>
-		public string Code
-		{
-			get{return mCode;}
-			set{mCode = value;}
-		}
-		/// <summary>
-		/// Descrizione
-		/// </summary>
-		public string Descr
-		{
-			get{return mDescr;}
-			set{mDescr = value;}
-		}
-		#endregion
-
-		#region default
-		/// <summary>
-		/// Restituisce la descrizione, mostrata dalle combo.
-		/// </summary>
-		public override string ToString()
-		{
-			return mDescr;
-		}
-
-		/// <summary>
-		/// Restituisce la array con gli elementi
-		/// </summary>
-		public object[] GetItemArray()
-		{
-			return new object[]{mCode, mDescr};
 		}
 		#endregion
 	}
