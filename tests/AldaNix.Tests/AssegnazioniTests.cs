@@ -18,6 +18,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Npgsql;
 using Xunit;
+using static AldaNix.Tests.Aiuti;
 using Timer = System.Windows.Forms.Timer;
 
 namespace AldaNix.Tests
@@ -294,39 +295,10 @@ namespace AldaNix.Tests
 			}
 		}
 
-		private static T Campo<T>(object form, string nome)
-		{
-			return (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-		}
-
 		private static void Seleziona(Form form, string combo, string codice)
 		{
-			ComboBox cmb = Campo<ComboBox>(form, combo);
-			cmb.SelectedItem = cmb.Items.Cast<ServicesStubList.IElement>().Single(e => e.Code == codice);
+			Aiuti.Scegli(Campo<ComboBox>(form, combo), codice);
 		}
 
-		// Il clic su un pulsante della barra degli strumenti (per Tag).
-		private static void Premi(Form form, string tag)
-		{
-			ToolBar toolBar = Campo<ToolBar>(form, "toolbarMain");
-			ToolBarButton pulsante = toolBar.Buttons.Cast<ToolBarButton>().Single(b => (string)b.Tag == tag);
-			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(toolBar, new object[] { new ToolBarButtonClickEventArgs(pulsante) });
-		}
-
-		private static object[] Riga(string sql)
-		{
-			using (NpgsqlConnection cn = new NpgsqlConnection("Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix"))
-			{
-				cn.Open();
-				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, cn))
-				using (NpgsqlDataReader dr = cmd.ExecuteReader())
-				{
-					Assert.True(dr.Read());
-					object[] valori = new object[dr.FieldCount];
-					dr.GetValues(valori);
-					return valori;
-				}
-			}
-		}
 	}
 }

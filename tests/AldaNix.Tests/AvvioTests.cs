@@ -70,7 +70,7 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 				finestre.Add(form.Text);
 				if (form is frmMainMenu)
 				{
-					stato = FormeFlfedTests.Campo<InfoBar>(form, "sbStatus").Panels[0].Text;
+					stato = Aiuti.Campo<InfoBar>(form, "sbStatus").Panels[0].Text;
 					voci = Voci(form).ToDictionary(l => l.Text, l => l.Enabled);
 				}
 			});
@@ -101,26 +101,26 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 			{
 				if (!(form is frmMainMenu))
 					return;
-				FormeFlfedTests.ConModale<Interventi>(() => Clicca(form, "Interventi Approvati"), interventi =>
+				Aiuti.ConModale<Interventi>(() => Clicca(form, "Interventi Approvati"), interventi =>
 				{
-					FormeFlfedTests.Scegli(FormeFlfedTests.Campo<ComboBox>(interventi, "cmbTipoFondi"), "R");
-					FormeFlfedTests.Scegli(FormeFlfedTests.Campo<ComboBox>(interventi, "cmbTipologiaFin"), "TIAR");
-					FormeFlfedTests.Premi(interventi, "CERCA");
-					GridView vista = FormeFlfedTests.Campo<GridView>(interventi, "gridViewFinanziamenti");
+					Aiuti.Scegli(Aiuti.Campo<ComboBox>(interventi, "cmbTipoFondi"), "R");
+					Aiuti.Scegli(Aiuti.Campo<ComboBox>(interventi, "cmbTipologiaFin"), "TIAR");
+					Aiuti.Premi(interventi, "CERCA");
+					GridView vista = Aiuti.Campo<GridView>(interventi, "gridViewFinanziamenti");
 
 					Assert.Equal(1, vista.RowCount);
 					Assert.Equal("Intervento approvato di prova", vista.GetRowCellValue(0, vista.Columns["colTitolo"]));
 					Assert.Equal(600000.0, vista.GetDataRow(0)["importo"]);
 
-					FormeFlfedTests.Scegli(FormeFlfedTests.Campo<ComboBox>(interventi, "cmbAttiApprovazione"), "9381");
-					FormeFlfedTests.Premi(interventi, "APPROVA");
-					Assert.Equal(1L, FormeFlfedTests.Valore("SELECT count(*) FROM edisan_r_finanziamento_approvazione WHERE id_finanziamento = 9381 AND id_approvazione = 9381"));
+					Aiuti.Scegli(Aiuti.Campo<ComboBox>(interventi, "cmbAttiApprovazione"), "9381");
+					Aiuti.Premi(interventi, "APPROVA");
+					Assert.Equal(1L, Aiuti.Valore("SELECT count(*) FROM edisan_r_finanziamento_approvazione WHERE id_finanziamento = 9381 AND id_approvazione = 9381"));
 
-					FormeFlfedTests.ConModale<DettaglioFinanziamIntervento>(() => FormeFlfedTests.Premi(interventi, "DETTAGLIO"), dettaglio =>
+					Aiuti.ConModale<DettaglioFinanziamIntervento>(() => Aiuti.Premi(interventi, "DETTAGLIO"), dettaglio =>
 					{
 						Assert.Equal(9381, dettaglio.RowFinanziamento.idFinanziamento);
 						Assert.Equal("Intervento approvato di prova", dettaglio.RowInterventi.titolo);
-						Assert.Equal("2083/9381", FormeFlfedTests.Campo<GridView>(dettaglio, "gridViewImpegni").GetDataRow(0)["AnnoNumeroImpegno"]);
+						Assert.Equal("2083/9381", Aiuti.Campo<GridView>(dettaglio, "gridViewImpegni").GetDataRow(0)["AnnoNumeroImpegno"]);
 					});
 				});
 			});
@@ -169,7 +169,7 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 		// I collegamenti del menu (la barra di navigazione)
 		private static IEnumerable<LinkLabel> Voci(Form menu)
 		{
-			return FormeFlfedTests.Campo<Control>(menu, "navMenu").Controls.OfType<LinkLabel>();
+			return Aiuti.Campo<Control>(menu, "navMenu").Controls.OfType<LinkLabel>();
 		}
 
 		// Il clic sul collegamento del menu con il testo indicato

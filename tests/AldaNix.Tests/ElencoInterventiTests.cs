@@ -86,10 +86,10 @@ COMMIT;";
 			bool regione = utente == "regione";
 			DallElenco(utente, elenco =>
 			{
-				ListBox lista = FormInterventiTests.Controllo<ListBox>(elenco, "lstAzienda");
+				ListBox lista = Aiuti.Controllo<ListBox>(elenco, "lstAzienda");
 				if (regione)
 				{
-					FormInterventiTests.Controllo<CheckBox>(elenco, "chkViewAll").Checked = false;
+					Aiuti.Controllo<CheckBox>(elenco, "chkViewAll").Checked = false;
 					lista.ClearSelected();
 					foreach (string azienda in aziende)
 						lista.SetSelected(lista.Items.IndexOf(lista.Items.Cast<ListElement>().Single(e => e.Code == azienda)), true);
@@ -101,35 +101,35 @@ COMMIT;";
 				}
 
 				// le strutture delle sole aziende scelte (o dell'operatore), filtrate per denominazione
-				FormInterventiTests.Quando(d => d is frmRicercaStrutture, ricerca =>
+				Aiuti.Quando(d => d is frmRicercaStrutture, ricerca =>
 				{
-					ListView trovate = FormInterventiTests.Controllo<ListView>(ricerca, "lvwStrutture");
+					ListView trovate = Aiuti.Controllo<ListView>(ricerca, "lvwStrutture");
 					Assert.All(trovate.Items.Cast<ListViewItem>(), i => Assert.Contains(((Struttura)i.Tag).ASL, aziende));
-					FormInterventiTests.Controllo<TextBox>(ricerca, "txtDenominazione").Text = denominazione;
-					FormInterventiTests.Controllo<Button>(ricerca, "btnCerca").PerformClick();
+					Aiuti.Controllo<TextBox>(ricerca, "txtDenominazione").Text = denominazione;
+					Aiuti.Controllo<Button>(ricerca, "btnCerca").PerformClick();
 					foreach (ListViewItem item in trovate.Items)
 						item.Selected = true;
-					FormInterventiTests.Controllo<Button>(ricerca, "btnConfirm").PerformClick();
-				}, () => FormInterventiTests.Controllo<Button>(elenco, "btnStrutture").PerformClick());
-				ListView scelte = FormInterventiTests.Controllo<ListView>(elenco, "lvwStrutture");
+					Aiuti.Controllo<Button>(ricerca, "btnConfirm").PerformClick();
+				}, () => Aiuti.Controllo<Button>(elenco, "btnStrutture").PerformClick());
+				ListView scelte = Aiuti.Controllo<ListView>(elenco, "lvwStrutture");
 				Assert.Equal(strutture, scelte.Items.Cast<ListViewItem>().Select(i => i.Text));
 				Assert.Equal(regione ? "Via Nizza 1" : "Via Cibrario 4", scelte.Items[0].SubItems[2].Text);
 
-				Scegli(FormInterventiTests.Controllo<ComboBox>(elenco, "cboAnno"), 2096);
-				Scegli(FormInterventiTests.Controllo<ComboBox>(elenco, "cboTipoIntervento"), "TE");
-				FormInterventiTests.Premi(FormInterventiTests.Controllo<ToolBar>(elenco, "toolbarMain"), "FIND");
-				C1FlexGrid griglia = FormInterventiTests.Controllo<C1FlexGrid>(elenco, "fgElencoInterventi");
+				Scegli(Aiuti.Controllo<ComboBox>(elenco, "cboAnno"), 2096);
+				Scegli(Aiuti.Controllo<ComboBox>(elenco, "cboTipoIntervento"), "TE");
+				Aiuti.Premi(Aiuti.Controllo<ToolBar>(elenco, "toolbarMain"), "FIND");
+				C1FlexGrid griglia = Aiuti.Controllo<C1FlexGrid>(elenco, "fgElencoInterventi");
 				Assert.Equal(titoli, Enumerable.Range(1, griglia.Rows.Count - 1).Select(r => (string)griglia[r, 5]));
 				Assert.Equal(aziende[0].Substring(3), griglia[1, 0]);
 				int primo = (int)griglia.Rows[1].UserData;
-				Assert.Equal(primo, Convert.ToInt32(FormInterventiTests.Valore("SELECT id_intervento FROM edisan_t_intervento WHERE titolo_intervento = '" + titoli[0] + "'")));
+				Assert.Equal(primo, Convert.ToInt32(Aiuti.Valore("SELECT id_intervento FROM edisan_t_intervento WHERE titolo_intervento = '" + titoli[0] + "'")));
 
 				// doppio clic sulla prima riga: l'intervento si apre in GestioneIntervento
-				FormInterventiTests.Quando(d => d is GestioneIntervento, gestione => Assert.Equal(primo, ((Intervento)gestione.Tag).Id), () => DoppioClic(griglia, 1));
+				Aiuti.Quando(d => d is GestioneIntervento, gestione => Assert.Equal(primo, ((Intervento)gestione.Tag).Id), () => DoppioClic(griglia, 1));
 
 				// l'esportazione scrive la cartella di lavoro dal modello, con le righe trovate
 				string[] prima = Esportati();
-				FormInterventiTests.Premi(FormInterventiTests.Controllo<ToolBar>(elenco, "toolbarMain"), "EXPORT");
+				Aiuti.Premi(Aiuti.Controllo<ToolBar>(elenco, "toolbarMain"), "EXPORT");
 				List<List<string>> righe = Esportati().Except(prima).Select(Righe).Single(r => r.Any(c => c.Contains(titoli[0])));
 				Assert.Equal("Elenco Interventi", righe[0][0]);
 				Assert.Contains(righe, r => r.Contains("Anno: 2096"));
@@ -147,19 +147,19 @@ COMMIT;";
 		{
 			DallElenco("regione", elenco =>
 			{
-				InfoBar stato = FormInterventiTests.Controllo<InfoBar>(elenco, "sbStatus");
-				FormInterventiTests.Quando(d => d.GetType().Name == "MessageBoxForm", avviso => { },
-					() => FormInterventiTests.Controllo<Button>(elenco, "btnStrutture").PerformClick());
+				InfoBar stato = Aiuti.Controllo<InfoBar>(elenco, "sbStatus");
+				Aiuti.Quando(d => d.GetType().Name == "MessageBoxForm", avviso => { },
+					() => Aiuti.Controllo<Button>(elenco, "btnStrutture").PerformClick());
 				Assert.Equal("Selezionare almeno un'azienda per visulizzarne le strutture.", stato.Panels[0].Text);
 				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmRicercaStrutture);
 
-				Scegli(FormInterventiTests.Controllo<ComboBox>(elenco, "cboAnno"), 2095);
-				Scegli(FormInterventiTests.Controllo<ComboBox>(elenco, "cboTipoIntervento"), "TE");
-				Scegli(FormInterventiTests.Controllo<ComboBox>(elenco, "cboTipoIntervento2"), "TEF1");
-				FormInterventiTests.Premi(FormInterventiTests.Controllo<ToolBar>(elenco, "toolbarMain"), "FIND");
+				Scegli(Aiuti.Controllo<ComboBox>(elenco, "cboAnno"), 2095);
+				Scegli(Aiuti.Controllo<ComboBox>(elenco, "cboTipoIntervento"), "TE");
+				Scegli(Aiuti.Controllo<ComboBox>(elenco, "cboTipoIntervento2"), "TEF1");
+				Aiuti.Premi(Aiuti.Controllo<ToolBar>(elenco, "toolbarMain"), "FIND");
 				Assert.Equal("Non è stato trovato alcun intervento.", stato.Panels[0].Text);
-				Assert.Equal(1, FormInterventiTests.Controllo<C1FlexGrid>(elenco, "fgElencoInterventi").Rows.Count);
-				Assert.False(FormInterventiTests.Controllo<ToolBar>(elenco, "toolbarMain").Buttons.Cast<ToolBarButton>().Single(b => "EXPORT".Equals(b.Tag)).Visible);
+				Assert.Equal(1, Aiuti.Controllo<C1FlexGrid>(elenco, "fgElencoInterventi").Rows.Count);
+				Assert.False(Aiuti.Controllo<ToolBar>(elenco, "toolbarMain").Buttons.Cast<ToolBarButton>().Single(b => "EXPORT".Equals(b.Tag)).Visible);
 			});
 		}
 
@@ -167,16 +167,16 @@ COMMIT;";
 		// "Elenco Interventi", e passa l'elenco aperto ad agisci.
 		private static void DallElenco(string utente, Action<Form> agisci)
 		{
-			FormInterventiTests.Accedi(utente);
+			Aiuti.Accedi(utente);
 			Utility.CurrentIdentity.CodiceAzienda = DataCache.Connetor.GetInfoOperatore(Utility.CurrentIdentity.CodiceFisc);
 			using (frmMainMenu menu = new frmMainMenu())
 			{
 				if (Utility.CurrentIdentity.IsMasterUser)
-					FormInterventiTests.Quando(d => d.Text == "ATTENZIONE!", avviso => { }, () => menu.Show());
+					Aiuti.Quando(d => d.Text == "ATTENZIONE!", avviso => { }, () => menu.Show());
 				else
 					menu.Show();
 				LinkLabel voce = Tutti(menu).OfType<LinkLabel>().Single(l => l.Text == "Elenco Interventi");
-				FormInterventiTests.Quando(d => d is frmElencoInterventi, agisci, () =>
+				Aiuti.Quando(d => d is frmElencoInterventi, agisci, () =>
 					typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(voce, new object[] { new LinkLabelLinkClickedEventArgs(voce.Links[0]) }));
 				menu.Close();
 			}

@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Npgsql;
 using Xunit;
+using static AldaNix.Tests.Aiuti;
 
 namespace AldaNix.Tests
 {
@@ -110,7 +111,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 				ConModale<CollegaLiquidazione>(() => Premi(dettaglio, "AGGIUNGI"), collega =>
 				{
 					Premi(collega, "CERCA");
-					Scegli(collega, 9702);
+					ScegliLiquidazione(collega, 9702);
 					Campo<C1TextBox>(collega, "txtImportoSuIntervento").Value = 30000.0;
 					Premi(collega, "SALVA");
 				});
@@ -137,7 +138,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 			{
 				collega.Show();
 				Premi(collega, "CERCA");
-				Scegli(collega, 9702);
+				ScegliLiquidazione(collega, 9702);
 				Campo<C1TextBox>(collega, "txtImportoSuIntervento").Value = 90000.0;
 				ConModale<Form>(() => Premi(collega, "SALVA"), avviso => Assert.Equal("Attenzione!", avviso.Text));
 
@@ -169,7 +170,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 		}
 
 		// Doppio clic sulla liquidazione indicata nella griglia delle liquidazioni trovate
-		private static void Scegli(CollegaLiquidazione collega, int numeroLiquidazione)
+		private static void ScegliLiquidazione(CollegaLiquidazione collega, int numeroLiquidazione)
 		{
 			GridView vista = Campo<GridView>(collega, "gridViewLiquidazioni");
 			vista.FocusedRowHandle = Enumerable.Range(0, vista.RowCount).First(i => (int)vista.GetDataRow(i)["NumeroLiquidazione"] == numeroLiquidazione);
@@ -177,71 +178,14 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 			griglia.GetType().GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(griglia, new object[] { EventArgs.Empty });
 		}
 
-		internal static void Scegli(ComboBox combo, string codice)
-		{
-			combo.SelectedItem = combo.Items.Cast<ServicesStubList.IElement>().Single(e => e.Code == codice);
-		}
-
 		private static IEnumerable<DataRow> Righe(GridView vista)
 		{
 			return Enumerable.Range(0, vista.RowCount).Select(i => vista.GetDataRow(i));
 		}
 
-		// Il pulsante della barra con il Tag indicato, premuto
-		internal static void Premi(Form form, string tag)
-		{
-			ToolBar barra = Campo<ToolBar>(form, "toolbarMain");
-			ToolBarButton pulsante = barra.Buttons.Cast<ToolBarButton>().Single(b => tag.Equals(b.Tag));
-			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(barra, new object[] { new ToolBarButtonClickEventArgs(pulsante) });
-		}
-
-		internal static T Campo<T>(object oggetto, string nome)
-		{
-			return (T)oggetto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oggetto);
-		}
-
-		// Esegue apri(), che mostra una finestra modale di tipo T; quando è aperta la passa ad agisci e poi la chiude.
-		internal static void ConModale<T>(Action apri, Action<T> agisci) where T : Form
-		{
-			List<Form> aperte = Application.OpenForms.Cast<Form>().ToList();
-			Exception errore = null;
-			bool aperta = false;
-			using (Timer timer = new Timer())
-			{
-				timer.Interval = 50;
-				timer.Tick += delegate
-				{
-					T modale = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal && !aperte.Contains(f));
-					if (modale == null)
-						return;
-					timer.Stop();
-					aperta = true;
-					try { agisci(modale); }
-					catch (Exception ex) { errore = ex; }
-					if (modale.Visible)
-						modale.Close();
-				};
-				timer.Start();
-				apri();
-			}
-			Assert.True(aperta, "La finestra " + typeof(T).Name + " non si è aperta.");
-			if (errore != null)
-				throw new InvalidOperationException("Verifica nella finestra modale fallita: " + errore.Message, errore);
-		}
-
 		private static object Importo(int numeroLiquidazione)
 		{
 			return Valore("SELECT importo FROM edisan_r_liquid_interventi WHERE id_finanziamento = 9701 AND anno_esercizio = '2087' AND nro_liq = " + numeroLiquidazione);
-		}
-
-		internal static object Valore(string sql)
-		{
-			using (NpgsqlConnection cn = new NpgsqlConnection("Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix"))
-			{
-				cn.Open();
-				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, cn))
-					return cmd.ExecuteScalar();
-			}
 		}
 
 		#endregion

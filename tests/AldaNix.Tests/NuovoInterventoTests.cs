@@ -12,6 +12,7 @@ using AldaNix.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Xunit;
+using static AldaNix.Tests.Aiuti;
 
 namespace AldaNix.Tests
 {
@@ -267,7 +268,7 @@ COMMIT;";
 		// "Nuovo Intervento", e passa GestioneIntervento aperta ad agisci.
 		private static void DalMenu(string utente, Action<Form> agisci)
 		{
-			FormInterventiTests.Accedi(utente);
+			Aiuti.Accedi(utente);
 			Utility.CurrentIdentity.CodiceAzienda = DataCache.Connetor.GetInfoOperatore(Utility.CurrentIdentity.CodiceFisc);
 			string inatteso = null;
 			using (frmMainMenu menu = new frmMainMenu())
@@ -398,19 +399,9 @@ COMMIT;";
 			{
 				RepSchedaIntervento rep = (RepSchedaIntervento)anteprima.Tag;
 				Assert.Equal(regionale, rep.ReportRegionale);
-				testi = FormInterventiTests.Testi(rep, (DataSet)rep.DataSource);
+				testi = Aiuti.Testi(rep, (DataSet)rep.DataSource);
 			}, () => Premi(gestione, "SCHEDA"));
 			return testi;
-		}
-
-		private static void Quando(Func<Form, bool> cercata, Action<Form> guida, Action avvia)
-		{
-			FormInterventiTests.Quando(cercata, guida, avvia);
-		}
-
-		private static T Controllo<T>(Control contenitore, string nome) where T : Control
-		{
-			return FormInterventiTests.Controllo<T>(contenitore, nome);
 		}
 
 		private static ToolBarButton Pulsante(Form form, string tag)
@@ -418,40 +409,5 @@ COMMIT;";
 			return Controllo<ToolBar>(form, "toolbarMain").Buttons.Cast<ToolBarButton>().Single(b => tag.Equals(b.Tag));
 		}
 
-		private static void Premi(Form form, string tag)
-		{
-			FormInterventiTests.Premi(Controllo<ToolBar>(form, "toolbarMain"), tag);
-		}
-
-		private static void Scegli(ComboBox combo, string codice)
-		{
-			combo.SelectedItem = combo.Items.Cast<ServicesStubList.IElement>().Single(e => e.Code == codice);
-		}
-
-		private static void Scegli(ComboBoxEdit combo, string codice)
-		{
-			combo.SelectedItem = combo.Properties.Items.Cast<ServicesStubList.IElement>().Single(e => e.Code == codice);
-		}
-
-		private static object Valore(string sql)
-		{
-			return FormInterventiTests.Valore(sql);
-		}
-
-		private static object[] Riga(string sql)
-		{
-			using (Npgsql.NpgsqlConnection cn = new Npgsql.NpgsqlConnection("Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix"))
-			{
-				cn.Open();
-				using (Npgsql.NpgsqlCommand cmd = new Npgsql.NpgsqlCommand(sql, cn))
-				using (Npgsql.NpgsqlDataReader r = cmd.ExecuteReader())
-				{
-					Assert.True(r.Read(), "Nessuna riga: " + sql);
-					object[] valori = new object[r.FieldCount];
-					r.GetValues(valori);
-					return valori;
-				}
-			}
-		}
 	}
 }

@@ -35,7 +35,7 @@ namespace AldaNix.Tests
 
 		public static void Esegui(string sql)
 		{
-			using (NpgsqlConnection cn = new NpgsqlConnection("Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix"))
+			using (NpgsqlConnection cn = new NpgsqlConnection(Aiuti.DATABASE))
 			{
 				cn.Open();
 				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, cn))

@@ -5,16 +5,19 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using AldaNix.JavaStub.ServicesStub;
 using AldaNix.Utils;
+using DevExpress.XtraEditors;
+using Npgsql;
 using DevExpress.XtraReports.UI;
 using Xunit;
 
 namespace AldaNix.Tests
 {
 	/// <summary>
-	/// Gli aiuti dei test delle form degli interventi: accesso, finestre modali, controlli, barra, database, report.
+	/// Gli aiuti dei test delle form: accesso, finestre modali, controlli, barra, database di prova, report.
 	/// </summary>
-	public static class FormInterventiTests
+	public static class Aiuti
 	{
 		// Entra come l'operatore indicato (la password è il nome).
 		internal static void Accedi(string utente)
@@ -23,13 +26,32 @@ namespace AldaNix.Tests
 			Utility.CurrentIdentity = AldaNix.Data.DataCache.Connetor.Login(utente, utente, out scaduta);
 		}
 
+		// Il database di prova, creato da .ci/run con db/schema.sql
+		internal const string DATABASE = "Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix";
+
 		internal static object Valore(string sql)
 		{
-			using (Npgsql.NpgsqlConnection cn = new Npgsql.NpgsqlConnection("Host=localhost;Database=aldanix_test;Username=aldanix;Password=aldanix"))
+			using (NpgsqlConnection cn = new NpgsqlConnection(DATABASE))
 			{
 				cn.Open();
-				using (Npgsql.NpgsqlCommand cmd = new Npgsql.NpgsqlCommand(sql, cn))
+				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, cn))
 					return cmd.ExecuteScalar();
+			}
+		}
+
+		internal static object[] Riga(string sql)
+		{
+			using (NpgsqlConnection cn = new NpgsqlConnection(DATABASE))
+			{
+				cn.Open();
+				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, cn))
+				using (NpgsqlDataReader r = cmd.ExecuteReader())
+				{
+					Assert.True(r.Read(), "Nessuna riga: " + sql);
+					object[] valori = new object[r.FieldCount];
+					r.GetValues(valori);
+					return valori;
+				}
 			}
 		}
 
@@ -84,6 +106,56 @@ namespace AldaNix.Tests
 			MouseEventArgs clic = new MouseEventArgs(MouseButtons.Left, 1, pulsante.Rectangle.X + pulsante.Rectangle.Width / 2, pulsante.Rectangle.Y + pulsante.Rectangle.Height / 2, 0);
 			foreach (string metodo in new[] { "OnMouseDown", "OnMouseUp" })
 				typeof(ToolBar).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(barra, new object[] { clic });
+		}
+
+		internal static void Scegli(ComboBox combo, string codice)
+		{
+			combo.SelectedItem = combo.Items.Cast<ServicesStubList.IElement>().Single(e => e.Code == codice);
+		}
+
+		internal static T Campo<T>(object oggetto, string nome)
+		{
+			return (T)oggetto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oggetto);
+		}
+
+		// Esegue apri(), che mostra una finestra modale di tipo T; quando è aperta la passa ad agisci e poi la chiude.
+		internal static void ConModale<T>(Action apri, Action<T> agisci) where T : Form
+		{
+			List<Form> aperte = Application.OpenForms.Cast<Form>().ToList();
+			Exception errore = null;
+			bool aperta = false;
+			using (Timer timer = new Timer())
+			{
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					T modale = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal && !aperte.Contains(f));
+					if (modale == null)
+						return;
+					timer.Stop();
+					aperta = true;
+					try { agisci(modale); }
+					catch (Exception ex) { errore = ex; }
+					if (modale.Visible)
+						modale.Close();
+				};
+				timer.Start();
+				apri();
+			}
+			Assert.True(aperta, "La finestra " + typeof(T).Name + " non si è aperta.");
+			if (errore != null)
+				throw new InvalidOperationException("Verifica nella finestra modale fallita: " + errore.Message, errore);
+		}
+
+		internal static void Scegli(ComboBoxEdit combo, string codice)
+		{
+			combo.SelectedItem = combo.Properties.Items.Cast<ServicesStubList.IElement>().Single(e => e.Code == codice);
+		}
+
+		// Il pulsante con il Tag indicato della barra principale della form, premuto con il mouse
+		internal static void Premi(Form form, string tag)
+		{
+			Premi(Controllo<ToolBar>(form, "toolbarMain"), tag);
 		}
 
 		// I testi che le etichette del report stampano: le bande del report con la riga dell'intervento,
