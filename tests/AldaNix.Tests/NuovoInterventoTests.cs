@@ -46,6 +46,7 @@ DELETE FROM edisan_d_stato_progetto WHERE stato_progettazione = 'TNP';
 DELETE FROM edisan_d_classe_attrezz WHERE cod_classe_civab = 'TNA';
 DELETE FROM edisan_d_altra_modalita_fin WHERE tipo_fin_altro = 'TN1';
 DELETE FROM edisan_d_piano_triennale WHERE id_piano = 9941;
+INSERT INTO edisan_d_tipo_fondo (tipofin, descrizione) VALUES ('R', 'Regionali') ON CONFLICT DO NOTHING;
 INSERT INTO edisan_d_qualifica VALUES ('00002', 'Proposto'), ('00003', 'In corso d''opera'), ('00004', 'In elenco annuale') ON CONFLICT DO NOTHING;
 INSERT INTO edisan_d_modalita_finanziament VALUES ('00006', 'Conto capitale regionale'), ('99999', 'Altro') ON CONFLICT DO NOTHING;
 INSERT INTO edisan_d_qsa VALUES ('A', '010101', NULL, 'ASL 1 Torino') ON CONFLICT DO NOTHING;
