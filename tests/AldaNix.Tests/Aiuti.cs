@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using AldaNix.Data;
 using AldaNix.JavaStub.ServicesStub;
 using AldaNix.Utils;
 using DevExpress.XtraEditors;
@@ -92,6 +93,52 @@ namespace AldaNix.Tests
 			if (errore != null)
 				ExceptionDispatchInfo.Capture(errore).Throw();
 			Assert.True(comparsa, "La finestra non è comparsa.");
+		}
+
+		// Entra come l'operatore (con la sua azienda, come Program.Main), apre il menu principale e la sua voce
+		// indicata, e passa ad agisci la finestra di tipo T che la voce apre. Un avviso che nessun passo aspetta
+		// (un errore) si chiude dopo un paio di secondi e fa fallire il test.
+		internal static void DalMenu<T>(string utente, string voce, Action<T> agisci) where T : Form
+		{
+			Accedi(utente);
+			Utility.CurrentIdentity.CodiceAzienda = DataCache.Connetor.GetInfoOperatore(Utility.CurrentIdentity.CodiceFisc);
+			string inatteso = null;
+			using (frmMainMenu menu = new frmMainMenu())
+			using (Timer guardia = new Timer())
+			{
+				if (Utility.CurrentIdentity.IsMasterUser)
+					Quando(d => d.Text == "ATTENZIONE!", avviso => { }, () => menu.Show());
+				else
+					menu.Show();
+
+				Form visto = null;
+				guardia.Interval = 2000;
+				guardia.Tick += delegate
+				{
+					Form avviso = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+					if (avviso != null && avviso == visto)
+						inatteso = Rispondi(avviso, null);
+					visto = avviso;
+				};
+				guardia.Start();
+
+				LinkLabel link = Controllo<Control>(menu, "navMenu").Controls.OfType<LinkLabel>().Single(l => l.Text == voce);
+				Quando(d => d is T, d => agisci((T)d), () =>
+					typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
+				menu.Close();
+			}
+			Assert.True(inatteso == null, "Avviso inatteso: " + inatteso);
+		}
+
+		// Risponde all'avviso (MessageBox) con il pulsante indicato (null: No oppure OK) e ne rende il testo
+		// (null se il pulsante non c'era e l'avviso è stato chiuso con il primo).
+		internal static string Rispondi(Form avviso, string pulsante)
+		{
+			string testo = (string)avviso.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(avviso);
+			Button[] pulsanti = ((Button[])avviso.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(avviso)).Where(b => b != null).ToArray();
+			Button scelto = pulsanti.FirstOrDefault(b => pulsante == null ? b.Text == "No" || b.Text == "OK" : b.Text == pulsante);
+			(scelto ?? pulsanti[0]).PerformClick();
+			return scelto == null ? null : testo;
 		}
 
 		internal static T Controllo<T>(Control contenitore, string nome) where T : Control

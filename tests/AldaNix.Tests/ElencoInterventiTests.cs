@@ -163,28 +163,9 @@ COMMIT;";
 			});
 		}
 
-		// Entra come l'operatore (con la sua azienda, come Program.Main), apre il menu principale e la sua voce
-		// "Elenco Interventi", e passa l'elenco aperto ad agisci.
 		private static void DallElenco(string utente, Action<Form> agisci)
 		{
-			Aiuti.Accedi(utente);
-			Utility.CurrentIdentity.CodiceAzienda = DataCache.Connetor.GetInfoOperatore(Utility.CurrentIdentity.CodiceFisc);
-			using (frmMainMenu menu = new frmMainMenu())
-			{
-				if (Utility.CurrentIdentity.IsMasterUser)
-					Aiuti.Quando(d => d.Text == "ATTENZIONE!", avviso => { }, () => menu.Show());
-				else
-					menu.Show();
-				LinkLabel voce = Tutti(menu).OfType<LinkLabel>().Single(l => l.Text == "Elenco Interventi");
-				Aiuti.Quando(d => d is frmElencoInterventi, agisci, () =>
-					typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(voce, new object[] { new LinkLabelLinkClickedEventArgs(voce.Links[0]) }));
-				menu.Close();
-			}
-		}
-
-		private static IEnumerable<Control> Tutti(Control contenitore)
-		{
-			return contenitore.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Tutti(c)));
+			Aiuti.DalMenu<frmElencoInterventi>(utente, "Elenco Interventi", agisci);
 		}
 
 		private static void Scegli(ComboBox combo, object valore)

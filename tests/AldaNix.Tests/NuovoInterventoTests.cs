@@ -265,50 +265,21 @@ COMMIT;";
 			});
 		}
 
-		// Entra come l'operatore (con la sua azienda, come Program.Main), apre il menu principale e la sua voce
-		// "Nuovo Intervento", e passa GestioneIntervento aperta ad agisci.
+		// Apre GestioneIntervento dalla voce "Nuovo Intervento" del menu dell'operatore e la passa ad agisci.
 		private static void DalMenu(string utente, Action<Form> agisci)
 		{
-			Aiuti.Accedi(utente);
-			Utility.CurrentIdentity.CodiceAzienda = DataCache.Connetor.GetInfoOperatore(Utility.CurrentIdentity.CodiceFisc);
-			string inatteso = null;
-			using (frmMainMenu menu = new frmMainMenu())
-			using (Timer guardia = new Timer())
+			Aiuti.DalMenu<GestioneIntervento>(utente, "Nuovo Intervento", gestione =>
 			{
-				if (Utility.CurrentIdentity.IsMasterUser)
-					Quando(d => d.Text == "ATTENZIONE!", avviso => { }, () => menu.Show());
-				else
-					menu.Show();
-
-				// un avviso che nessun passo aspetta (un errore) si chiude dopo un paio di secondi e fa fallire il test
-				Form visto = null;
-				guardia.Interval = 2000;
-				guardia.Tick += delegate
+				try
 				{
-					Form avviso = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-					if (avviso != null && avviso == visto)
-						inatteso = Rispondi(avviso, null);
-					visto = avviso;
-				};
-				guardia.Start();
-
-				LinkLabel voce = menu.Controls.Find("navMenu", true).Single().Controls.OfType<LinkLabel>().Single(l => l.Text == "Nuovo Intervento");
-				Quando(d => d is GestioneIntervento, gestione =>
+					agisci(gestione);
+				}
+				finally
 				{
-					try
-					{
-						agisci(gestione);
-					}
-					finally
-					{
-						// chiusa senza domande anche quando una verifica non riesce
-						typeof(GestioneIntervento).GetField("changedFlag", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(gestione, false);
-					}
-				}, () =>
-					typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(voce, new object[] { new LinkLabelLinkClickedEventArgs(voce.Links[0]) }));
-				menu.Close();
-			}
-			Assert.True(inatteso == null, "Avviso inatteso: " + inatteso);
+					// chiusa senza domande anche quando una verifica non riesce
+					typeof(GestioneIntervento).GetField("changedFlag", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(gestione, false);
+				}
+			});
 		}
 
 		// La struttura G943, scelta tra quelle dell'azienda dell'operatore.
@@ -379,17 +350,6 @@ COMMIT;";
 			}
 			Assert.True(testo != null, "L'avviso cercato non è comparso.");
 			return testo;
-		}
-
-		// Clic sul pulsante dell'avviso (No od OK se non indicato); restituisce il testo dell'avviso, o null se il
-		// pulsante non c'è.
-		private static string Rispondi(Form avviso, string pulsante)
-		{
-			string testo = (string)avviso.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(avviso);
-			Button[] pulsanti = ((Button[])avviso.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(avviso)).Where(b => b != null).ToArray();
-			Button scelto = pulsanti.FirstOrDefault(b => pulsante == null ? b.Text == "No" || b.Text == "OK" : b.Text == pulsante);
-			(scelto ?? pulsanti[0]).PerformClick();
-			return scelto == null ? null : testo;
 		}
 
 		// SCHEDA: i testi dell'anteprima della scheda intervento (regionale o dell'ASL).
