@@ -104,10 +104,12 @@ namespace AldaNix.ExcelUtility
 
 		#region Posizione
 		/// <summary>
-		/// Sposta la cella corrente sulla cella indicata (indirizzo o nome) e la rende attiva.
+		/// Sposta la cella corrente sulla cella indicata (indirizzo o nome) e la rende attiva
+		/// (senza cartella aperta, come ShowExcelApp, non fa nulla).
 		/// </summary>
 		public void MoveToCell(string cell)
 		{
+			if (mWorkbook == null) return;
 			IXLCell c = Cella(cell);
 			c.SetActive();
 			mCorrente = new Coordinate(c.Address.RowNumber, c.Address.ColumnNumber);
