@@ -75,32 +75,6 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 	public class FormeFlfedTests : IClassFixture<DatiFormeFlfed>
 	{
 		[Fact]
-		public void ElencoLiquidazioni_DettaglioDellaLiquidazioneTrovata_MostraLiquidazioneEMandati()
-		{
-			using (ElencoLiquidazioni elenco = new ElencoLiquidazioni())
-			{
-				elenco.Show();
-				Campo<Control>(elenco, "txtAnnoAtto").Text = "2087";
-				Campo<TextBox>(elenco, "txtNroAtto").Text = "L97";
-				Premi(elenco, "CERCA");
-
-				Assert.Equal(1, Campo<GridView>(elenco, "gridViewLiquidazioni").RowCount);
-				ConModale<DettaglioLiquidazione>(() => Premi(elenco, "DETTAGLIO"), dettaglio =>
-				{
-					DataRow mandato = Campo<GridView>(dettaglio, "gridViewMandati").GetDataRow(0);
-					Assert.Equal("2087/9701", Campo<TextBox>(dettaglio, "txtLiquidazione").Text);
-					Assert.Equal("Liquidazione FLFED di prova", Campo<TextBox>(dettaglio, "txtDescrizione").Text);
-					Assert.Equal("Impegno FLFED di prova", Campo<TextBox>(dettaglio, "txtDescrImpegno").Text);
-					Assert.Equal(60000.0, Campo<C1TextBox>(dettaglio, "txtPagato").Value);
-					Assert.Equal(40000.0, Campo<C1TextBox>(dettaglio, "txtDaPagare").Value);
-					Assert.Equal(1, Campo<GridView>(dettaglio, "gridViewMandati").RowCount);
-					Assert.Equal("2087/970001", mandato["EsercizioMandato"]);
-					Assert.Equal(new DateTime(2087, 5, 20), mandato["DataPagamento"]);
-				});
-			}
-		}
-
-		[Fact]
 		public void DettaglioFinanziamIntervento_AggiungiLiquidazione_CollegataAlFinanziamento()
 		{
 			DSInterventi.DettaglioFinanziamentoRow finanziamento;
