@@ -135,3 +135,17 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 INSERT INTO edisan_t_assegnazioni (id_assegnazione, numero, numero2, data, provvedimento, cod_classificazione_fin, codprov, tipofin, id_livello,
     id_padre, importo_assegnato, ente_provenienza, note, stato) VALUES
   (21, 25, 2345, '2006-01-20', 'Riparto dei fondi regionali per l''edilizia sanitaria 2006', '00012', 'DGR', 'R', 1, NULL, 3000000, 'Regione', NULL, 'A');
+
+-- Lavoro "Impegni in perenzione" (issue 9, lavoro 6): residui del capitolo 100 nell'esercizio in corso.
+-- ImpegniPerenzione cerca gli impegni non pagati dell'esercizio dell'anno corrente assunti 4 anni prima
+-- (perenzione alla fine dell'anno) o 3 anni prima (alla fine del successivo): gli anni seguono la data di caricamento.
+INSERT INTO edisan_t_bilancio_spese (anno_esercizio, nro_capitolo, nro_articolo, ex_capitolo, titolo, tipofin, tipofondi, descri,
+    st_prev_res, st_attu_res) VALUES
+  (to_char(current_date, 'YYYY'), 100, 0, 55, '2', 'R', '01', 'Investimenti in edilizia sanitaria', 1120000, 1120000);
+INSERT INTO edisan_t_impegni (anno_esercizio, anno_impegno, nro_impegno, nro_capitolo, nro_accant, codprov, annoprov, nprov, descri,
+    importo_ini, importo_att, tot_liq, tot_pagato, staoper, data_ins)
+  SELECT to_char(current_date, 'YYYY'), (extract(year FROM current_date)::int - i.anni)::text, i.nro, 100, NULL, 'DET',
+    (extract(year FROM current_date)::int - i.anni)::text, i.nprov, i.descri, i.importo, i.importo, i.liq, i.pagato, 'A', date_trunc('year', current_date)
+  FROM (VALUES (4, 11, '15', 'Ristrutturazione Pronto soccorso Ospedale Martini', 700000, 250000, 250000),
+               (4, 12, '16', 'Arredi poliambulatorio di Chieri', 120000, 120000, 120000),
+               (3, 13, '22', 'Impianti antincendio Ospedale di Rivoli', 300000, 0, 0)) AS i (anni, nro, nprov, descri, importo, liq, pagato);
