@@ -57,8 +57,7 @@ INSERT INTO edisan_t_mandati VALUES ('2073', 7301, 7301, 'Mandato sull''accanton
 			DalMenu<ElencoAccantonamenti>("regione", "Accantonamenti", elenco =>
 			{
 				// Dettaglio prima di cercare: nessuna riga, nessuna finestra
-				Premi(elenco, "DETTAGLIO");
-				Assert.Empty(Application.OpenForms.OfType<DettaglioAccantonamento>());
+				NonSiApre<DettaglioAccantonamento>(() => Premi(elenco, "DETTAGLIO"));
 
 				Scegli(Campo<ComboBox>(elenco, "cmbTipoFondi"), "R");
 				Scegli(Campo<ComboBox>(elenco, "cmbCapitoli"), "7301,7373");

@@ -9,6 +9,7 @@ using AldaNix.Data;
 using AldaNix.JavaStub.ServicesStub;
 using AldaNix.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using Npgsql;
 using DevExpress.XtraReports.UI;
 using Xunit;
@@ -139,6 +140,27 @@ namespace AldaNix.Tests
 			Button scelto = pulsanti.FirstOrDefault(b => pulsante == null ? b.Text == "No" || b.Text == "OK" : b.Text == pulsante);
 			(scelto ?? pulsanti[0]).PerformClick();
 			return scelto == null ? null : testo;
+		}
+
+		// Esegue apri() e verifica che non si apra alcuna finestra di tipo T (se si apre, la chiude e il test fallisce).
+		internal static void NonSiApre<T>(Action apri) where T : Form
+		{
+			bool aperta = false;
+			using (Timer guardia = new Timer { Interval = 50 })
+			{
+				guardia.Tick += delegate { foreach (T f in Application.OpenForms.OfType<T>().ToList()) { aperta = true; f.Close(); } };
+				guardia.Start();
+				apri();
+				Application.DoEvents();
+			}
+			Assert.False(aperta, "Si è aperta la finestra " + typeof(T).Name + ".");
+		}
+
+		// Doppio clic sulla riga corrente della griglia indicata della form
+		internal static void DoppioClic(Form form, string griglia)
+		{
+			Control g = Campo<GridControl>(form, griglia).Controls[0];
+			g.GetType().GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
 		}
 
 		internal static T Controllo<T>(Control contenitore, string nome) where T : Control

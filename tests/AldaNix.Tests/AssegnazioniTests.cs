@@ -158,8 +158,7 @@ namespace AldaNix.Tests
 						Premi(liquidazione, "ESCI");
 					});
 					Campo<DevExpress.XtraTab.XtraTabControl>(dettaglio, "TabControlDati").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(dettaglio, "TabPageLiquidazioni");
-					Control griglia = Campo<GridControl>(dettaglio, "gridLiquidazioni").Controls[0];
-					griglia.GetType().GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(griglia, new object[] { EventArgs.Empty });
+					DoppioClic(dettaglio, "gridLiquidazioni");
 
 					Premi(dettaglio, "EXCEL");
 					Premi(dettaglio, "ESCI");

@@ -71,7 +71,7 @@ INSERT INTO edisan_t_reversali (anno_esercizio, nro_reversale, codben, importo, 
 				Scegli(Campo<ComboBox>(elenco, "cmbEsercizio"), "2006");
 				Premi(elenco, "CERCA");
 				Assert.Equal(0, capitoli.RowCount);
-				Premi(elenco, "DETTAGLIO");
+				NonSiApre<DettaglioEntrata>(() => Premi(elenco, "DETTAGLIO"));
 
 				Scegli(Campo<ComboBox>(elenco, "cmbEsercizio"), "-1");
 				Premi(elenco, "CERCA");

@@ -77,15 +77,7 @@ INSERT INTO edisan_t_mandati VALUES ('2071', 710001, 7101, 'Mandato 710001 di pr
 				Scegli(Campo<ComboBox>(elenco, "cmbEsercizio"), "2000");
 				Premi(elenco, "CERCA");
 				Assert.Equal(0, capitoli.RowCount);
-				bool aperto = false;
-				using (Timer guardia = new Timer { Interval = 50 })
-				{
-					guardia.Tick += delegate { foreach (Form f in Application.OpenForms.OfType<DettaglioSpesa>().ToList()) { aperto = true; f.Close(); } };
-					guardia.Start();
-					Premi(elenco, "DETTAGLIO");
-					Application.DoEvents();
-				}
-				Assert.False(aperto);
+				NonSiApre<DettaglioSpesa>(() => Premi(elenco, "DETTAGLIO"));
 
 				Scegli(Campo<ComboBox>(elenco, "cmbEsercizio"), "-1");
 				Premi(elenco, "CERCA");
@@ -121,12 +113,6 @@ INSERT INTO edisan_t_mandati VALUES ('2071', 710001, 7101, 'Mandato 710001 di pr
 		{
 			GridView v = Campo<GridView>(form, vista);
 			return Enumerable.Range(0, v.RowCount).Select(i => v.GetDataRow(i)[colonna]).ToArray();
-		}
-
-		private static void DoppioClic(Form form, string griglia)
-		{
-			Control g = Campo<GridControl>(form, griglia).Controls[0];
-			g.GetType().GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
 		}
 	}
 }

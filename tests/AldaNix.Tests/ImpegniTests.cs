@@ -63,6 +63,11 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 		{
 			DalMenu<ElencoImpegni>("regione", "Impegni", elenco =>
 			{
+				// un esercizio senza impegni del capitolo: elenco vuoto, il dettaglio non si apre
+				Cerca(elenco, "2005");
+				Assert.Equal(0, Campo<GridView>(elenco, "gridViewImpegni").RowCount);
+				NonSiApre<DettaglioImpegno>(() => Premi(elenco, "DETTAGLIO"));
+
 				Cerca(elenco, "-1");
 				GridView vista = Campo<GridView>(elenco, "gridViewImpegni");
 
@@ -87,33 +92,6 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 					using (DettaglioLiquidazione liquidazione = Application.OpenForms.OfType<DettaglioLiquidazione>().Single())
 						Assert.Equal("2074/7401", Campo<TextBox>(liquidazione, "txtLiquidazione").Text);
 				});
-			});
-		}
-
-		[Fact]
-		public void ElencoImpegni_EsercizioSenzaImpegni_ElencoVuotoEDettaglioNonSiApre()
-		{
-			DalMenu<ElencoImpegni>("regione", "Impegni", elenco =>
-			{
-				Cerca(elenco, "2005");
-				bool aperto = false;
-				using (Timer guardia = new Timer { Interval = 50 })
-				{
-					guardia.Tick += delegate
-					{
-						foreach (Form f in Application.OpenForms.OfType<DettaglioImpegno>().ToList())
-						{
-							aperto = true;
-							f.Close();
-						}
-					};
-					guardia.Start();
-					Premi(elenco, "DETTAGLIO");
-					Application.DoEvents();
-				}
-
-				Assert.Equal(0, Campo<GridView>(elenco, "gridViewImpegni").RowCount);
-				Assert.False(aperto);
 			});
 		}
 

@@ -68,7 +68,7 @@ INSERT INTO edisan_t_interrogazioni (id_interrogazione, descr_operazione, descr_
 				IXLWorksheet foglio = cartella.Worksheet(1);
 				Func<int, string[]> riga = r => Enumerable.Range(1, 5).Select(c => foglio.Cell(r, c).GetString()).ToArray();
 				Assert.Equal("Interrogazione", foglio.Cell("A1").GetString());
-				Assert.Equal(new[] { "2002", "7801", "2002/7802", "Impegno 7802 del 2002", "250000.5" }, riga(7));
+				Assert.Equal(new[] { "2002", "7801", "2002/7802", "Impegno 7802 del 2002", 250000.5.ToString() }, riga(7));
 				Assert.Equal(new[] { "2002", "7801", "2002/7803", "Impegno 7803 del 2002", "40000" }, riga(8));
 				Assert.True(foglio.Row(9).IsEmpty());
 			}
