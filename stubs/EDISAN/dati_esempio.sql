@@ -135,3 +135,16 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 INSERT INTO edisan_t_assegnazioni (id_assegnazione, numero, numero2, data, provvedimento, cod_classificazione_fin, codprov, tipofin, id_livello,
     id_padre, importo_assegnato, ente_provenienza, note, stato) VALUES
   (21, 25, 2345, '2006-01-20', 'Riparto dei fondi regionali per l''edilizia sanitaria 2006', '00012', 'DGR', 'R', 1, NULL, 3000000, 'Regione', NULL, 'A');
+
+-- Lavoro "Interventi liquidati in eccesso" (issue 9, lavoro 7): una liquidazione pagata dell'impegno 2006/3
+-- (TAC di Rivoli, finanziamento 4), da collegare al finanziamento con CollegaLiquidazione oltre l'importo
+-- finanziato e poi da consolidare (LockFinanziamento); i totali dell'impegno, dell'accantonamento e del capitolo la contano
+INSERT INTO edisan_t_atti_liquid (anno_atto, nro_atto, direzione_atto, causale_atto, note, importo) VALUES
+  ('2006', '52', 'D1', 'Fornitura e collaudo', NULL, 55000);
+INSERT INTO edisan_t_liquidazioni (anno_esercizio, nro_liq, anno_impegno, nro_impegno, nro_capitolo, nro_accant, codben, descri, importo, staoper, anno_atto, nro_atto, direzione_atto) VALUES
+  ('2006', 3, '2006', 3, 100, 5, 105, 'Fornitura TAC Ospedale di Rivoli', 55000, 'P', '2006', '52', 'D1');
+INSERT INTO edisan_t_mandati (anno_esercizio, nro_mandato, nro_liq, descri, importo, data_ins, data_pag) VALUES
+  ('2006', 78, 3, 'Mandato fornitura TAC', 55000, '2006-07-01', '2006-07-10');
+UPDATE edisan_t_impegni SET tot_liq = 55000, tot_pagato = 55000 WHERE anno_impegno = '2006' AND nro_impegno = 3;
+UPDATE edisan_t_accantonamenti SET tot_liq_comp = 355000, tot_pagato_comp = 205000 WHERE anno_esercizio = '2006' AND nro_accant = 5;
+UPDATE edisan_t_bilancio_spese SET tot_liq_comp = 355000, tot_pagato_comp = 205000 WHERE anno_esercizio = '2006' AND nro_capitolo = 100;

@@ -920,11 +920,11 @@ namespace AldaNix.FLFED {
             
             public int Accantonamento {
                 get {
-                    try {
-                        return ((int)(this[this.tableImpegni.AccantonamentoColumn]));
+                    if (this.IsAccantonamentoNull()) {
+                        return 0;
                     }
-                    catch (System.InvalidCastException e) {
-                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    else {
+                        return ((int)(this[this.tableImpegni.AccantonamentoColumn]));
                     }
                 }
                 set {
