@@ -149,3 +149,16 @@ INSERT INTO edisan_t_impegni (anno_esercizio, anno_impegno, nro_impegno, nro_cap
   FROM (VALUES (4, 11, '15', 'Ristrutturazione Pronto soccorso Ospedale Martini', 700000, 250000, 250000),
                (4, 12, '16', 'Arredi poliambulatorio di Chieri', 120000, 120000, 120000),
                (3, 13, '22', 'Impianti antincendio Ospedale di Rivoli', 300000, 0, 0)) AS i (anni, nro, nprov, descri, importo, liq, pagato);
+
+-- Lavoro "Interventi liquidati in eccesso" (issue 9, lavoro 7): una liquidazione pagata dell'impegno 2006/3
+-- (TAC di Rivoli, finanziamento 4), da collegare al finanziamento con CollegaLiquidazione oltre l'importo
+-- finanziato e poi da consolidare (LockFinanziamento); i totali dell'impegno, dell'accantonamento e del capitolo la contano
+INSERT INTO edisan_t_atti_liquid (anno_atto, nro_atto, direzione_atto, causale_atto, note, importo) VALUES
+  ('2006', '52', 'D1', 'Fornitura e collaudo', NULL, 55000);
+INSERT INTO edisan_t_liquidazioni (anno_esercizio, nro_liq, anno_impegno, nro_impegno, nro_capitolo, nro_accant, codben, descri, importo, staoper, anno_atto, nro_atto, direzione_atto) VALUES
+  ('2006', 3, '2006', 3, 100, 5, 105, 'Fornitura TAC Ospedale di Rivoli', 55000, 'P', '2006', '52', 'D1');
+INSERT INTO edisan_t_mandati (anno_esercizio, nro_mandato, nro_liq, descri, importo, data_ins, data_pag) VALUES
+  ('2006', 78, 3, 'Mandato fornitura TAC', 55000, '2006-07-01', '2006-07-10');
+UPDATE edisan_t_impegni SET tot_liq = 55000, tot_pagato = 55000 WHERE anno_impegno = '2006' AND nro_impegno = 3;
+UPDATE edisan_t_accantonamenti SET tot_liq_comp = 355000, tot_pagato_comp = 205000 WHERE anno_esercizio = '2006' AND nro_accant = 5;
+UPDATE edisan_t_bilancio_spese SET tot_liq_comp = 355000, tot_pagato_comp = 205000 WHERE anno_esercizio = '2006' AND nro_capitolo = 100;
