@@ -179,8 +179,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 		{
 			GridView vista = Campo<GridView>(collega, "gridViewLiquidazioni");
 			vista.FocusedRowHandle = Enumerable.Range(0, vista.RowCount).First(i => (int)vista.GetDataRow(i)["NumeroLiquidazione"] == numeroLiquidazione);
-			Control griglia = Campo<GridControl>(collega, "gridLiquidazioni").Controls[0];
-			griglia.GetType().GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(griglia, new object[] { EventArgs.Empty });
+			DoppioClic(collega, "gridLiquidazioni");
 		}
 	}
 }
