@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -161,6 +162,13 @@ namespace AldaNix.Tests
 		{
 			Control g = Campo<GridControl>(form, griglia).Controls[0];
 			g.GetType().GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
+		}
+
+		// Le cartelle Excel che il programma ha scritto in <temp>/AldaNix (dove le salva ExcelUtility.Helper)
+		internal static string[] Scritti(string modello = "*")
+		{
+			string cartella = Path.Combine(Path.GetTempPath(), "AldaNix");
+			return Directory.Exists(cartella) ? Directory.GetFiles(cartella, modello) : new string[0];
 		}
 
 		internal static T Controllo<T>(Control contenitore, string nome) where T : Control

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AldaNix.Data;
@@ -12,7 +10,6 @@ using AldaNix.FLFED.SelectionForms;
 using AldaNix.JavaStub.ServicesStub;
 using AldaNix.Utils;
 using ClosedXML.Excel;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -81,8 +78,7 @@ namespace AldaNix.Tests
 		[Fact]
 		public void Assegnazioni_CercaNuovoFiglioSottoAltroPadreModificaConCapitoli_DettaglioEdExcel()
 		{
-			string cartellaExcel = Path.Combine(Path.GetTempPath(), "AldaNix");
-			string[] fileEsistenti = Directory.Exists(cartellaExcel) ? Directory.GetFiles(cartellaExcel) : new string[0];
+			string[] fileEsistenti = Scritti();
 			Assegnazioni elenco = new Assegnazioni();
 			DialogResult esito = Mostra(elenco, delegate
 			{
@@ -168,7 +164,7 @@ namespace AldaNix.Tests
 			});
 
 			Assert.Equal(DialogResult.OK, esito);
-			string excel = Directory.GetFiles(cartellaExcel, "InterventiAssFin_*.xlsx").Except(fileEsistenti).Single();
+			string excel = Scritti("InterventiAssFin_*.xlsx").Except(fileEsistenti).Single();
 			using (XLWorkbook cartella = new XLWorkbook(excel))
 			{
 				IXLWorksheet foglio = cartella.Worksheet(1);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -84,7 +83,7 @@ COMMIT;";
 		public void ElencoInterventi_DalMenu_CercaConFiltriEStruttureApreLInterventoEdEsporta(string utente, string[] aziende, string denominazione, string[] strutture, string[] titoli)
 		{
 			bool regione = utente == "regione";
-			DallElenco(utente, elenco =>
+			Aiuti.DalMenu<frmElencoInterventi>(utente, "Elenco Interventi", elenco =>
 			{
 				ListBox lista = Aiuti.Controllo<ListBox>(elenco, "lstAzienda");
 				if (regione)
@@ -128,9 +127,9 @@ COMMIT;";
 				Aiuti.Quando(d => d is GestioneIntervento, gestione => Assert.Equal(primo, ((Intervento)gestione.Tag).Id), () => DoppioClic(griglia, 1));
 
 				// l'esportazione scrive la cartella di lavoro dal modello, con le righe trovate
-				string[] prima = Esportati();
+				string[] prima = Aiuti.Scritti("ElencoInterventi_*.xlsx");
 				Aiuti.Premi(Aiuti.Controllo<ToolBar>(elenco, "toolbarMain"), "EXPORT");
-				List<List<string>> righe = Esportati().Except(prima).Select(Righe).Single(r => r.Any(c => c.Contains(titoli[0])));
+				List<List<string>> righe = Aiuti.Scritti("ElencoInterventi_*.xlsx").Except(prima).Select(Righe).Single(r => r.Any(c => c.Contains(titoli[0])));
 				Assert.Equal("Elenco Interventi", righe[0][0]);
 				Assert.Contains(righe, r => r.Contains("Anno: 2096"));
 				Assert.Contains(righe, r => r.Contains("Esercizio finanziario 2096"));
@@ -145,7 +144,7 @@ COMMIT;";
 		[Fact]
 		public void ElencoInterventi_StruttureSenzaAziendaORicercaSenzaRisultati_AvvisaENonTrovaNulla()
 		{
-			DallElenco("regione", elenco =>
+			Aiuti.DalMenu<frmElencoInterventi>("regione", "Elenco Interventi", elenco =>
 			{
 				InfoBar stato = Aiuti.Controllo<InfoBar>(elenco, "sbStatus");
 				Aiuti.Quando(d => d.GetType().Name == "MessageBoxForm", avviso => { },
@@ -163,11 +162,6 @@ COMMIT;";
 			});
 		}
 
-		private static void DallElenco(string utente, Action<Form> agisci)
-		{
-			Aiuti.DalMenu<frmElencoInterventi>(utente, "Elenco Interventi", agisci);
-		}
-
 		private static void Scegli(ComboBox combo, object valore)
 		{
 			combo.SelectedItem = combo.Items.Cast<object>().Single(o => o is ServicesStubList.IElement ? ((ServicesStubList.IElement)o).Code.Equals(valore) : o.Equals(valore));
@@ -180,12 +174,6 @@ COMMIT;";
 			System.Drawing.Rectangle r = interna.GetCellDisplayRectangle(0, riga - 1, false);
 			MouseEventArgs clic = new MouseEventArgs(MouseButtons.Left, 2, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
 			typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(interna, new object[] { clic });
-		}
-
-		private static string[] Esportati()
-		{
-			string cartella = Path.Combine(Path.GetTempPath(), "AldaNix");
-			return Directory.Exists(cartella) ? Directory.GetFiles(cartella, "ElencoInterventi_*.xlsx") : new string[0];
 		}
 
 		// Le righe scritte nel foglio, come testi delle celle (vuote comprese) dalla colonna A

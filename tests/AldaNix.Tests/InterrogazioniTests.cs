@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AldaNix.FLFED;
@@ -54,8 +53,6 @@ INSERT INTO edisan_t_interrogazioni (id_interrogazione, descr_operazione, descr_
 	/// </summary>
 	public class InterrogazioniTests : IClassFixture<DatiInterrogazioni>
 	{
-		private static readonly string CARTELLA = Path.Combine(Path.GetTempPath(), "AldaNix");
-
 		[Fact]
 		public void Interrogazione_TipoFondiEsercizioCapitolo_RigheDellaFunzioneNelModelloExcel()
 		{
@@ -101,11 +98,6 @@ INSERT INTO edisan_t_interrogazioni (id_interrogazione, descr_operazione, descr_
 				else
 					Quando(d => d is frmErrorDialog, suErrore, () => esegui.PerformClick());
 			});
-		}
-
-		private static string[] Scritti()
-		{
-			return Directory.Exists(CARTELLA) ? Directory.GetFiles(CARTELLA) : new string[0];
 		}
 	}
 }

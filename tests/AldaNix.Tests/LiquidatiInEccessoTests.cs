@@ -1,13 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AldaNix.FLFED;
 using AldaNix.Utils;
 using C1.Win.C1Input;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Xunit;
