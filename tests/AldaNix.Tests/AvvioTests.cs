@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using AldaNix.CustomControls;
 using AldaNix.Data;
 using AldaNix.FLFED;
@@ -124,6 +127,40 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 					});
 				});
 			});
+		}
+
+		[Fact]
+		public void CambiaPassword_DalMenu_ApreLaPaginaDellOperatoreConXdgOpen()
+		{
+			// Un xdg-open finto, primo nel PATH, sta per il programma del desktop: scrive in un file l'indirizzo che riceve.
+			string cartella = Path.Combine(Path.GetTempPath(), "AldaNix_xdg-open");
+			string ricevuto = Path.Combine(cartella, "indirizzo");
+			string script = Path.Combine(cartella, "xdg-open");
+			Directory.CreateDirectory(cartella);
+			File.Delete(ricevuto);
+			File.WriteAllText(script, "#!/bin/sh\nprintf '%s' \"$1\" > '" + ricevuto + "'\n");
+			Process.Start(new ProcessStartInfo("chmod", "+x \"" + script + "\"") { UseShellExecute = false }).WaitForExit();
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", cartella + Path.PathSeparator + path);
+			try
+			{
+				Avvia(new string[] { "regione", "regione" }, form =>
+				{
+					if (form is frmMainMenu)
+						Clicca(form, "Cambia Password");
+				});
+				for (int i = 0; i < 100 && !File.Exists(ricevuto); i++)
+					System.Threading.Thread.Sleep(100);
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+			}
+
+			XmlDocument definizione = new XmlDocument();
+			definizione.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PD_EDISAN.xml"));
+			Assert.True(File.Exists(ricevuto), "xdg-open non è stato avviato.");
+			Assert.Equal(definizione.SelectSingleNode("//Operatore[@utente='regione']/@urlCambioPassword").Value, File.ReadAllText(ricevuto));
 		}
 
 		#region aiuti

@@ -68,7 +68,10 @@ namespace AldaNix.JavaStub
     {
       try{
           if(mUrlCambioPassword != String.Empty)
-            System.Diagnostics.Process.Start(mUrlCambioPassword);
+            if(Environment.OSVersion.Platform == PlatformID.Unix)
+              System.Diagnostics.Process.Start("xdg-open", "\"" + mUrlCambioPassword + "\"");
+            else
+              System.Diagnostics.Process.Start(mUrlCambioPassword);
         }
         catch{}
     }
