@@ -78,7 +78,9 @@ namespace PD_EDISAN
 						throw new ArgumentException("Operazione non prevista: " + op);
 				}
 
-				EDISANInterventoClass[] letti = Leggi<EDISANInterventoClass>(cn, "SELECT * FROM edisan_t_intervento WHERE id_intervento = @id", "id", id);
+				// numero di protocollo, determina e delibera: NULL torna -1, il "nessun valore" di GestioneIntervento (lutils.c1Numeric_m1Null)
+				EDISANInterventoClass[] letti = Leggi<EDISANInterventoClass>(cn, "SELECT COALESCE(num_protocollo, -1) AS num_protocollo, COALESCE(num_determina, -1) AS num_determina, " +
+					"COALESCE(num_delibera, -1) AS num_delibera, * FROM edisan_t_intervento WHERE id_intervento = @id", "id", id);
 				if (letti.Length == 0)
 					throw new InvalidOperationException("Intervento " + id + " non trovato.");
 				ris.intervento = letti[0];
@@ -115,6 +117,8 @@ namespace PD_EDISAN
 			}
 
 			Scrivi(cn, "edisan_t_intervento", "id_intervento", id, dati, "numero_progressivo", progressivo, nuovo ? "data_ins" : "data_upd", DateTime.Now);
+			Esegui(cn, "UPDATE edisan_t_intervento SET num_protocollo = NULLIF(num_protocollo, -1), num_determina = NULLIF(num_determina, -1), " +
+				"num_delibera = NULLIF(num_delibera, -1) WHERE id_intervento = @id", "id", id);
 
 			Esegui(cn, "DELETE FROM edisan_r_intervento_piano WHERE id_intervento = @id; DELETE FROM edisan_t_avanzamento_spesa WHERE id_intervento = @id", "id", id);
 			if (piani != null)

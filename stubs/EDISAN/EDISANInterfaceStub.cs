@@ -337,7 +337,9 @@ namespace PD_EDISAN
 				string sep = nomi.Length > 0 ? ", " : string.Empty;
 				nomi.Append(sep).Append(colonna);
 				segnaposti.Append(sep).Append("@").Append(colonna);
-				assegnazioni.Append(sep).Append(colonna).Append(" = @").Append(colonna);
+				// un aggiornamento lascia la data e l'utente dell'inserimento come li ha scritti l'inserimento
+				if (colonna != "data_ins" && colonna != "cod_utente_ins")
+					assegnazioni.Append(assegnazioni.Length > 0 ? ", " : string.Empty).Append(colonna).Append(" = @").Append(colonna);
 				parametri.Add(colonna);
 				parametri.Add(valori[colonna]);
 			}

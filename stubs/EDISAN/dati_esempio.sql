@@ -98,7 +98,7 @@ INSERT INTO edisan_t_assegnazioni (id_assegnazione, numero, numero2, data, provv
 INSERT INTO edisan_r_assegnazione_capitoli (id_assegnazione, tipo_capitolo, nro_capitolo) VALUES
   (2, 'U', 100), (2, 'E', 900), (3, 'U', 100), (4, 'U', 200), (4, 'E', 950);
 
--- Interventi, piani triennali e previsione di spesa
+-- Interventi, piani triennali e previsione di spesa (una riga per ogni anno dei piani, come la scrive GestioneIntervento)
 INSERT INTO edisan_t_intervento (id_intervento, codazienda, anno_rif, numero_progressivo, titolo_intervento, tipo_intervento, importo_intervento,
     cod_tipo_struttura, cod_macroarea, cod_regione, cod_hsp11, cod_bis, cod_finalita, cod_qualifica, cod_categoria, cod_classe_civab, stato_progettazione,
     cup, impatto, perc_avanzamento, cognome_resp, nome_resp, num_protocollo, pervenuto_data, num_delibera, data_delibera, data_inizio_lavori,
@@ -107,13 +107,15 @@ INSERT INTO edisan_t_intervento (id_intervento, codazienda, anno_rif, numero_pro
     'J11B04000010002', '1', 35, 'Rossi', 'Mario', 1234, '2004-09-10', 456, '2004-09-01', '2005-06-01', NULL, 2005, NULL, NULL, 'RSSMRA70A01L219K', '2004-09-15'),
   (2, '010102', '2005', 1, 'Adeguamento antisismico dell''Ospedale San Giovanni Bosco', '0201', 900000, 'OSP', 'M3', '010', '002001', '00', 'F1', '00004', 'C1', NULL, 'D',
     NULL, '0', 0, 'Bianchi', 'Luigi', 88, '2005-02-01', 12, '2005-01-20', NULL, 2006, NULL, NULL, NULL, 'BNCLGU75B02L219Q', '2005-02-03'),
-  (3, '010105', '2006', 1, 'Acquisto di una TAC per l''Ospedale di Rivoli', '03', 50000, 'OSP', 'M2', '010', '005001', '01', 'F3', '00002', 'C2', 'TAC', NULL,
+  (3, '010105', '2006', 1, 'Acquisto di una TAC per l''Ospedale di Rivoli', '03', 50000, 'OSP', 'M2', '010', '005001', '01', 'F3', '00002', 'C2', 'TAC', 'P',
     NULL, '1', 0, 'Verdi', 'Anna', NULL, NULL, NULL, NULL, NULL, NULL, NULL, 2007, 1, 'RSSMRA70A01L219K', '2006-04-01'),
   (4, '010101', '2006', 1, 'Ristrutturazione del poliambulatorio di via del Ridotto', '0202', 400000, 'POL', 'M1', '010', '001002', '00', 'F1', '00002', 'C1', NULL, 'P',
     NULL, '0', 0, 'Neri', 'Paolo', NULL, NULL, NULL, NULL, NULL, NULL, NULL, 2007, 2, 'BNCLGU75B02L219Q', '2006-06-01');
 INSERT INTO edisan_r_intervento_piano (id_intervento, id_piano) VALUES (1, 1), (2, 1), (3, 2), (4, 2);
 INSERT INTO edisan_t_avanzamento_spesa (id_avanzamento_spesa, id_intervento, anno_erogazione, importo_preventivo, importo_effettivo) VALUES
-  (1, 1, 2005, 500000, 500000), (2, 1, 2006, 800000, 300000), (3, 2, 2006, 900000, 100000), (4, 3, 2007, 50000, 0);
+  (1, 1, 2005, 500000, 500000), (2, 1, 2006, 800000, 300000), (3, 2, 2006, 900000, 100000), (4, 3, 2007, 50000, 0),
+  (5, 1, 2004, 0, 0), (6, 2, 2004, 0, 0), (7, 2, 2005, 0, 0), (8, 3, 2008, 0, 0), (9, 3, 2009, 0, 0),
+  (10, 4, 2007, 0, 0), (11, 4, 2008, 0, 0), (12, 4, 2009, 0, 0);
 INSERT INTO edisan_t_avanzamento_lavori (id_avanzamento, id_intervento, id_att_ass_reg, id_att_liq, perc_avanz, note, cod_utente) VALUES
   (1, 1, '1', '33', 35, 'Struttura portante completata', 'RSSMRA70A01L219K');
 

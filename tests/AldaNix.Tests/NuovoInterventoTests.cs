@@ -265,6 +265,52 @@ COMMIT;";
 			});
 		}
 
+		[Fact]
+		public void Intervento_DaElencoInterventi_SiApreComeScrittoESiSalvaSenzaCambiarlo()
+		{
+			// un intervento del piano 9941 con la previsione di ogni anno, senza numeri di protocollo, determina e delibera
+			int id = Convert.ToInt32(Valore("INSERT INTO edisan_t_intervento (id_intervento, codazienda, anno_rif, numero_progressivo, titolo_intervento, tipo_intervento, " +
+				"importo_intervento, cod_regione, cod_hsp11, cod_bis, cod_qualifica, anno_in_corso_dopera, cod_macroarea, cod_categoria, cod_finalita, stato_progettazione, impatto, " +
+				"cod_utente_ins, data_ins) SELECT COALESCE(MAX(id_intervento), 0) + 1, '099401', '2094', 9, 'Letto e salvato delle prove', 'TN', 600000, '099', 'G941', '01', " +
+				"'00003', 1999, 'TNM', 'TNC', 'TNF', 'TNP', '0', 'PRVNTR94A01L219X', '2094-03-01' FROM edisan_t_intervento RETURNING id_intervento"));
+			try
+			{
+				DatiEdisan.Esegui("INSERT INTO edisan_r_intervento_piano VALUES (" + id + ", 9941); INSERT INTO edisan_t_avanzamento_spesa " +
+					"(id_avanzamento_spesa, id_intervento, anno_erogazione, importo_preventivo, importo_effettivo) SELECT m + n, " + id + ", anno, prev, eff " +
+					"FROM (SELECT COALESCE(MAX(id_avanzamento_spesa), 0) AS m FROM edisan_t_avanzamento_spesa) x, " +
+					"(VALUES (1, 2094, 100000, 40000), (2, 2095, 200000, 0), (3, 2096, 0, 0)) v (n, anno, prev, eff)");
+				Aiuti.DalMenu<frmElencoInterventi>("regione", "Elenco Interventi", elenco =>
+				{
+					Premi(elenco, "FIND");
+					C1.Win.C1FlexGrid.C1FlexGrid griglia = Controllo<C1.Win.C1FlexGrid.C1FlexGrid>(elenco, "fgElencoInterventi");
+					griglia.Row = Enumerable.Range(1, griglia.Rows.Count - 1).Single(r => (int)griglia.Rows[r].UserData == id);
+					Quando(d => d is GestioneIntervento, gestione =>
+					{
+						Assert.All(new[] { "c1NumProtocollo", "c1NumDetApprov", "c1NumApprAzienda" },
+							n => Assert.Equal(DBNull.Value, Controllo<C1.Win.C1Input.C1NumericEdit>(gestione, n).Value));
+						C1.Win.C1FlexGrid.C1FlexGrid previsione = Controllo<C1.Win.C1FlexGrid.C1FlexGrid>(gestione, "fgPrevisione");
+						Assert.Equal(new object[] { "2094", 100000.0, 40000.0, "2095", 200000.0, 0.0, "2096", 0.0, 0.0 },
+							Enumerable.Range(1, 3).SelectMany(r => new[] { previsione[r, 0], previsione[r, 1], previsione[r, 2] }));
+						// un titolo cambiato e rimesso com'era: i dati restano quelli letti, il salvataggio li scrive
+						TextBox titolo = Controllo<TextBox>(gestione, "txtTitoloIntervento");
+						titolo.Text += "!";
+						titolo.Text = "Letto e salvato delle prove";
+						Premi(gestione, "SAVE");
+						Assert.Equal("Intervento salvato correttamente.", Controllo<AldaNix.CustomControls.InfoBar>(gestione, "sbStatus").Panels[0].Text);
+					}, () => Premi(elenco, "OPEN"));
+				});
+
+				Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value, new DateTime(2094, 3, 1), "PRVNTR94A01L219X", true },
+					Riga("SELECT num_protocollo, num_determina, num_delibera, data_ins, cod_utente_ins, data_upd IS NOT NULL FROM edisan_t_intervento WHERE id_intervento = " + id));
+				Assert.Equal(3L, Valore("SELECT COUNT(*) FROM edisan_t_avanzamento_spesa WHERE id_intervento = " + id + " AND (anno_erogazione, importo_preventivo, importo_effettivo) IN ((2094, 100000, 40000), (2095, 200000, 0), (2096, 0, 0))"));
+			}
+			finally
+			{
+				DatiEdisan.Esegui("DELETE FROM edisan_t_avanzamento_spesa WHERE id_intervento = " + id + "; DELETE FROM edisan_r_intervento_piano WHERE id_intervento = " + id +
+					"; DELETE FROM edisan_t_intervento WHERE id_intervento = " + id);
+			}
+		}
+
 		// Apre GestioneIntervento dalla voce "Nuovo Intervento" del menu dell'operatore e la passa ad agisci.
 		private static void DalMenu(string utente, Action<Form> agisci)
 		{
