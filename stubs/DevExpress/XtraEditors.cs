@@ -861,6 +861,7 @@ namespace DevExpress.XtraEditors
 	{
 		private AppearanceObject _appearanceCaption = new AppearanceObject();
 		private Label _didascalia = new Label();
+		private bool _mostraDidascalia;
 
 		public SplitGroupPanel()
 		{
@@ -879,8 +880,8 @@ namespace DevExpress.XtraEditors
 
 		public bool ShowCaption
 		{
-			get { return _didascalia.Visible; }
-			set { _didascalia.Visible = value; }
+			get { return _mostraDidascalia; }
+			set { _mostraDidascalia = _didascalia.Visible = value; }
 		}
 
 		protected override void OnTextChanged(EventArgs e)
@@ -894,6 +895,15 @@ namespace DevExpress.XtraEditors
 			base.OnCreateControl();
 			if (_appearanceCaption.Font != null)
 				_didascalia.Font = _appearanceCaption.Font;
+			// la didascalia ha il suo spazio: i controlli del pannello (già posti dalla form) stanno sotto di essa
+			if (_mostraDidascalia)
+			{
+				foreach (Control c in Controls)
+				{
+					if (c != _didascalia)
+						c.Top += _didascalia.Height;
+				}
+			}
 		}
 	}
 

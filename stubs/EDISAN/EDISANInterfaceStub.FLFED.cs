@@ -105,6 +105,9 @@ namespace PD_EDISAN
 			"LEFT JOIN edisan_d_modalita_finanziament mf ON mf.tipo_finanziamento = f.tipo_finanziamento " +
 			"LEFT JOIN edisan_d_classificazione_fin cf ON cf.cod_classificazione_fin = a.cod_classificazione_fin WHERE ";
 
+		// Ogni impegno nel suo primo esercizio, come l'SQL delle form (CollegaImpegno): anche quello rimasto solo come residuo
+		private const string PRIMO_ESERCIZIO = "im.anno_esercizio = (SELECT MIN(x.anno_esercizio) FROM edisan_t_impegni x WHERE x.anno_impegno = im.anno_impegno AND x.nro_impegno = im.nro_impegno)";
+
 		private const string LIQUIDAZIONE_DI_FINANZIAMENTO = "EXISTS (SELECT 1 FROM edisan_r_liquid_interventi r WHERE r.anno_esercizio = {0}.anno_esercizio AND r.nro_liq = {0}.nro_liq AND r.id_finanziamento = @fin)";
 		#endregion
 
@@ -374,26 +377,26 @@ namespace PD_EDISAN
 		// Impegno per anno e numero, con l'importo collegato al finanziamento
 		public FLFEDRisElencoImpegni EDISANInterface_ElencoImpegniNum(ref wrappedString anno, ref wrappedLong numImpegno, ref wrappedLong idFinanziamento)
 		{
-			return ElencoImpegni(" AND r.id_finanziamento = @fin", " AND im.anno_impegno = @anno AND im.nro_impegno = @num AND im.anno_esercizio = im.anno_impegno",
+			return ElencoImpegni(" AND r.id_finanziamento = @fin", " AND im.anno_impegno = @anno AND im.nro_impegno = @num AND " + PRIMO_ESERCIZIO,
 				"anno", Testo(anno), "num", Lungo(numImpegno), "fin", Lungo(idFinanziamento));
 		}
 
 		// Impegni del provvedimento (determina) di anno e numero dati, con l'importo collegato al finanziamento
 		public FLFEDRisElencoImpegni EDISANInterface_ElencoImpegniDet(ref wrappedString annoDet, ref wrappedLong numDet, ref wrappedLong idFinanziamento)
 		{
-			return ElencoImpegni(" AND r.id_finanziamento = @fin", " AND im.annoprov = @anno AND im.nprov = @num AND im.anno_esercizio = im.anno_impegno",
+			return ElencoImpegni(" AND r.id_finanziamento = @fin", " AND im.annoprov = @anno AND im.nprov = @num AND " + PRIMO_ESERCIZIO,
 				"anno", Testo(annoDet), "num", Lungo(numDet).ToString(), "fin", Lungo(idFinanziamento));
 		}
 
 		public FLFEDRisElencoImpegni EDISANInterface_ElencoImpegniInt(ref wrappedLong idIntervento)
 		{
-			return ElencoImpegni(" AND r.id_intervento = @int", " AND im.anno_esercizio = im.anno_impegno AND EXISTS (SELECT 1 FROM edisan_r_impegni_interventi r " +
+			return ElencoImpegni(" AND r.id_intervento = @int", " AND " + PRIMO_ESERCIZIO + " AND EXISTS (SELECT 1 FROM edisan_r_impegni_interventi r " +
 				"WHERE r.id_intervento = @int AND r.anno_impegno = im.anno_impegno AND r.nro_impegno = im.nro_impegno)", "int", Lungo(idIntervento));
 		}
 
 		public FLFEDRisElencoImpegni EDISANInterface_ElencoImpegniFin(ref wrappedLong idFinanziamento)
 		{
-			return ElencoImpegni(" AND r.id_finanziamento = @fin", " AND im.anno_esercizio = im.anno_impegno AND EXISTS (SELECT 1 FROM edisan_r_impegni_interventi r " +
+			return ElencoImpegni(" AND r.id_finanziamento = @fin", " AND " + PRIMO_ESERCIZIO + " AND EXISTS (SELECT 1 FROM edisan_r_impegni_interventi r " +
 				"WHERE r.id_finanziamento = @fin AND r.anno_impegno = im.anno_impegno AND r.nro_impegno = im.nro_impegno)", "fin", Lungo(idFinanziamento));
 		}
 

@@ -16,7 +16,8 @@ namespace AldaNix.Tests
 	/// <summary>
 	/// Righe di prova degli interventi liquidati in eccesso (esercizio 2077, chiavi 77xx, azienda 077101, filone TL77):
 	/// un finanziamento di 100.000 con 60.000 impegnati (impegno 7701) e 110.000 liquidati (liquidazione 7701),
-	/// un secondo impegno (7702) e una seconda liquidazione (7702) da collegare, ogni liquidazione pagata da un mandato.
+	/// un secondo impegno (7702, del 2077 ma rimasto solo come residuo nell'esercizio 2078) e una seconda liquidazione (7702)
+	/// da collegare, ogni liquidazione pagata da un mandato.
 	/// Riscritte a ogni esecuzione; poi i dati del programma caricati come all'avvio.
 	/// </summary>
 	public class DatiLiquidatiInEccesso
@@ -29,7 +30,7 @@ DELETE FROM edisan_t_assegnazioni WHERE id_assegnazione = 7701;
 DELETE FROM edisan_t_intervento WHERE id_intervento = 7701;
 DELETE FROM edisan_t_mandati WHERE anno_esercizio = '2077';
 DELETE FROM edisan_t_liquidazioni WHERE anno_esercizio = '2077';
-DELETE FROM edisan_t_impegni WHERE anno_esercizio = '2077';
+DELETE FROM edisan_t_impegni WHERE anno_esercizio IN ('2077', '2078');
 DELETE FROM edisan_t_bilancio_spese WHERE anno_esercizio = '2077';
 DELETE FROM edisan_d_classificazione_fin WHERE cod_classificazione_fin = 'TL77';
 DELETE FROM edisan_d_tipo_intervento WHERE tipo_intervento = 'TL';
@@ -53,7 +54,7 @@ INSERT INTO edisan_d_beneficiario (codben, codazienda, descrizione, attiva) VALU
 INSERT INTO edisan_t_bilancio_spese (anno_esercizio, nro_capitolo, titolo, tipofin, descri) VALUES ('2077', 7701, '2', 'R', 'Capitolo dei liquidati in eccesso');
 INSERT INTO edisan_t_impegni (anno_esercizio, anno_impegno, nro_impegno, nro_capitolo, annoprov, nprov, descri, importo_ini, importo_att, staoper) VALUES
   ('2077', '2077', 7701, 7701, '2077', '77', 'Impegno del finanziamento', 120000, 120000, 'TL'),
-  ('2077', '2077', 7702, 7701, '2077', '78', 'Impegno da collegare', 50000, 50000, 'TL');
+  ('2078', '2077', 7702, 7701, '2077', '78', 'Impegno da collegare', 50000, 50000, 'TL');
 INSERT INTO edisan_t_liquidazioni (anno_esercizio, nro_liq, anno_impegno, nro_impegno, nro_capitolo, codben, descri, importo, staoper) VALUES
   ('2077', 7701, '2077', 7701, 7701, 7701, 'Liquidazione oltre il finanziamento', 110000, 'TL'),
   ('2077', 7702, '2077', 7701, 7701, 7701, 'Liquidazione da collegare', 30000, 'TL');
@@ -108,6 +109,8 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 					});
 					Assert.Equal(20000m, Valore("SELECT importo FROM edisan_r_impegni_interventi WHERE id_finanziamento = 7701 AND anno_impegno = '2077' AND nro_impegno = 7702"));
 					Assert.Equal(80000.0, Campo<C1Label>(dettaglio, "txtTotaleImp").Value);
+					GridView impegni = Campo<GridView>(dettaglio, "gridViewImpegni");
+					Assert.Contains("2077/7702", Enumerable.Range(0, impegni.RowCount).Select(i => impegni.GetDataRow(i)["AnnoNumeroImpegno"]));
 
 					Campo<XtraTabControl>(dettaglio, "TabControlDati").SelectedTabPage = Campo<XtraTabPage>(dettaglio, "TabPageLiquidazioni");
 					ConModale<CollegaLiquidazione>(() => Premi(dettaglio, "AGGIUNGI"), collega =>
@@ -121,6 +124,12 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 					});
 					Assert.Equal(30000m, Importo(7702));
 					Assert.Equal(2, Campo<GridView>(dettaglio, "gridViewMandati").RowCount);
+
+					// "No" alla domanda: nulla si consolida e il dettaglio resta attivo
+					ConModale<LockFinanziamento>(() => Premi(dettaglio, "LOCKFINANZ"), blocco =>
+						Quando(d => d.GetType().Name == "MessageBoxForm", avviso => Rispondi(avviso, "No"), () => Campo<Button>(blocco, "btnSalva").PerformClick()));
+					Assert.Equal("ATTIVO", Campo<Label>(dettaglio, "txtStato").Text);
+					Assert.Equal(new object[] { "A", 0m }, Riga("SELECT stato, tot_impegnato FROM edisan_t_finanziamento WHERE id_finanziamento = 7701"));
 
 					ConModale<LockFinanziamento>(() => Premi(dettaglio, "LOCKFINANZ"), blocco =>
 						Quando(d => d.GetType().Name == "MessageBoxForm", avviso => Rispondi(avviso, "Yes"), () => Campo<Button>(blocco, "btnSalva").PerformClick()));

@@ -379,7 +379,6 @@ namespace AldaNix.FLFED
 			// 
 			this.btnSalva.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnSalva.BackColor = System.Drawing.SystemColors.Control;
-			this.btnSalva.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnSalva.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
 			this.btnSalva.Image = ((System.Drawing.Image)(resources.GetObject("btnSalva.Image")));
 			this.btnSalva.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
