@@ -19,7 +19,8 @@ namespace AldaNix.CustomControls
 			ColorDialog ColDlg = new System.Windows.Forms.ColorDialog();
 			ColDlg.AnyColor = true;
 			ColDlg.AllowFullOpen = true;
-			ColDlg.ShowDialog();
+			if (ColDlg.ShowDialog() != DialogResult.OK)
+				return objValue;
 				
 			return ColDlg.Color; 
 		} //End EditValue
