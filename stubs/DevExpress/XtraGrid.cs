@@ -625,10 +625,18 @@ namespace DevExpress.XtraGrid.Views.Base
 				return null;
 			if (column.UnboundType != UnboundColumnType.Bound)
 				return ValoreNonAssociato(rowHandle, column);
+			return GetRowCellValue(rowHandle, column.FieldName);
+		}
+
+		/// <summary>
+		/// Valore del campo della tabella nella riga indicata; null se la riga o il campo non c'è.
+		/// </summary>
+		public object GetRowCellValue(int rowHandle, string fieldName)
+		{
 			DataRow riga = GetDataRow(rowHandle);
-			if (riga == null || !riga.Table.Columns.Contains(column.FieldName))
+			if (riga == null || !riga.Table.Columns.Contains(fieldName))
 				return null;
-			return riga[column.FieldName];
+			return riga[fieldName];
 		}
 
 		/// <summary>

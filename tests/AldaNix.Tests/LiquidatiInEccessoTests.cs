@@ -112,16 +112,22 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 					GridView impegni = Campo<GridView>(dettaglio, "gridViewImpegni");
 					Assert.Contains("2077/7702", Enumerable.Range(0, impegni.RowCount).Select(i => impegni.GetDataRow(i)["AnnoNumeroImpegno"]));
 
+					// tolta l'unica liquidazione collegata, il suo totale torna a zero; poi la si ricollega con la seconda
 					Campo<XtraTabControl>(dettaglio, "TabControlDati").SelectedTabPage = Campo<XtraTabPage>(dettaglio, "TabPageLiquidazioni");
-					ConModale<CollegaLiquidazione>(() => Premi(dettaglio, "AGGIUNGI"), collega =>
-					{
-						Scegli(Campo<ComboBox>(collega, "cmbImpegni"), "2077,7701");
-						Premi(collega, "CERCA");
-						ScegliLiquidazione(collega, 7702);
-						Campo<C1TextBox>(collega, "txtImportoSuIntervento").Value = 30000.0;
-						// oltre la quota scoperta (già negativa): il programma chiede se salvare ugualmente
-						Quando(d => d.GetType().Name == "MessageBoxForm", avviso => Rispondi(avviso, "Yes"), () => Premi(collega, "SALVA"));
-					});
+					Quando(d => d.GetType().Name == "MessageBoxForm", avviso => Rispondi(avviso, "Yes"), () => Premi(dettaglio, "RIMUOVI"));
+					Assert.Null(Importo(7701));
+					Assert.Equal(0.0, Campo<C1Label>(dettaglio, "txtTotaleLiq").Value);
+					foreach (int liquidazione in new[] { 7701, 7702 })
+						ConModale<CollegaLiquidazione>(() => Premi(dettaglio, "AGGIUNGI"), collega =>
+						{
+							Scegli(Campo<ComboBox>(collega, "cmbImpegni"), "2077,7701");
+							Premi(collega, "CERCA");
+							ScegliLiquidazione(collega, liquidazione);
+							Campo<C1TextBox>(collega, "txtImportoSuIntervento").Value = liquidazione == 7701 ? 110000.0 : 30000.0;
+							// oltre la quota scoperta: il programma chiede se salvare ugualmente
+							Quando(d => d.GetType().Name == "MessageBoxForm", avviso => Rispondi(avviso, "Yes"), () => Premi(collega, "SALVA"));
+						});
+					Assert.Equal(110000m, Importo(7701));
 					Assert.Equal(30000m, Importo(7702));
 					Assert.Equal(2, Campo<GridView>(dettaglio, "gridViewMandati").RowCount);
 

@@ -70,9 +70,9 @@ namespace AldaNix.FLFED
 			if(e.RowHandle == view.FocusedRowHandle)
 				return;	// Give the master drawing logic a chance to process...
 
-			if(e.Column.FieldName.Equals("Esercizio") && !(e.CellValue as string).Equals(string.Empty))
+			if(e.Column.FieldName.Equals("AnnoImpegno"))
 			{
-				annoEsercizio = (e.CellValue as string).Trim();
+				annoEsercizio = Convert.ToString(view.GetRowCellValue(e.RowHandle, "Esercizio")).Trim();
 			}
 
 			if(e.Column.FieldName.Equals("AnnoImpegno") && !(e.CellValue as string).Equals(string.Empty) && !annoEsercizio.Equals(string.Empty))
@@ -89,7 +89,8 @@ namespace AldaNix.FLFED
 
 			}
 
-			this.setForeColorByEventArgs(e, "Disponibilita");
+			if(!e.Column.FieldName.Equals("AnnoImpegno"))
+				this.setForeColorByEventArgs(e, "Disponibilita");
 			
 		}
 
@@ -340,10 +341,10 @@ namespace AldaNix.FLFED
 
 						this.dsDettaglioFinanziamento1.Impegni.AddImpegniRow(myRowImpegniFin);
 					}
-					this.gridImpegni.DataSource = null;
-					this.gridImpegni.DataSource = this.dsDettaglioFinanziamento1.Impegni;
-					this.gridViewImpegni.BestFitColumns();
 				}
+				this.gridImpegni.DataSource = null;
+				this.gridImpegni.DataSource = this.dsDettaglioFinanziamento1.Impegni;
+				this.gridViewImpegni.BestFitColumns();
 			}
 			catch (Exception ex)
 			{
@@ -396,10 +397,10 @@ namespace AldaNix.FLFED
 
 						this.dsDettaglioFinanziamento1.Liquidazioni.AddLiquidazioniRow(myRowLiquidFin);
 					}
-					this.gridLiquidazioni.DataSource = null;
-					this.gridLiquidazioni.DataSource = this.dsDettaglioFinanziamento1.Liquidazioni;
-					this.gridViewLiquidazioni.BestFitColumns();
 				}
+				this.gridLiquidazioni.DataSource = null;
+				this.gridLiquidazioni.DataSource = this.dsDettaglioFinanziamento1.Liquidazioni;
+				this.gridViewLiquidazioni.BestFitColumns();
 			}
 			catch (Exception ex)
 			{
@@ -589,7 +590,7 @@ namespace AldaNix.FLFED
                 txtTotaleLiq.Value = 0;
             }
 
-            if (this._rowFinanziamento.stato != "C")
+            if (this._rowFinanziamento.stato != "C" && !AldaNix.Utils.Utility.CurrentIdentity.ReadOnly)
                 if ( ((double)(this.txtTotaleLiq.Value) > 0) && ((double)(this.txtTotaleLiq.Value) == (double)(this.txtTotaleMan.Value)) )
                     this.toolbarMain.Buttons[5].Enabled = true;
         }
