@@ -641,12 +641,6 @@ namespace AldaNix.FLFED
 				{
 					this.Text = figlio ? "Nuovo Provvedimento di Assegnazione Figlio" : "Nuovo Provvedimento di Assegnazione Padre";
 					mTipologia = figlio ? 2 : 1;
-					if (mRowPadre != null)
-					{
-						// il figlio ha i fondi e il filone del padre
-						selezionaElemento(cmbTipoFondi, mRowPadre.TipoFondi);
-						selezionaElemento(cmbFilone, mRowPadre.ClassificazioneFin);
-					}
 				}
 
 				gbxPadre.Enabled = figlio;
@@ -663,7 +657,7 @@ namespace AldaNix.FLFED
 		}
 
 		/// <summary>
-		/// Mostra il provvedimento padre (IdPadre) come lo elenca la ricerca.
+		/// Mostra il provvedimento padre (IdPadre) come lo elenca la ricerca; il figlio ha i fondi e il filone del padre.
 		/// </summary>
 		private void mostraPadre()
 		{
@@ -671,7 +665,11 @@ namespace AldaNix.FLFED
 			if (mRowPadre == null)
 				txtPadre.Text = mIdPadre > 0 ? mIdPadre.ToString() : string.Empty;
 			else
+			{
 				txtPadre.Text = mRowPadre.NumeroComposto + " del " + mRowPadre.DataProvv + " - " + mRowPadre.OggettoProvv;
+				selezionaElemento(cmbTipoFondi, mRowPadre.TipoFondi);
+				selezionaElemento(cmbFilone, mRowPadre.ClassificazioneFin);
+			}
 		}
 
 		private DSFLFED.AssegnazioniRow trovaRiga(int idAssegnazione)
