@@ -1513,7 +1513,7 @@ namespace AldaNix.FLFED
             {
                 if (Utility.CurrentDataLoader.IsAllDataLoaded)
                 {
-                    bool success = initData();
+                    bool success = (mIdIntervento == 0) ? initData() : initData(mIdIntervento);
                     if (success)
                     {
                         enableUI(true);
