@@ -98,8 +98,8 @@ namespace AldaNix.Tests
 		}
 
 		// Entra come l'operatore (con la sua azienda, come Program.Main), apre il menu principale e la sua voce
-		// indicata, e passa ad agisci la finestra di tipo T che la voce apre. Un avviso che nessun passo aspetta
-		// (un errore) si chiude dopo un paio di secondi e fa fallire il test.
+		// indicata, e passa ad agisci la finestra di tipo T che la voce apre. Un avviso o una finestra d'errore che
+		// nessun passo aspetta si chiude dopo un paio di secondi e fa fallire il test.
 		internal static void DalMenu<T>(string utente, string voce, Action<T> agisci) where T : Form
 		{
 			Accedi(utente);
@@ -117,8 +117,13 @@ namespace AldaNix.Tests
 				guardia.Interval = 2000;
 				guardia.Tick += delegate
 				{
-					Form avviso = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-					if (avviso != null && avviso == visto)
+					Form avviso = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f.GetType().Name == "MessageBoxForm" || f is frmErrorDialog));
+					if (avviso is frmErrorDialog && avviso == visto)
+					{
+						inatteso = ((frmErrorDialog)avviso).Message;
+						avviso.Close();
+					}
+					else if (avviso != null && avviso == visto)
 						inatteso = Rispondi(avviso, null);
 					visto = avviso;
 				};

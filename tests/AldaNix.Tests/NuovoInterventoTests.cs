@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -191,14 +192,38 @@ COMMIT;";
 				// l'operatore dell'ASL finanzia solo con "Altro"
 				Quando(d => d is GestioneFinanziamenti, finanziamenti =>
 				{
-					ComboBoxEdit modalita = Controllo<ComboBoxEdit>(finanziamenti, "cboModalita");
-					Assert.Equal("99999", ((ServicesStubList.IElement)modalita.SelectedItem).Code);
-					Assert.True(modalita.Properties.ReadOnly);
-					Assert.False(Controllo<Button>(finanziamenti, "btnSelProvvAssegn").Enabled);
-					Scegli(Controllo<ComboBoxEdit>(finanziamenti, "cboAltro"), "TN1");
-					Controllo<C1.Win.C1Input.C1NumericEdit>(finanziamenti, "c1Importo").Value = 400000.0;
-					Premi(finanziamenti, "SAVE");
-					Premi(finanziamenti, "HOME");
+					try
+					{
+						ComboBoxEdit modalita = Controllo<ComboBoxEdit>(finanziamenti, "cboModalita");
+						Assert.Equal("99999", ((ServicesStubList.IElement)modalita.SelectedItem).Code);
+						Assert.True(modalita.Properties.ReadOnly);
+						Assert.False(Controllo<Button>(finanziamenti, "btnSelProvvAssegn").Enabled);
+						foreach (double importo in new[] { 100000.0, 300000.0 })
+						{
+							// dopo un salvataggio si riparte da Nuovo, che ripropone "Altro"
+							if (importo > 100000.0)
+								Premi(finanziamenti, "NEW");
+							Scegli(Controllo<ComboBoxEdit>(finanziamenti, "cboAltro"), "TN1");
+							Controllo<C1.Win.C1Input.C1NumericEdit>(finanziamenti, "c1Importo").Value = importo;
+							Premi(finanziamenti, "SAVE");
+						}
+						// il secondo si apre (doppio clic), il primo si toglie, e la modifica va al secondo
+						ListView lista = Controllo<ListView>(finanziamenti, "lvwFinanziamenti");
+						Rectangle secondo = lista.Items[1].Bounds;
+						lista.Items[1].Selected = true;
+						typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, new object[] { new MouseEventArgs(MouseButtons.Left, 2, secondo.X + 1, secondo.Y + 1, 0) });
+						lista.Items[0].Selected = true;
+						Premi(finanziamenti, "DELETE");
+						Controllo<C1.Win.C1Input.C1NumericEdit>(finanziamenti, "c1Importo").Value = 400000.0;
+						Premi(finanziamenti, "SAVE");
+						Assert.Equal(new[] { (400000.0).ToString("C") }, lista.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text));
+						Premi(finanziamenti, "HOME");
+					}
+					finally
+					{
+						// chiusa senza domande anche quando una verifica non riesce
+						typeof(GestioneFinanziamenti).GetField("mDisplayMode", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(finanziamenti, FormDisplayModeEnum.Locked);
+					}
 				}, () => Premi(gestione, "FINANZIAMENTI"));
 				object finanziamento = Valore("SELECT id_finanziamento FROM edisan_t_finanziamento WHERE id_intervento = " + id + " AND tipo_finanziamento = '99999' AND tipo_fin_altro = 'TN1' AND importo_finanziato = 400000");
 				Assert.NotNull(finanziamento);

@@ -592,7 +592,9 @@ namespace AldaNix
 			newItem.Tag = data;
 			
 			// Aggiorno il totale.
-			int itemIndex = (int)lvwFinanziamenti.Tag;
+			int itemIndex = -1;
+			foreach( ListViewItem it in lvwFinanziamenti.Items )
+				if( it.Tag == panelDettFinanziamento.Tag ) itemIndex = it.Index;
 			ListViewItem oldItem = lvwFinanziamenti.Items[itemIndex];
 			JavaStub.Interventi.Finanziamento oldData = (JavaStub.Interventi.Finanziamento)oldItem.Tag;
 
