@@ -437,7 +437,7 @@ namespace AldaNix
 			
 			// Start the new version
 			ProcessStartInfo si = new ProcessStartInfo(appPath);
-			si.WorkingDirectory = Path.Combine(appPath, server.AvailableVersion);
+			si.WorkingDirectory = Path.Combine(baseDir, server.AvailableVersion);
 			Process.Start(si);
 
 			CurrentDomain_ProcessExit(null, null);
