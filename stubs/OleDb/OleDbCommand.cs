@@ -88,7 +88,7 @@ namespace System.Data.OleDb
 			NpgsqlCommand comando = new NpgsqlCommand(TraduttoreSqlOracle.Traduci(_testo), _connessione.Npgsql);
 			foreach (OleDbParameter parametro in _parametri)
 				comando.Parameters.Add(ConversionePostgres.Parametro(parametro.Value));
-			if (_transazione != null) comando.Transaction = (NpgsqlTransaction)_transazione;
+			if (_transazione != null) comando.Transaction = ((OleDbTransaction)_transazione).Npgsql;
 			return comando;
 		}
 	}

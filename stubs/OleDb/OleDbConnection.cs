@@ -56,9 +56,11 @@ namespace System.Data.OleDb
 
 		public override void ChangeDatabase(string databaseName) { Npgsql.ChangeDatabase(databaseName); }
 
+		public new OleDbTransaction BeginTransaction() { return (OleDbTransaction)base.BeginTransaction(); }
+
 		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
 		{
-			return Npgsql.BeginTransaction(isolationLevel);
+			return new OleDbTransaction(this, Npgsql.BeginTransaction(isolationLevel));
 		}
 
 		protected override DbCommand CreateDbCommand() { return new OleDbCommand(string.Empty, this); }

@@ -100,6 +100,9 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 				{
 					ConModale<CollegaImpegno>(() => Premi(dettaglio, "AGGIUNGI"), collega =>
 					{
+						// doppio clic sulla griglia ancora vuota: nessun impegno scelto
+						DoppioClic(collega, "gridImpegni");
+						Assert.Equal(string.Empty, Campo<TextBox>(collega, "txtImpegnoSel").Text);
 						Campo<TextBox>(collega, "txtAnnoImpegno").Text = "2077";
 						Campo<TextBox>(collega, "txtNumImpegno").Text = "7702";
 						Premi(collega, "CERCA");

@@ -296,6 +296,11 @@ namespace AldaNix.FLFED
                 string annoImpegno = AnnoImpegno.Substring(0, 4); decimal numImpegno = Convert.ToDecimal(AnnoImpegno.Substring(pos));
 
                 conCollegaImp.Open();
+                OleDbTransaction trans = conCollegaImp.BeginTransaction();
+                cmdDelDati.Transaction = trans;
+                cmdInsDati.Transaction = trans;
+                try
+                {
 
                 //cancello eventuali altri collegamenti con l'impegno selezionato
                 cmdDelDati.Parameters["ID_FINANZIAMENTO"].Value = _rowFinanziamento.idFinanziamento;
@@ -330,6 +335,14 @@ namespace AldaNix.FLFED
                     cmdInsDati.Parameters["DATA_RICEZIONE_ASL"].Value = txtDataRicezione.Value;
                 }
                 cmdInsDati.ExecuteNonQuery();
+                trans.Commit();
+                }
+                catch
+                {
+                    trans.Rollback();
+                    conCollegaImp.Close();
+                    throw;
+                }
 
                 conCollegaImp.Close();
 
@@ -436,7 +449,8 @@ namespace AldaNix.FLFED
 
         private void gridImpegni_DoubleClick(object sender, System.EventArgs e)
         {
-            ValorizzaDatiImpegnoSel(this.gridViewImpegni.FocusedRowHandle);
+            DataRow row = this.gridViewImpegni.GetDataRow(this.gridViewImpegni.FocusedRowHandle);
+            if (row != null) ValorizzaDatiImpegnoSel(dsflfed.Impegni.Rows.IndexOf(row));
         }
 
         private void radioInterventi_SelectedIndexChanged(object sender, System.EventArgs e)
