@@ -111,7 +111,7 @@ namespace C1.Win.C1Input
 			switch (formato)
 			{
 				case FormatTypeEnum.CustomFormat:
-					f = personale == null ? null : personale.Trim('"');
+					f = personale;
 					break;
 				case FormatTypeEnum.Currency:
 					f = "C";

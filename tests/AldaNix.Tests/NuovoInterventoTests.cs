@@ -238,6 +238,7 @@ COMMIT;";
 					Assert.Contains("Liquidazione delle prove d'intervento", valori);
 					Assert.Contains("2094/9941", valori);
 					Assert.Equal(60000.0, Controllo<C1.Win.C1Input.C1Label>(avanzamento, "txtTotaleLiq").Value);
+					Assert.Equal((60000.0).ToString("c2"), Controllo<C1.Win.C1Input.C1Label>(avanzamento, "txtTotaleLiq").Text);
 				}, () => Premi(gestione, "AVANZLAVORI"));
 
 				List<string> testi = Scheda(gestione, false);

@@ -1155,7 +1155,7 @@ namespace AldaNix.FLFED
             this.txtTotFinanzInterv.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTotFinanzInterv.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtTotFinanzInterv.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.txtTotFinanzInterv.CustomFormat = "\"c2\"";
+            this.txtTotFinanzInterv.CustomFormat = "c2";
             this.txtTotFinanzInterv.DataType = typeof(double);
             this.txtTotFinanzInterv.Font = new System.Drawing.Font("Tahoma", 8.25F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotFinanzInterv.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -1184,7 +1184,7 @@ namespace AldaNix.FLFED
             this.txtTotEconomie.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTotEconomie.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtTotEconomie.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.txtTotEconomie.CustomFormat = "\"c2\"";
+            this.txtTotEconomie.CustomFormat = "c2";
             this.txtTotEconomie.DataType = typeof(double);
             this.txtTotEconomie.Font = new System.Drawing.Font("Tahoma", 8.25F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotEconomie.ForeColor = System.Drawing.Color.Green;
@@ -1602,7 +1602,7 @@ namespace AldaNix.FLFED
             this.txtTotaleImp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTotaleImp.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtTotaleImp.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.txtTotaleImp.CustomFormat = "\"c2\"";
+            this.txtTotaleImp.CustomFormat = "c2";
             this.txtTotaleImp.DataType = typeof(double);
             this.txtTotaleImp.Font = new System.Drawing.Font("Tahoma", 8.25F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotaleImp.ForeColor = System.Drawing.Color.Black;
@@ -2020,7 +2020,7 @@ namespace AldaNix.FLFED
             this.txtTotaleLiq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTotaleLiq.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtTotaleLiq.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.txtTotaleLiq.CustomFormat = "\"c2\"";
+            this.txtTotaleLiq.CustomFormat = "c2";
             this.txtTotaleLiq.DataType = typeof(double);
             this.txtTotaleLiq.Font = new System.Drawing.Font("Tahoma", 8.25F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotaleLiq.ForeColor = System.Drawing.Color.Black;
@@ -2335,7 +2335,7 @@ namespace AldaNix.FLFED
             this.txtTotaleMan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTotaleMan.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtTotaleMan.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.txtTotaleMan.CustomFormat = "\"c2\"";
+            this.txtTotaleMan.CustomFormat = "c2";
             this.txtTotaleMan.DataType = typeof(double);
             this.txtTotaleMan.Font = new System.Drawing.Font("Tahoma", 8.25F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotaleMan.ForeColor = System.Drawing.Color.Black;

@@ -1466,7 +1466,7 @@ namespace AldaNix.FLFED
 			this.txtScostImp.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
 			this.txtScostImp.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.txtScostImp.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.txtScostImp.CustomFormat = "\"c2\"";
+			this.txtScostImp.CustomFormat = "c2";
 			this.txtScostImp.DataType = typeof(double);
 			this.txtScostImp.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtScostImp.ForeColor = System.Drawing.Color.Firebrick;
@@ -1495,7 +1495,7 @@ namespace AldaNix.FLFED
 			this.txtTotaleImp.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
 			this.txtTotaleImp.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.txtTotaleImp.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.txtTotaleImp.CustomFormat = "\"c2\"";
+			this.txtTotaleImp.CustomFormat = "c2";
 			this.txtTotaleImp.DataType = typeof(double);
 			this.txtTotaleImp.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtTotaleImp.ForeColor = System.Drawing.Color.Black;
@@ -1954,7 +1954,7 @@ namespace AldaNix.FLFED
 			this.txtScostLiq.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
 			this.txtScostLiq.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.txtScostLiq.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.txtScostLiq.CustomFormat = "\"c2\"";
+			this.txtScostLiq.CustomFormat = "c2";
 			this.txtScostLiq.DataType = typeof(double);
 			this.txtScostLiq.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtScostLiq.ForeColor = System.Drawing.Color.Firebrick;
@@ -1983,7 +1983,7 @@ namespace AldaNix.FLFED
 			this.txtTotaleLiq.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
 			this.txtTotaleLiq.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.txtTotaleLiq.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.txtTotaleLiq.CustomFormat = "\"c2\"";
+			this.txtTotaleLiq.CustomFormat = "c2";
 			this.txtTotaleLiq.DataType = typeof(double);
 			this.txtTotaleLiq.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtTotaleLiq.ForeColor = System.Drawing.Color.Black;
@@ -2327,7 +2327,7 @@ namespace AldaNix.FLFED
 			this.txtScostMan.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
 			this.txtScostMan.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.txtScostMan.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.txtScostMan.CustomFormat = "\"c2\"";
+			this.txtScostMan.CustomFormat = "c2";
 			this.txtScostMan.DataType = typeof(double);
 			this.txtScostMan.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtScostMan.ForeColor = System.Drawing.Color.Firebrick;
@@ -2356,7 +2356,7 @@ namespace AldaNix.FLFED
 			this.txtTotaleMan.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
 			this.txtTotaleMan.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.txtTotaleMan.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.txtTotaleMan.CustomFormat = "\"c2\"";
+			this.txtTotaleMan.CustomFormat = "c2";
 			this.txtTotaleMan.DataType = typeof(double);
 			this.txtTotaleMan.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtTotaleMan.ForeColor = System.Drawing.Color.Black;

@@ -677,7 +677,7 @@ namespace AldaNix
 			this.txtTotaleLiq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtTotaleLiq.BackColor = System.Drawing.Color.WhiteSmoke;
 			this.txtTotaleLiq.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.txtTotaleLiq.CustomFormat = "\"c2\"";
+			this.txtTotaleLiq.CustomFormat = "c2";
 			this.txtTotaleLiq.DataType = typeof(double);
 			this.txtTotaleLiq.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtTotaleLiq.ForeColor = System.Drawing.Color.Black;
