@@ -11,7 +11,7 @@ using static AldaNix.Tests.Aiuti;
 namespace AldaNix.Tests
 {
 	/// <summary>
-	/// Un accantonamento di prova (esercizio 2073, chiavi 73xx) sul suo capitolo, con un impegno, una liquidazione e un
+	/// Un accantonamento di prova (esercizio 2073, chiavi 73xx) sul suo capitolo di due articoli, con un impegno, una liquidazione e un
 	/// mandato, riscritti a ogni esecuzione; poi i dati del programma caricati come all'avvio.
 	/// </summary>
 	public class DatiAccantonamenti
@@ -32,7 +32,8 @@ INSERT INTO edisan_d_tipi_accant VALUES ('T73', 'Accantonamento di prova');
 INSERT INTO edisan_d_provvedimenti VALUES ('P73', 'Determina di prova');
 INSERT INTO edisan_d_stati_impegno VALUES ('S73', 'Attivo');
 INSERT INTO edisan_d_stati_liquid VALUES ('L73', 'Liquidata');
-INSERT INTO edisan_t_bilancio_spese (anno_esercizio, nro_capitolo, ex_capitolo, titolo, tipofin, descri) VALUES ('2073', 7301, 7373, '2', 'R', 'Capitolo accantonamenti di prova');
+INSERT INTO edisan_t_bilancio_spese (anno_esercizio, nro_capitolo, nro_articolo, ex_capitolo, titolo, tipofin, descri) VALUES ('2073', 7301, 0, 7373, '2', 'R', 'Capitolo accantonamenti di prova'),
+  ('2073', 7301, 1, 7373, '2', 'R', 'Articolo del capitolo accantonamenti di prova');
 INSERT INTO edisan_t_accantonamenti VALUES ('2073', 7301, 7301, 'T73', 'P73', '2073', '73', 900000, 500000, 200000, 50000, 'Accantonamento di prova', '2073-02-01');
 INSERT INTO edisan_t_impegni (anno_esercizio, anno_impegno, nro_impegno, nro_capitolo, nro_accant, codprov, annoprov, nprov, descri, importo_ini, importo_att, tot_liq, tot_pagato, staoper)
   VALUES ('2073', '2073', 7301, 7301, 7301, 'P73', '2073', '74', 'Impegno sull''accantonamento di prova', 500000, 500000, 200000, 50000, 'S73');
