@@ -12,7 +12,7 @@ namespace AldaNix.Tests
 {
 	/// <summary>
 	/// Righe di prova delle liquidazioni (esercizio 2075, chiavi 75xx): due capitoli regionali con un impegno
-	/// ciascuno, tre liquidazioni su due atti, due mandati e un collegamento a un finanziamento della prima;
+	/// ciascuno, tre liquidazioni su due atti e una senza atto, due mandati e un collegamento a un finanziamento della prima;
 	/// riscritte a ogni esecuzione, poi i dati del programma caricati come all'avvio.
 	/// </summary>
 	public class DatiLiquidazioni
@@ -39,7 +39,8 @@ INSERT INTO edisan_t_atti_liquid VALUES ('2075', 'L75', 'D75', 'Primo SAL di pro
 INSERT INTO edisan_t_liquidazioni (anno_esercizio, nro_liq, anno_impegno, nro_impegno, nro_capitolo, codben, descri, importo, staoper, anno_atto, nro_atto, direzione_atto) VALUES
   ('2075', 7501, '2075', 7501, 7501, 7501, 'Prima liquidazione di prova', 100000, 'T75', '2075', 'L75', 'D75'),
   ('2075', 7502, '2075', 7501, 7501, 7501, 'Seconda liquidazione di prova', 40000, 'T75', '2075', 'L75', 'D75'),
-  ('2075', 7503, '2075', 7502, 7502, 7501, 'Liquidazione di prova dell''altro impegno', 25000, 'T75', '2075', 'M75', 'D75');
+  ('2075', 7503, '2075', 7502, 7502, 7501, 'Liquidazione di prova dell''altro impegno', 25000, 'T75', '2075', 'M75', 'D75'),
+  ('2075', 7504, '2075', 7501, 7501, 7501, 'Liquidazione di prova senza atto', 5000, 'T75', NULL, NULL, NULL);
 INSERT INTO edisan_t_mandati VALUES ('2075', 750001, 7501, 'Primo mandato di prova', 30000, '2075-03-01', '2075-03-10'),
   ('2075', 750002, 7501, 'Secondo mandato di prova', 20000, '2075-04-01', '2075-04-15');
 INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_liq, anno_impegno, nro_impegno, importo) VALUES (7501, '2075', 7501, '2075', 7501, 60000);";
@@ -81,7 +82,7 @@ INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_li
 				Campo<Control>(elenco, "txtAnnoImpegno").Text = "2075";
 				Campo<Control>(elenco, "txtNumImpegno").Text = "7501";
 				Premi(elenco, "CERCA");
-				Assert.Equal(new[] { 7501, 7502 }, Liquidazioni(vista));
+				Assert.Equal(new[] { 7501, 7502, 7504 }, Liquidazioni(vista));
 				Assert.Equal("Impresa delle liquidazioni di prova", vista.GetDataRow(0)["Beneficiario"]);
 
 				ConModale<DettaglioLiquidazione>(() => Premi(elenco, "DETTAGLIO"), dettaglio =>
