@@ -367,7 +367,8 @@ namespace AldaNix {
 
 			ListViewItem visItem = new ListViewItem(new string[] {tipoF, data.ImportoFinanziato.ToString("C"), finFont, approvazione});
 			visItem.Tag = data;
-			int i = (int)lvwFinanziamenti.Tag;
+			int i = 0;
+			while (lvwFinanziamenti.Items[i].Tag != pnlInputData.Tag) i++;
 			ListViewItem tmp = lvwFinanziamenti.Items[i];
             Finanziamento tmpFin = (Finanziamento)tmp.Tag;
             double diff = data.ImportoFinanziato - tmpFin.ImportoFinanziato;
