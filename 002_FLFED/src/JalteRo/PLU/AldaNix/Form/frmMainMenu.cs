@@ -571,7 +571,7 @@ namespace AldaNix
 			// We start the process for the updated assembly.
 			ProcessStartInfo updatedAssemblyProcessInfo = new ProcessStartInfo(assemblyFileName);
 
-			updatedAssemblyProcessInfo.WorkingDirectory = Path.Combine(assemblyFileName, server.AvailableVersion);
+			updatedAssemblyProcessInfo.WorkingDirectory = Path.Combine(currentAssemblyPath, server.AvailableVersion);
 			Process.Start(updatedAssemblyProcessInfo);
             
             this.CurrentDomain_ProcessExit(null, null);
