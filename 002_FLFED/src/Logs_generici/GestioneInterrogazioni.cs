@@ -555,7 +555,7 @@ namespace AldaNix.FLFED
             if (RowInterrogazione.FILONE == "S")
             {
                 cmd.Parameters.Add(new OracleParameter("P_FILONE", OracleType.VarChar, 0, ParameterDirection.Input,true,(byte)0, (byte)0, "", System.Data.DataRowVersion.Default, nullValue) );        
-                if (((IElement)cmbFilone.SelectedItem).Code != "-1")
+                if (cmbFilone.SelectedItem != null && ((IElement)cmbFilone.SelectedItem).Code != "-1")
                 {
                     cmd.Parameters["P_FILONE"].Value = ((IElement)cmbFilone.SelectedItem).Code;
                 }
@@ -609,12 +609,21 @@ namespace AldaNix.FLFED
             cmd.Parameters.Add(new OracleParameter("TAB_REPORT", OracleType.Cursor, 2000, ParameterDirection.Output, true, (byte)0, (byte)0, "", System.Data.DataRowVersion.Default, nullValue));
 
             conOracle.Open();
-            OracleDataReader dr = cmd.ExecuteReader();
+            OracleDataReader dr = null;
+            try
+            {
+                dr = cmd.ExecuteReader();
 
-            CreateExcel(dr);
-           
-            dr.Close();
-            conOracle.Close();
+                CreateExcel(dr);
+            }
+            finally
+            {
+                if (dr != null)
+                {
+                    dr.Close();
+                }
+                conOracle.Close();
+            }
         }
 
         #endregion
