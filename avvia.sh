@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Avvia AldaNix: prepara PostgreSQL con lo schema e i dati di esempio (se mancano), compila (se serve)
 # e lancia il programma; senza display lo lancia sotto xvfb-run.
-# Uso: ./avvia.sh UTENTE PASSWORD   (utenti di esempio: regione/regione, asl/asl)
+# Uso: ./avvia.sh UTENTE PASSWORD   (utenti di esempio: regione/regione, asl/asl, scaduto/scaduto)
 set -euo pipefail
 cd "$(dirname "$0")"
 

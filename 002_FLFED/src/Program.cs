@@ -29,6 +29,12 @@ namespace AldaNix
 
 				bool passwordScaduta;
 				Identity identita = DataCache.Connetor.Login(args[0], args[1], out passwordScaduta);
+				if(passwordScaduta)
+				{
+					// si cambia nella pagina dell'operatore, come da "Cambia Password" del menu
+					identita.ApriUrlCambioPassword();
+					throw new UnauthorizedAccessException("Password scaduta: è necessario cambiarla prima di accedere.");
+				}
 				identita.CodiceAzienda = DataCache.Connetor.GetInfoOperatore(identita.CodiceFisc);
 				Utility.CurrentIdentity = identita;
 			}

@@ -132,35 +132,25 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 		[Fact]
 		public void CambiaPassword_DalMenu_ApreLaPaginaDellOperatoreConXdgOpen()
 		{
-			// Un xdg-open finto, primo nel PATH, sta per il programma del desktop: scrive in un file l'indirizzo che riceve.
-			string cartella = Path.Combine(Path.GetTempPath(), "AldaNix_xdg-open");
-			string ricevuto = Path.Combine(cartella, "indirizzo");
-			string script = Path.Combine(cartella, "xdg-open");
-			Directory.CreateDirectory(cartella);
-			File.Delete(ricevuto);
-			File.WriteAllText(script, "#!/bin/sh\nprintf '%s' \"$1\" > '" + ricevuto + "'\n");
-			Process.Start(new ProcessStartInfo("chmod", "+x \"" + script + "\"") { UseShellExecute = false }).WaitForExit();
-			string path = Environment.GetEnvironmentVariable("PATH");
-			Environment.SetEnvironmentVariable("PATH", cartella + Path.PathSeparator + path);
-			try
+			string indirizzo = IndirizzoAperto(() => Avvia(new string[] { "regione", "regione" }, form =>
 			{
-				Avvia(new string[] { "regione", "regione" }, form =>
-				{
-					if (form is frmMainMenu)
-						Clicca(form, "Cambia Password");
-				});
-				for (int i = 0; i < 100 && !File.Exists(ricevuto); i++)
-					System.Threading.Thread.Sleep(100);
-			}
-			finally
-			{
-				Environment.SetEnvironmentVariable("PATH", path);
-			}
+				if (form is frmMainMenu)
+					Clicca(form, "Cambia Password");
+			}));
 
-			XmlDocument definizione = new XmlDocument();
-			definizione.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PD_EDISAN.xml"));
-			Assert.True(File.Exists(ricevuto), "xdg-open non è stato avviato.");
-			Assert.Equal(definizione.SelectSingleNode("//Operatore[@utente='regione']/@urlCambioPassword").Value, File.ReadAllText(ricevuto));
+			Assert.Equal(UrlCambioPassword("regione"), indirizzo);
+		}
+
+		[Fact]
+		public void Main_PasswordScaduta_ApreLaPaginaDiCambioENonEntraNelMenu()
+		{
+			List<string> finestre = new List<string>();
+			string indirizzo = IndirizzoAperto(() => Avvia(new string[] { "scaduto", "scaduto" }, form => finestre.Add(form.GetType().Name + ": " + form.Text + " - " + (form as frmErrorDialog)?.Message)));
+
+			Assert.Single(finestre);
+			Assert.StartsWith("frmErrorDialog: Accesso non riuscito. - ", finestre[0]);
+			Assert.EndsWith("Password scaduta: è necessario cambiarla prima di accedere.", finestre[0]);
+			Assert.Equal(UrlCambioPassword("scaduto"), indirizzo);
 		}
 
 		#region aiuti
@@ -201,6 +191,40 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 			Assert.True(DateTime.Now < limite, "Il programma non è finito da solo.");
 			if (errore != null)
 				throw new InvalidOperationException("Verifica fallita durante l'esecuzione del programma: " + errore.Message, errore);
+		}
+
+		// Esegue avvio con un xdg-open finto primo nel PATH, che sta per il programma del desktop e scrive in un file
+		// l'indirizzo che riceve; restituisce quell'indirizzo, null se xdg-open non è stato avviato.
+		private static string IndirizzoAperto(Action avvio)
+		{
+			string cartella = Path.Combine(Path.GetTempPath(), "AldaNix_xdg-open");
+			string ricevuto = Path.Combine(cartella, "indirizzo");
+			string script = Path.Combine(cartella, "xdg-open");
+			Directory.CreateDirectory(cartella);
+			File.Delete(ricevuto);
+			File.WriteAllText(script, "#!/bin/sh\nprintf '%s' \"$1\" > '" + ricevuto + "'\n");
+			Process.Start(new ProcessStartInfo("chmod", "+x \"" + script + "\"") { UseShellExecute = false }).WaitForExit();
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", cartella + Path.PathSeparator + path);
+			try
+			{
+				avvio();
+				for (int i = 0; i < 100 && !File.Exists(ricevuto); i++)
+					System.Threading.Thread.Sleep(100);
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+			}
+			return File.Exists(ricevuto) ? File.ReadAllText(ricevuto) : null;
+		}
+
+		// La pagina di cambio password dell'operatore nel file dei servizi
+		private static string UrlCambioPassword(string utente)
+		{
+			XmlDocument definizione = new XmlDocument();
+			definizione.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PD_EDISAN.xml"));
+			return definizione.SelectSingleNode("//Operatore[@utente='" + utente + "']/@urlCambioPassword").Value;
 		}
 
 		// I collegamenti del menu (la barra di navigazione)
