@@ -99,6 +99,7 @@ namespace AldaNix.JavaStub.FLFED
 						tmpReturnVal.Fl_numeroProvvedimento = ((csiPorte._wrappedString) ((PD_EDISAN._FLFEDDettLiquidazioneVB)(tmpInteropObject)).fl_numeroProvvedimento).value;
 						tmpReturnVal.Fl_stato = ((csiPorte._wrappedString) ((PD_EDISAN._FLFEDDettLiquidazioneVB)(tmpInteropObject)).fl_stato).value;
 						tmpReturnVal.Fl_totalePagato = ((csiPorte._wrappedDouble) ((PD_EDISAN._FLFEDDettLiquidazioneVB)(tmpInteropObject)).fl_totalePagato).value;
+						tmpReturnVal.Fl_disponibilitaInterventi = ((csiPorte._wrappedDouble) ((PD_EDISAN._FLFEDDettLiquidazioneVB)(tmpInteropObject)).fl_disponibilitaInterventi).value;
 						// Assegna l'UncustomizedValue restituito dal marshaling *
 						result.SetValue(tmpReturnVal, i);
 					}
