@@ -40,7 +40,21 @@ namespace AldaNix.JavaStub.FLFED
         {
             mErrNumber = ((csiPorte._wrappedInteger)((PD_EDISAN._FLFEDRisElencoIntApprovati)interopObject).errNumber).value;
             mErrDescription = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDRisElencoIntApprovati)interopObject).errDescription).value;
-			mClsInterventoApp = (AldaNix.JavaStub.FLFED.ElencoInterventiApprovatiVB[])(object)((PD_EDISAN._FLFEDRisElencoIntApprovati)interopObject).clsInterventoApp;
+			mClsInterventoApp = UnmarshalInterventiApprovatiArray((System.Array)((PD_EDISAN._FLFEDRisElencoIntApprovati)interopObject).clsInterventoApp);
+        }
+
+        private static ElencoInterventiApprovatiVB[] UnmarshalInterventiApprovatiArray(System.Array interopObjectArray)
+        {
+            if (interopObjectArray == null)
+            {
+                return null;
+            }
+            ElencoInterventiApprovatiVB[] javaObjectArray = new ElencoInterventiApprovatiVB[interopObjectArray.Length];
+            for (int i = 0; i < interopObjectArray.Length; i++)
+            {
+                javaObjectArray[i] = new ElencoInterventiApprovatiVB((PD_EDISAN.FLFEDElencoIntApprovatiVB) interopObjectArray.GetValue(i));
+            }
+            return javaObjectArray;
         }
 
     } // fine classe per il tipo "ElencoInterventiApprovatiDTO "
