@@ -22,7 +22,7 @@ SQL
 	done
 fi
 
-exe=002_FLFED/bin/Debug/net48/AldaNix.exe
+exe=AldaNix/bin/Debug/net48/AldaNix.exe
 [ -f "$exe" ] || dotnet build AldaNix.sln
 
 cd "$(dirname "$exe")"

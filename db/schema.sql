@@ -1,7 +1,7 @@
 -- =====================================================================
 -- schema.sql -- lo schema PostgreSQL 15 del database EDISAN di AldaNix
 -- (sostituisce lo schema Oracle): le tabelle e le colonne che le form di
--- 002_FLFED interrogano e quelle che i servizi EDISAN leggono e scrivono.
+-- AldaNix interrogano e quelle che i servizi EDISAN leggono e scrivono.
 --
 -- Identificatori senza virgolette (le form li scrivono in maiuscolo,
 -- PostgreSQL li porta in minuscolo). Importi numeric(16,2), chiavi
