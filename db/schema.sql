@@ -14,7 +14,7 @@
 -- 1. Decode tables (EDISAN_D_*)
 -- ---------------------------------------------------------------------
 CREATE TABLE edisan_d_tipo_fondo (            -- tipologia fondi (R,S,P,E ...)
-  tipofin      varchar(1)    PRIMARY KEY,     -- OleDbType.VarChar size 1 (ImpegniPerenzione.cs:871)
+  tipofin      varchar(1)    PRIMARY KEY,     -- OleDbType.VarChar size 1 (ImpegniPerenzione.cs)
   descrizione  varchar(1000)
 );
 
@@ -49,7 +49,7 @@ CREATE TABLE edisan_d_beneficiario (
   codaziendanew  varchar(6),
   descrizione    varchar(1000),
   attiva         varchar(1),                  -- ATTIVA='S'
-  piva           varchar(16)                  -- only in a DataColumnMapping (GestioneInterrogazioni.cs:461), never selected
+  piva           varchar(16)                  -- only in a DataColumnMapping (GestioneInterrogazioni.cs), never selected
 );
 
 CREATE TABLE edisan_d_tipo_intervento (
@@ -186,7 +186,7 @@ CREATE TABLE edisan_t_bilancio_entrate (
 
 CREATE TABLE edisan_r_entrate_uscite (          -- vincoli capitolo entrata -> capitoli spesa
   anno_esercizio  varchar(4)   NOT NULL,
-  nro_capitolo_e  numeric(6,0) NOT NULL,        -- param NRO_CAPITOLO_E Decimal(6) (DettaglioEntrata.cs:2168)
+  nro_capitolo_e  numeric(6,0) NOT NULL,        -- param NRO_CAPITOLO_E Decimal(6) (DettaglioEntrata.cs)
   nro_articolo_e  numeric(6,0) NOT NULL DEFAULT 0,
   nro_capitolo_u  numeric(6,0) NOT NULL,
   nro_articolo_u  numeric(6,0) NOT NULL DEFAULT 0,
@@ -220,8 +220,8 @@ CREATE TABLE edisan_t_impegni (
   nro_capitolo    numeric(6,0),
   nro_accant      numeric(6,0),                -- nullable: NVL(NRO_ACCANT, 0), outer join to accantonamenti
   codprov         varchar(10),                 -- -> edisan_d_provvedimenti (inner join!)
-  annoprov        varchar(4),                  -- VarChar(4) param ANNOPROV (CollegaImpegno.cs:1903)
-  nprov           varchar(5),                  -- VarChar(5) param NPROV  (CollegaImpegno.cs:1904)
+  annoprov        varchar(4),                  -- VarChar(4) param ANNOPROV (CollegaImpegno.cs)
+  nprov           varchar(5),                  -- VarChar(5) param NPROV  (CollegaImpegno.cs)
   descri          varchar(1000),
   importo_ini     numeric(16,2) NOT NULL DEFAULT 0,
   importo_att     numeric(16,2) NOT NULL DEFAULT 0,
@@ -312,7 +312,7 @@ CREATE TABLE edisan_t_reversali (
 -- 5. Interventi, assegnazioni, finanziamenti
 -- ---------------------------------------------------------------------
 CREATE TABLE edisan_t_intervento (
-  id_intervento       numeric(6,0) PRIMARY KEY,  -- Decimal prec 6 (CollegaImpegno.cs:1849)
+  id_intervento       numeric(6,0) PRIMARY KEY,  -- Decimal prec 6 (CollegaImpegno.cs)
   codazienda          varchar(6),
   anno_rif            varchar(4),                -- ANNO_RIF || '/' || NUMERO_PROGRESSIVO, split on '/'
   numero_progressivo  numeric(6,0),
@@ -373,7 +373,7 @@ CREATE TABLE edisan_t_assegnazioni (           -- provvedimenti di assegnazione
 );
 
 CREATE TABLE edisan_t_finanziamento (
-  id_finanziamento    numeric(6,0) PRIMARY KEY,  -- UPDATE ... WHERE ID_FINANZIAMENTO = ? (LockFinanziamento.cs:415)
+  id_finanziamento    numeric(6,0) PRIMARY KEY,  -- UPDATE ... WHERE ID_FINANZIAMENTO = ? (LockFinanziamento.cs)
   id_intervento       numeric(6,0),
   id_assegnazione     numeric(6,0),
   tipo_finanziamento  varchar(10),               -- -> edisan_d_modalita_finanziament
@@ -413,8 +413,8 @@ CREATE TABLE edisan_r_liquid_interventi (
   nro_impegno         numeric(6,0),
   importo             numeric(16,2),
   id_assegnazione     numeric(6,0),
-  -- the INSERT is done by CollegaLiquidazione, which is NOT in the repository:
-  -- further columns (e.g. id_intervento, like edisan_r_impegni_interventi) may exist.
+  -- written by CollegaLiquidazione through the EDISAN service GestCollegamentoLiqInt,
+  -- whose stand-in (stubs/EDISAN) inserts these seven columns.
   PRIMARY KEY (id_finanziamento, anno_esercizio, nro_liq)   -- evident: cmdDelLiquid key
 );
 

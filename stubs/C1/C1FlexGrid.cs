@@ -536,11 +536,11 @@ namespace C1.Win.C1FlexGrid
 			int i = 0;
 			while (i < testo.Length)
 			{
-				int due = testo.IndexOf(':', i);
-				if (due < 0)
+				int duePunti = testo.IndexOf(':', i);
+				if (duePunti < 0)
 					break;
-				string chiave = testo.Substring(i, due - i).Trim();
-				i = due + 1;
+				string chiave = testo.Substring(i, duePunti - i).Trim();
+				i = duePunti + 1;
 				string valore = string.Empty;
 				if (i < testo.Length && testo[i] == '"')
 				{

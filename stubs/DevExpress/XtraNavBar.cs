@@ -107,10 +107,10 @@ namespace DevExpress.XtraNavBar
 
 	public class NavItemCollection : CollectionBase
 	{
-		public void AddRange(NavBarItem[] g)
+		public void AddRange(NavBarItem[] items)
 		{
-			foreach (NavBarItem x in g)
-				List.Add(x);
+			foreach (NavBarItem i in items)
+				List.Add(i);
 		}
 	}
 

@@ -122,7 +122,7 @@ namespace PD_EDISAN
 			Filtra(sql, par, "a.tipofin = @fondi", "fondi", Testo(tipoFondi));
 			Filtra(sql, par, "a.cod_classificazione_fin = @classe", "classe", Testo(classFinanziamento));
 			if (Lungo(tipologia) >= 0)
-				Filtra(sql, par, "COALESCE(a.id_livello, 0) = @tipologia", "tipologia", (object)Lungo(tipologia));
+				Filtra(sql, par, "COALESCE(a.id_livello, 0) = @tipologia", "tipologia", Lungo(tipologia));
 			return Servizio(ris, delegate(NpgsqlConnection cn)
 			{
 				ris.assegnazioni = Leggi<FLFEDAssegnazioneClass>(cn, sql + " ORDER BY a.id_assegnazione", par.ToArray());

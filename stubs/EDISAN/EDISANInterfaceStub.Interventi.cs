@@ -210,21 +210,21 @@ namespace PD_EDISAN
 					"WHERE i.id_intervento = ANY(@ids) ORDER BY i.id_intervento", "ids", ids);
 				foreach (EDISANInterventoDettagli d in elenco)
 				{
-					object[] id = { "id", Lungo(d.idIntervento) };
+					object[] par = { "id", Lungo(d.idIntervento) };
 					d.avanzamentiSpesa = Leggi<EDISANAvanzamentoSpesaClass>(cn,
 						"SELECT id_avanzamento_spesa, anno_erogazione AS anno, importo_preventivo AS importoPrev, importo_effettivo AS importoEff " +
-						"FROM edisan_t_avanzamento_spesa WHERE id_intervento = @id ORDER BY anno_erogazione", id);
+						"FROM edisan_t_avanzamento_spesa WHERE id_intervento = @id ORDER BY anno_erogazione", par);
 					d.avanzamentiLavoro = Leggi<EDISANAvanzamentiLavoroClass>(cn,
 						"SELECT id_avanzamento AS idAvanzamentoLavori, id_att_ass_reg AS idAttApp, id_att_liq, perc_avanz AS percentualeAv, note " +
-						"FROM edisan_t_avanzamento_lavori WHERE id_intervento = @id ORDER BY id_avanzamento", id);
+						"FROM edisan_t_avanzamento_lavori WHERE id_intervento = @id ORDER BY id_avanzamento", par);
 					d.finanziamenti = Leggi<EDISANFinanziamento12DtoClass>(cn,
 						"SELECT f.id_finanziamento, f.importo_finanziato AS importo, f.note, f.tipo_finanziamento AS codModalita, " +
 						"CASE WHEN a.tipofin = 'S' THEN f.id_assegnazione::text END AS idAttAssSta, CASE WHEN a.tipofin = 'R' THEN f.id_assegnazione::text END AS idAttAssReg " +
 						"FROM edisan_t_finanziamento f LEFT JOIN edisan_t_assegnazioni a ON a.id_assegnazione = f.id_assegnazione " +
-						"WHERE f.id_intervento = @id ORDER BY f.id_finanziamento", id);
+						"WHERE f.id_intervento = @id ORDER BY f.id_finanziamento", par);
 					d.pianiTriennali = Leggi<EDISANPianoTriennaleClass>(cn,
 						"SELECT p.id_piano AS idPianoTriennale, p.anno_da, p.anno_a FROM edisan_r_intervento_piano r " +
-						"JOIN edisan_d_piano_triennale p ON p.id_piano = r.id_piano WHERE r.id_intervento = @id ORDER BY p.anno_da", id);
+						"JOIN edisan_d_piano_triennale p ON p.id_piano = r.id_piano WHERE r.id_intervento = @id ORDER BY p.anno_da", par);
 				}
 				ris.elencoInterventi = elenco;
 			});
@@ -297,16 +297,16 @@ namespace PD_EDISAN
 				EDISANFinanziamentoClass[] elenco = Leggi<EDISANFinanziamentoClass>(cn, SQL_FINANZIAMENTI + "WHERE f.id_intervento = @id ORDER BY f.id_finanziamento", "id", idInt);
 				foreach (EDISANFinanziamento f in elenco)
 				{
-					object[] id = { "id", Lungo(f.idFinanziamento), "ass", Lungo(f.idAssegnazione) };
+					object[] par = { "id", Lungo(f.idFinanziamento), "ass", Lungo(f.idAssegnazione) };
 					EDISANProvvAssegnasioniClass[] ass = Leggi<EDISANProvvAssegnasioniClass>(cn,
 						"SELECT a.id_assegnazione, a.numero, a.data, a.codprov AS tipo, a.provvedimento AS oggetto, a.importo_assegnato AS importo, " +
 						"c.descrizione AS filone, a.tipofin AS tipoFondi, a.ente_provenienza AS ente, a.note, " +
 						SQL_DISPONIBILITA_ASSEGNAZIONE + " AS disponibilita FROM edisan_t_assegnazioni a LEFT JOIN edisan_d_classificazione_fin c ON c.cod_classificazione_fin = a.cod_classificazione_fin " +
-						"WHERE a.id_assegnazione = @ass", id);
+						"WHERE a.id_assegnazione = @ass", par);
 					f.assegnazione = ass.Length > 0 ? ass[0] : null;
 					f.attiApprovazione = Leggi<EDISANAttoApprovazioneClass>(cn,
 						"SELECT ap.* FROM edisan_r_finanziamento_approvazione r JOIN edisan_t_atti_approvazione ap ON ap.id_approvazione = r.id_approvazione " +
-						"WHERE r.id_finanziamento = @id ORDER BY ap.id_approvazione", id);
+						"WHERE r.id_finanziamento = @id ORDER BY ap.id_approvazione", par);
 				}
 				ris.listaFinanziamenti = elenco;
 			});

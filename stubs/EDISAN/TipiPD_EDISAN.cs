@@ -1,7 +1,7 @@
 // SOSTITUTO (stand-in) dei tipi di dati del componente COM PD_EDISAN (libreria di tipi importata con
 // tlbimp: per ogni classe VB6 Foo l'interfaccia _Foo, la coclass Foo e la classe creabile FooClass).
 // Qui Foo è una classe che implementa _Foo e FooClass ne deriva; i membri sono i wrapper di csiPorte
-// che il codice di 003 legge e scrive. I valori li riempiono i servizi di EDISANInterfaceStub.
+// che il codice di AldaNix.JavaStub legge e scrive. I valori li riempiono i servizi di EDISANInterfaceStub.
 using System;
 using csiPorte;
 

@@ -132,13 +132,13 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 INSERT INTO edisan_r_liquid_interventi (id_finanziamento, anno_esercizio, nro_liq, anno_impegno, nro_impegno, importo, id_assegnazione) VALUES
   (1, '2006', 1, '2005', 1, 300000, 2), (3, '2006', 2, '2006', 2, 100000, 4);
 
--- Lavoro "Assegnazioni": un secondo riparto regionale del filone 00012, perché
+-- Assegnazioni: un secondo riparto regionale del filone 00012, perché
 -- GestioneAssegnazione possa spostare un'assegnazione sotto un altro padre (ParentNodeSelector)
 INSERT INTO edisan_t_assegnazioni (id_assegnazione, numero, numero2, data, provvedimento, cod_classificazione_fin, codprov, tipofin, id_livello,
     id_padre, importo_assegnato, ente_provenienza, note, stato) VALUES
   (21, 25, 2345, '2006-01-20', 'Riparto dei fondi regionali per l''edilizia sanitaria 2006', '00012', 'DGR', 'R', 1, NULL, 3000000, 'Regione', NULL, 'A');
 
--- Lavoro "Impegni in perenzione": residui del capitolo 100 nell'esercizio in corso.
+-- Impegni in perenzione: residui del capitolo 100 nell'esercizio in corso.
 -- ImpegniPerenzione cerca gli impegni non pagati dell'esercizio dell'anno corrente assunti 4 anni prima
 -- (perenzione alla fine dell'anno) o 3 anni prima (alla fine del successivo): gli anni seguono la data di caricamento.
 INSERT INTO edisan_t_bilancio_spese (anno_esercizio, nro_capitolo, nro_articolo, ex_capitolo, titolo, tipofin, tipofondi, descri,
@@ -152,7 +152,7 @@ INSERT INTO edisan_t_impegni (anno_esercizio, anno_impegno, nro_impegno, nro_cap
                (4, 12, '16', 'Arredi poliambulatorio di Chieri', 120000, 120000, 120000),
                (3, 13, '22', 'Impianti antincendio Ospedale di Rivoli', 300000, 0, 0)) AS i (anni, nro, nprov, descri, importo, liq, pagato);
 
--- Lavoro "Interventi liquidati in eccesso": una liquidazione pagata dell'impegno 2006/3
+-- Interventi liquidati in eccesso: una liquidazione pagata dell'impegno 2006/3
 -- (TAC di Rivoli, finanziamento 4), da collegare al finanziamento con CollegaLiquidazione oltre l'importo
 -- finanziato e poi da consolidare (LockFinanziamento); i totali dell'impegno, dell'accantonamento e del capitolo la contano
 INSERT INTO edisan_t_atti_liquid (anno_atto, nro_atto, direzione_atto, causale_atto, note, importo) VALUES

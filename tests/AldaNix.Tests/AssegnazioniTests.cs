@@ -21,7 +21,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace AldaNix.Tests
 {
 	/// <summary>
-	/// Il lavoro delle assegnazioni come lo apre il menu (new Assegnazioni()): ricerca per fondi e filone, nuovo
+	/// Le assegnazioni come le apre il menu (new Assegnazioni()): ricerca per fondi e filone, nuovo
 	/// figlio, modifica con padre e capitoli (GestioneAssegnazione, ParentNodeSelector, GestioneCapitoli), dettaglio
 	/// (DettaglioAssegnazione, DettaglioLiquidazione) ed esportazione in Excel. Database di prova: provvedimenti
 	/// 9951-9953 del filone TASR, capitolo di spesa, impegno, liquidazione e mandato 9951 dell'esercizio 2095,

@@ -11,7 +11,7 @@ using static AldaNix.Tests.Aiuti;
 namespace AldaNix.Tests
 {
 	/// <summary>
-	/// Righe di prova del lavoro "Impegni" (esercizio 2074, chiavi 74xx): due impegni sul capitolo 7401,
+	/// Righe di prova degli impegni (esercizio 2074, chiavi 74xx): due impegni sul capitolo 7401,
 	/// il primo collegato a un intervento e con una liquidazione; riscritte a ogni esecuzione, poi i dati
 	/// del programma caricati come all'avvio.
 	/// </summary>
@@ -53,7 +53,7 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 	}
 
 	/// <summary>
-	/// Il lavoro "Impegni" dal menu: ElencoImpegni cerca per capitolo ed esercizio, DettaglioImpegno mostra
+	/// La voce "Impegni" del menu: ElencoImpegni cerca per capitolo ed esercizio, DettaglioImpegno mostra
 	/// l'impegno con i suoi interventi e le sue liquidazioni e apre il dettaglio della liquidazione.
 	/// </summary>
 	public class ImpegniTests : IClassFixture<DatiImpegni>

@@ -161,8 +161,7 @@ namespace AldaNix.Tests
 			creato.Stato = "U";
 			creato.ImportoFinanziato = 450000;
 			altro.Stato = "D";
-			Finanziamento[] letti = _db.UpdateFinanziamenti(idIntervento, new[] { creato, altro });
-			Finanziamento letto = letti.Single();
+			Finanziamento letto = _db.UpdateFinanziamenti(idIntervento, new[] { creato, altro }).Single();
 
 			Assert.Equal(creato.IdFinanziamento, _db.SelectFinanziamenti(idIntervento).Single().IdFinanziamento);
 			Assert.Equal(450000, letto.ImportoFinanziato);
