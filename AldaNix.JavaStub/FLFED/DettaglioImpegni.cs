@@ -60,8 +60,7 @@ namespace AldaNix.JavaStub.FLFED
 			catch (Exception ex)
 			{
 				String msg = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-				ServicesStub.StubException sex = new ServicesStub.StubException(msg, ex);
-				throw sex;
+				throw new ServicesStub.StubException(msg, ex);
 			}
 			finally
 			{

@@ -230,31 +230,31 @@ namespace AldaNix.JavaStub.FLFED
 			csiPorte.wrappedDouble wfl_importoFinInt                    = AldaNix.JavaStub.Utils.StubUtil.ToWDouble(this.mFl_importoFinInt);
 			csiPorte.wrappedString wfl_dataEmissione                    = AldaNix.JavaStub.Utils.StubUtil.ToWString(this.mFl_dataEmissione);
 
-			PD_EDISAN.FLFEDElencoImpegniVB x = new PD_EDISAN.FLFEDElencoImpegniVB();
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_esercizio = wfl_esercizio;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_annoImpegno = wfl_annoImpegno;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_numeroImpegno = wfl_numeroImpegno;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_anno_numeroImpegno = wfl_anno_numeroImpegno;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_descrizione = wfl_descrizione;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_tipoFondi = wfl_tipoFondi;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_capitoloSpesa = wfl_capitoloSpesa;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_esercizioNumCapSpesa = wfl_esercizioNumCapSpesa;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_descCapitolo = wfl_descCapitolo;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_accantonamento = wfl_accantonamento;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_esercizioNumAccant = wfl_esercizioNumAccant;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_descAccantonamento = wfl_descAccantonamento;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_nProvv = wfl_nProvv;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_annoProvv = wfl_annoProvv;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_descProvv = wfl_descProvv;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_importoIniziale = wfl_importoIniziale;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_importoAttuale = wfl_importoAttuale;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_importoLiquidato = wfl_importoLiquidato;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_importoPagato = wfl_importoPagato;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_statoImpegno = wfl_statoImpegno;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_disponibilita = wfl_disponibilita;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_importoFinInt = wfl_importoFinInt;
-			((PD_EDISAN._FLFEDElencoImpegniVB)x).fl_dataEmissione = wfl_dataEmissione;
-			return x;
+			PD_EDISAN.FLFEDElencoImpegniVB interopObject = new PD_EDISAN.FLFEDElencoImpegniVB();
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_esercizio = wfl_esercizio;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_annoImpegno = wfl_annoImpegno;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_numeroImpegno = wfl_numeroImpegno;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_anno_numeroImpegno = wfl_anno_numeroImpegno;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_descrizione = wfl_descrizione;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_tipoFondi = wfl_tipoFondi;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_capitoloSpesa = wfl_capitoloSpesa;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_esercizioNumCapSpesa = wfl_esercizioNumCapSpesa;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_descCapitolo = wfl_descCapitolo;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_accantonamento = wfl_accantonamento;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_esercizioNumAccant = wfl_esercizioNumAccant;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_descAccantonamento = wfl_descAccantonamento;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_nProvv = wfl_nProvv;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_annoProvv = wfl_annoProvv;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_descProvv = wfl_descProvv;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_importoIniziale = wfl_importoIniziale;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_importoAttuale = wfl_importoAttuale;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_importoLiquidato = wfl_importoLiquidato;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_importoPagato = wfl_importoPagato;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_statoImpegno = wfl_statoImpegno;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_disponibilita = wfl_disponibilita;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_importoFinInt = wfl_importoFinInt;
+			((PD_EDISAN._FLFEDElencoImpegniVB)interopObject).fl_dataEmissione = wfl_dataEmissione;
+			return interopObject;
 		}
 
 	}

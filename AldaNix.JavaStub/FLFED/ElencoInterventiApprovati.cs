@@ -40,7 +40,7 @@ namespace AldaNix.JavaStub.FLFED
         {
             mErrNumber = ((csiPorte._wrappedInteger)((PD_EDISAN._FLFEDRisElencoIntApprovati)interopObject).errNumber).value;
             mErrDescription = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDRisElencoIntApprovati)interopObject).errDescription).value;
-			mClsInterventoApp = UnmarshalInterventiApprovatiArray((System.Array)((PD_EDISAN._FLFEDRisElencoIntApprovati)interopObject).clsInterventoApp);
+			mClsInterventoApp = UnmarshalInterventiApprovatiArray(((PD_EDISAN._FLFEDRisElencoIntApprovati)interopObject).clsInterventoApp);
         }
 
         private static ElencoInterventiApprovatiVB[] UnmarshalInterventiApprovatiArray(System.Array interopObjectArray)
@@ -234,24 +234,24 @@ namespace AldaNix.JavaStub.FLFED
 
 			for (int i = 0; i < interopObjectArray.Length; i++)
 			{
-            	PD_EDISAN.FLFEDClsFinanziamenti temp = (PD_EDISAN.FLFEDClsFinanziamenti) interopObjectArray.GetValue(i);
+            	PD_EDISAN.FLFEDClsFinanziamenti interopItem = (PD_EDISAN.FLFEDClsFinanziamenti) interopObjectArray.GetValue(i);
 
 				ClsFinanziamenti clsFinanziamenti = new ClsFinanziamenti();
-				clsFinanziamenti.Fl_classificazioneFinanziamento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_classificazioneFinanziamento).value;
-				clsFinanziamenti.Fl_dataProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_dataProvvedimento).value;
-				clsFinanziamenti.Fl_descrizioneProvvedimentoAssegnazione = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_descrizioneProvvedimentoAssegnazione).value;
-				clsFinanziamenti.Fl_enteprovenienza = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_enteprovenienza).value;
-				clsFinanziamenti.Fl_idFinanziamento = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_idFinanziamento).value;
-				clsFinanziamenti.Fl_idProvvedimentoAssegnazione = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_idProvvedimentoAssegnazione).value;
-				clsFinanziamenti.Fl_importo = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_importo).value;
-				clsFinanziamenti.Fl_importoAssegnazione = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_importoAssegnazione).value;
-				clsFinanziamenti.Fl_noteAssegnazione = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_noteAssegnazione).value;
-				clsFinanziamenti.Fl_tipoFondi = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_tipoFondi).value;
-				clsFinanziamenti.Fl_tipologiaFinanziamento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_tipologiaFinanziamento).value;
-				clsFinanziamenti.NumeroProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).numeroProvvedimento).value;
-				clsFinanziamenti.TipoProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) temp).tipoProvvedimento).value;
-				clsFinanziamenti.IdIntervento = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDClsFinanziamenti) temp).idIntervento).value;
-				javaObjectArray.SetValue(clsFinanziamenti, (System.Int32) i);
+				clsFinanziamenti.Fl_classificazioneFinanziamento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_classificazioneFinanziamento).value;
+				clsFinanziamenti.Fl_dataProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_dataProvvedimento).value;
+				clsFinanziamenti.Fl_descrizioneProvvedimentoAssegnazione = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_descrizioneProvvedimentoAssegnazione).value;
+				clsFinanziamenti.Fl_enteprovenienza = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_enteprovenienza).value;
+				clsFinanziamenti.Fl_idFinanziamento = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_idFinanziamento).value;
+				clsFinanziamenti.Fl_idProvvedimentoAssegnazione = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_idProvvedimentoAssegnazione).value;
+				clsFinanziamenti.Fl_importo = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_importo).value;
+				clsFinanziamenti.Fl_importoAssegnazione = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_importoAssegnazione).value;
+				clsFinanziamenti.Fl_noteAssegnazione = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_noteAssegnazione).value;
+				clsFinanziamenti.Fl_tipoFondi = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_tipoFondi).value;
+				clsFinanziamenti.Fl_tipologiaFinanziamento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).fl_tipologiaFinanziamento).value;
+				clsFinanziamenti.NumeroProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).numeroProvvedimento).value;
+				clsFinanziamenti.TipoProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).tipoProvvedimento).value;
+				clsFinanziamenti.IdIntervento = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDClsFinanziamenti) interopItem).idIntervento).value;
+				javaObjectArray.SetValue(clsFinanziamenti, i);
 
 			}
 
@@ -260,8 +260,7 @@ namespace AldaNix.JavaStub.FLFED
         	catch (System.Exception e)
     		{
     			String msg = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-        		StubException se = new StubException(msg, e);
-        		throw se;
+        		throw new StubException(msg, e);
     		}
     		finally
     		{
@@ -427,22 +426,22 @@ namespace AldaNix.JavaStub.FLFED
 			csiPorte.wrappedString mTipoProvvedimentoTemp_12 = StubUtil.ToWString(mTipoProvvedimento);
 			csiPorte.wrappedLong mIdInterventoTemp_13 = StubUtil.ToWLong(mIdIntervento);
 
-			PD_EDISAN.FLFEDClsFinanziamenti temp = new PD_EDISAN.FLFEDClsFinanziamentiClass();
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_idFinanziamento = mFl_idFinanziamentoTemp_0;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_tipologiaFinanziamento = mFl_tipologiaFinanziamentoTemp_1;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_importo = mFl_importoTemp_2;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_idProvvedimentoAssegnazione = mFl_idProvvedimentoAssegnazioneTemp_3;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_descrizioneProvvedimentoAssegnazione = mFl_descrizioneProvvedimentoAssegnazioneTemp_4;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_dataProvvedimento = mFl_dataProvvedimentoTemp_5;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_classificazioneFinanziamento = mFl_classificazioneFinanziamentoTemp_6;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_tipoFondi = mFl_tipoFondiTemp_7;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_importoAssegnazione = mFl_importoAssegnazioneTemp_8;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_enteprovenienza = mFl_enteprovenienzaTemp_9;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).fl_noteAssegnazione = mFl_noteAssegnazioneTemp_10;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).numeroProvvedimento = mNumeroProvvedimentoTemp_11;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).tipoProvvedimento = mTipoProvvedimentoTemp_12;
-			((PD_EDISAN._FLFEDClsFinanziamenti) temp).idIntervento = mIdInterventoTemp_13;
-			return temp;
+			PD_EDISAN.FLFEDClsFinanziamenti interopObject = new PD_EDISAN.FLFEDClsFinanziamentiClass();
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_idFinanziamento = mFl_idFinanziamentoTemp_0;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_tipologiaFinanziamento = mFl_tipologiaFinanziamentoTemp_1;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_importo = mFl_importoTemp_2;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_idProvvedimentoAssegnazione = mFl_idProvvedimentoAssegnazioneTemp_3;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_descrizioneProvvedimentoAssegnazione = mFl_descrizioneProvvedimentoAssegnazioneTemp_4;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_dataProvvedimento = mFl_dataProvvedimentoTemp_5;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_classificazioneFinanziamento = mFl_classificazioneFinanziamentoTemp_6;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_tipoFondi = mFl_tipoFondiTemp_7;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_importoAssegnazione = mFl_importoAssegnazioneTemp_8;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_enteprovenienza = mFl_enteprovenienzaTemp_9;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).fl_noteAssegnazione = mFl_noteAssegnazioneTemp_10;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).numeroProvvedimento = mNumeroProvvedimentoTemp_11;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).tipoProvvedimento = mTipoProvvedimentoTemp_12;
+			((PD_EDISAN._FLFEDClsFinanziamenti) interopObject).idIntervento = mIdInterventoTemp_13;
+			return interopObject;
 		}
 
     } // fine classe per il tipo "ClsFinanziamenti "
@@ -501,26 +500,26 @@ namespace AldaNix.JavaStub.FLFED
 
 			for (int i = 0; i < interopObjectArray.Length; i++)
 			{
-            	PD_EDISAN.FLFEDElencoAccFinanzVB temp = (PD_EDISAN.FLFEDElencoAccFinanzVB) interopObjectArray.GetValue(i);
+            	PD_EDISAN.FLFEDElencoAccFinanzVB interopItem = (PD_EDISAN.FLFEDElencoAccFinanzVB) interopObjectArray.GetValue(i);
 
 				ElencoAccantonamentiFinanziariVB elencoAccantonamentiFinanziariVB = new ElencoAccantonamentiFinanziariVB();
-				elencoAccantonamentiFinanziariVB.Fl_annoProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_annoProvvedimento).value;
-				elencoAccantonamentiFinanziariVB.Fl_capitoloSpesa = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_capitoloSpesa).value;
-				elencoAccantonamentiFinanziariVB.Fl_descrizione = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_descrizione).value;
-				elencoAccantonamentiFinanziariVB.Fl_descrizioneCapitoloSpesa = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_descrizioneCapitoloSpesa).value;
-				elencoAccantonamentiFinanziariVB.Fl_descrizioneProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_descrizioneProvvedimento).value;
-				elencoAccantonamentiFinanziariVB.Fl_esercizio = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_esercizio).value;
-				elencoAccantonamentiFinanziariVB.Fl_esercizioNumAccantonamento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_esercizioNumAccantonamento).value;
-				elencoAccantonamentiFinanziariVB.Fl_esercizioNumCapSpesa = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_esercizioNumCapSpesa).value;
-				elencoAccantonamentiFinanziariVB.Fl_importoAccantonato = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_importoAccantonato).value;
-				elencoAccantonamentiFinanziariVB.Fl_importoImpegnato = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_importoImpegnato).value;
-				elencoAccantonamentiFinanziariVB.Fl_importoLiquidato = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_importoLiquidato).value;
-				elencoAccantonamentiFinanziariVB.Fl_importoPagato = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_importoPagato).value;
-				elencoAccantonamentiFinanziariVB.Fl_numero = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_numero).value;
-				elencoAccantonamentiFinanziariVB.Fl_numeroProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_numeroProvvedimento).value;
-				elencoAccantonamentiFinanziariVB.Fl_tipoAccantonamento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_tipoAccantonamento).value;
-				elencoAccantonamentiFinanziariVB.Fl_tipologiaFondi = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) temp).fl_tipologiaFondi).value;
-				javaObjectArray.SetValue(elencoAccantonamentiFinanziariVB, (System.Int32) i);
+				elencoAccantonamentiFinanziariVB.Fl_annoProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_annoProvvedimento).value;
+				elencoAccantonamentiFinanziariVB.Fl_capitoloSpesa = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_capitoloSpesa).value;
+				elencoAccantonamentiFinanziariVB.Fl_descrizione = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_descrizione).value;
+				elencoAccantonamentiFinanziariVB.Fl_descrizioneCapitoloSpesa = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_descrizioneCapitoloSpesa).value;
+				elencoAccantonamentiFinanziariVB.Fl_descrizioneProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_descrizioneProvvedimento).value;
+				elencoAccantonamentiFinanziariVB.Fl_esercizio = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_esercizio).value;
+				elencoAccantonamentiFinanziariVB.Fl_esercizioNumAccantonamento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_esercizioNumAccantonamento).value;
+				elencoAccantonamentiFinanziariVB.Fl_esercizioNumCapSpesa = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_esercizioNumCapSpesa).value;
+				elencoAccantonamentiFinanziariVB.Fl_importoAccantonato = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_importoAccantonato).value;
+				elencoAccantonamentiFinanziariVB.Fl_importoImpegnato = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_importoImpegnato).value;
+				elencoAccantonamentiFinanziariVB.Fl_importoLiquidato = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_importoLiquidato).value;
+				elencoAccantonamentiFinanziariVB.Fl_importoPagato = ((csiPorte._wrappedDouble)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_importoPagato).value;
+				elencoAccantonamentiFinanziariVB.Fl_numero = ((csiPorte._wrappedLong)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_numero).value;
+				elencoAccantonamentiFinanziariVB.Fl_numeroProvvedimento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_numeroProvvedimento).value;
+				elencoAccantonamentiFinanziariVB.Fl_tipoAccantonamento = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_tipoAccantonamento).value;
+				elencoAccantonamentiFinanziariVB.Fl_tipologiaFondi = ((csiPorte._wrappedString)((PD_EDISAN._FLFEDElencoAccFinanzVB) interopItem).fl_tipologiaFondi).value;
+				javaObjectArray.SetValue(elencoAccantonamentiFinanziariVB, i);
 
 			}
 
@@ -529,8 +528,7 @@ namespace AldaNix.JavaStub.FLFED
         	catch (System.Exception e)
     		{
     			String msg = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-        		StubException se = new StubException(msg, e);
-        		throw se;
+        		throw new StubException(msg, e);
     		}
     		finally
     		{

@@ -79,8 +79,8 @@ namespace AldaNix.JavaStub.FLFED
         /// </param>
         public ElencoInterventiImp(PD_EDISAN.FLFEDRisElencoIntImp interopObject)
         {
-            this.mErrNumber = ((csiPorte.wrappedInteger)interopObject.errNumber).value;
-            this.mErrDescription = ((csiPorte.wrappedString)interopObject.errDescription).value;
+            this.mErrNumber = interopObject.errNumber.value;
+            this.mErrDescription = interopObject.errDescription.value;
             this.mClsInterventoImp = UnmarshalIntImpegniArray(interopObject.clsInterventoImp);
         }
 
@@ -114,21 +114,21 @@ namespace AldaNix.JavaStub.FLFED
 
                 for (int i = 0; i < interopObjectArray.Length; i++)
                 {
-                    PD_EDISAN.FLFEDElencoIntImpVB var = (PD_EDISAN.FLFEDElencoIntImpVB)interopObjectArray.GetValue(i);
-                    ElencoInterventiImpVB tipoVar = new ElencoInterventiImpVB();
-                    tipoVar.Fl_azienda = ((csiPorte.wrappedString)var.fl_azienda).value;
-                    tipoVar.Fl_idFinanziamento = ((csiPorte.wrappedLong)var.fl_idFinanziamento).value;
-                    tipoVar.Fl_classFinaziamento = ((csiPorte.wrappedString)var.fl_classFinaziamento).value;
-                    tipoVar.Fl_idIntervento = ((csiPorte.wrappedLong)var.fl_idIntervento).value;
-                    tipoVar.Fl_importoComplessivo = ((csiPorte.wrappedDouble)var.fl_importoComplessivo).value;
-                    tipoVar.Fl_importoFinaziamento = ((csiPorte.wrappedDouble)var.fl_importoFinaziamento).value;
-                    tipoVar.Fl_importoImpInt = ((csiPorte.wrappedDouble)var.fl_importoImpInt).value;
-                    tipoVar.Fl_num_int = ((csiPorte.wrappedString)var.fl_num_int).value;
-                    tipoVar.Fl_provvAssFin = ((csiPorte.wrappedString)var.fl_provvAssFin).value;
-                    tipoVar.Fl_tipoFinaziamento = ((csiPorte.wrappedString)var.fl_tipoFinaziamento).value;
-                    tipoVar.Fl_tipoIntervento = ((csiPorte.wrappedString)var.fl_tipoIntervento).value;
-                    tipoVar.Fl_titolo = ((csiPorte.wrappedString)var.fl_titolo).value;
-                    ElencoIntImpArray.SetValue(tipoVar, i);
+                    PD_EDISAN.FLFEDElencoIntImpVB interopItem = (PD_EDISAN.FLFEDElencoIntImpVB)interopObjectArray.GetValue(i);
+                    ElencoInterventiImpVB item = new ElencoInterventiImpVB();
+                    item.Fl_azienda = interopItem.fl_azienda.value;
+                    item.Fl_idFinanziamento = interopItem.fl_idFinanziamento.value;
+                    item.Fl_classFinaziamento = interopItem.fl_classFinaziamento.value;
+                    item.Fl_idIntervento = interopItem.fl_idIntervento.value;
+                    item.Fl_importoComplessivo = interopItem.fl_importoComplessivo.value;
+                    item.Fl_importoFinaziamento = interopItem.fl_importoFinaziamento.value;
+                    item.Fl_importoImpInt = interopItem.fl_importoImpInt.value;
+                    item.Fl_num_int = interopItem.fl_num_int.value;
+                    item.Fl_provvAssFin = interopItem.fl_provvAssFin.value;
+                    item.Fl_tipoFinaziamento = interopItem.fl_tipoFinaziamento.value;
+                    item.Fl_tipoIntervento = interopItem.fl_tipoIntervento.value;
+                    item.Fl_titolo = interopItem.fl_titolo.value;
+                    ElencoIntImpArray.SetValue(item, i);
                 }
 
                 return ElencoIntImpArray;
@@ -137,8 +137,7 @@ namespace AldaNix.JavaStub.FLFED
             catch (Exception e)
             {
                 string errDesc = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-                StubException wsException = new StubException(errDesc, e);
-                throw wsException;
+                throw new StubException(errDesc, e);
             }
             finally
             {

@@ -165,18 +165,18 @@ namespace AldaNix.JavaStub.FLFED
         /// </param>
         public ElencoInterventiImpVB(PD_EDISAN.FLFEDElencoIntImpVB interopObject)
         {
-            this.mFl_idFinanziamento = ((csiPorte.wrappedLong)interopObject.fl_idFinanziamento).value;
-            this.mFl_idIntervento = ((csiPorte.wrappedLong)interopObject.fl_idIntervento).value;
-            this.mFl_num_int = ((csiPorte.wrappedString)interopObject.fl_num_int).value;
-            this.mFl_azienda = ((csiPorte.wrappedString)interopObject.fl_azienda).value;
-            this.mFl_titolo = ((csiPorte.wrappedString)interopObject.fl_titolo).value;
-            this.mFl_tipoIntervento = ((csiPorte.wrappedString)interopObject.fl_tipoIntervento).value;
-            this.mFl_importoComplessivo = ((csiPorte.wrappedDouble)interopObject.fl_importoComplessivo).value;
-            this.mFl_importoFinaziamento = ((csiPorte.wrappedDouble)interopObject.fl_importoFinaziamento).value;
-            this.mFl_tipoFinaziamento = ((csiPorte.wrappedString)interopObject.fl_tipoFinaziamento).value;
-            this.mFl_classFinaziamento = ((csiPorte.wrappedString)interopObject.fl_classFinaziamento).value;
-            this.mFl_provvAssFin = ((csiPorte.wrappedString)interopObject.fl_provvAssFin).value;
-            this.mFl_importoImpInt = ((csiPorte.wrappedDouble)interopObject.fl_importoImpInt).value;
+            this.mFl_idFinanziamento = interopObject.fl_idFinanziamento.value;
+            this.mFl_idIntervento = interopObject.fl_idIntervento.value;
+            this.mFl_num_int = interopObject.fl_num_int.value;
+            this.mFl_azienda = interopObject.fl_azienda.value;
+            this.mFl_titolo = interopObject.fl_titolo.value;
+            this.mFl_tipoIntervento = interopObject.fl_tipoIntervento.value;
+            this.mFl_importoComplessivo = interopObject.fl_importoComplessivo.value;
+            this.mFl_importoFinaziamento = interopObject.fl_importoFinaziamento.value;
+            this.mFl_tipoFinaziamento = interopObject.fl_tipoFinaziamento.value;
+            this.mFl_classFinaziamento = interopObject.fl_classFinaziamento.value;
+            this.mFl_provvAssFin = interopObject.fl_provvAssFin.value;
+            this.mFl_importoImpInt = interopObject.fl_importoImpInt.value;
         }
 
         /// <summary>

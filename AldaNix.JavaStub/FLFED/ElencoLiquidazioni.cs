@@ -89,11 +89,10 @@ namespace AldaNix.JavaStub.FLFED
 					}
 					return outArray;
 				}
-				catch (Exception PH_e)
+				catch (Exception ex)
 				{
-					string PH_message = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-					AldaNix.JavaStub.ServicesStub.StubException PH_exc = new AldaNix.JavaStub.ServicesStub.StubException(PH_message, PH_e);
-					throw PH_exc;
+					string message = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
+					throw new AldaNix.JavaStub.ServicesStub.StubException(message, ex);
 				}
 				finally
 				{

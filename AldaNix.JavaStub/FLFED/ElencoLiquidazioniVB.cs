@@ -276,29 +276,29 @@ namespace AldaNix.JavaStub.FLFED
         /// </param>
         public ElencoLiquidazioniVB(PD_EDISAN.FLFEDElencoLiqVB interopObject)
         {
-            this.mFl_esercizio = ((csiPorte.wrappedString)interopObject.fl_esercizio).value;
-            this.mFl_numeroLiquidazione = ((csiPorte.wrappedLong)interopObject.fl_numeroLiquidazione).value;
-            this.mFl_esercNumLiquidazione = ((csiPorte.wrappedString)interopObject.fl_esercNumLiquidazione).value;
-            this.mFl_descrizione = ((csiPorte.wrappedString)interopObject.fl_descrizione).value;
-            this.mFl_beneficiario = ((csiPorte.wrappedString)interopObject.fl_beneficiario).value;
-            this.mFl_importo = ((csiPorte.wrappedDouble)interopObject.fl_importo).value;
-            this.mFl_dispSuInterventi = ((csiPorte.wrappedDouble)interopObject.fl_dispSuInterventi).value;
-            this.mFl_capitoloSpesa = ((csiPorte.wrappedLong)interopObject.fl_capitoloSpesa).value;
-            this.mFl_esercNumCapSpesa = ((csiPorte.wrappedString)interopObject.fl_esercNumCapSpesa).value;
-            this.mFl_descrCapitolo = ((csiPorte.wrappedString)interopObject.fl_descrCapitolo).value;
-            this.mFl_accantonamento = ((csiPorte.wrappedLong)interopObject.fl_accantonamento).value;
-            this.mFl_esercNumAccant = ((csiPorte.wrappedString)interopObject.fl_esercNumAccant).value;
-            this.mFl_descrAccantonamento = ((csiPorte.wrappedString)interopObject.fl_descrAccantonamento).value;
-            this.mFl_numImpegno = ((csiPorte.wrappedLong)interopObject.fl_numImpegno).value;
-            this.mFl_annoImpegno = ((csiPorte.wrappedString)interopObject.fl_annoImpegno).value;
-            this.mFl_annoNumImpegno = ((csiPorte.wrappedString)interopObject.fl_annoNumImpegno).value;
-            this.mFl_descrImpegno = ((csiPorte.wrappedString)interopObject.fl_descrImpegno).value;
-            this.mFl_numProvvedimento = ((csiPorte.wrappedString)interopObject.fl_numProvvedimento).value;
-            this.mFl_annoProvvedimento = ((csiPorte.wrappedString)interopObject.fl_annoProvvedimento).value;
-            this.mFl_descrProvvedimento = ((csiPorte.wrappedString)interopObject.fl_descrProvvedimento).value;
-            this.mFl_statoLiquidazione = ((csiPorte.wrappedString)interopObject.fl_statoLiquidazione).value;
-            this.mFl_noteAtto = ((csiPorte.wrappedString)interopObject.fl_noteAtto).value;
-            this.mFl_importoSuIntervento = ((csiPorte.wrappedDouble)interopObject.fl_importoSuIntervento).value;
+            this.mFl_esercizio = interopObject.fl_esercizio.value;
+            this.mFl_numeroLiquidazione = interopObject.fl_numeroLiquidazione.value;
+            this.mFl_esercNumLiquidazione = interopObject.fl_esercNumLiquidazione.value;
+            this.mFl_descrizione = interopObject.fl_descrizione.value;
+            this.mFl_beneficiario = interopObject.fl_beneficiario.value;
+            this.mFl_importo = interopObject.fl_importo.value;
+            this.mFl_dispSuInterventi = interopObject.fl_dispSuInterventi.value;
+            this.mFl_capitoloSpesa = interopObject.fl_capitoloSpesa.value;
+            this.mFl_esercNumCapSpesa = interopObject.fl_esercNumCapSpesa.value;
+            this.mFl_descrCapitolo = interopObject.fl_descrCapitolo.value;
+            this.mFl_accantonamento = interopObject.fl_accantonamento.value;
+            this.mFl_esercNumAccant = interopObject.fl_esercNumAccant.value;
+            this.mFl_descrAccantonamento = interopObject.fl_descrAccantonamento.value;
+            this.mFl_numImpegno = interopObject.fl_numImpegno.value;
+            this.mFl_annoImpegno = interopObject.fl_annoImpegno.value;
+            this.mFl_annoNumImpegno = interopObject.fl_annoNumImpegno.value;
+            this.mFl_descrImpegno = interopObject.fl_descrImpegno.value;
+            this.mFl_numProvvedimento = interopObject.fl_numProvvedimento.value;
+            this.mFl_annoProvvedimento = interopObject.fl_annoProvvedimento.value;
+            this.mFl_descrProvvedimento = interopObject.fl_descrProvvedimento.value;
+            this.mFl_statoLiquidazione = interopObject.fl_statoLiquidazione.value;
+            this.mFl_noteAtto = interopObject.fl_noteAtto.value;
+            this.mFl_importoSuIntervento = interopObject.fl_importoSuIntervento.value;
         }
 
         /// <summary>

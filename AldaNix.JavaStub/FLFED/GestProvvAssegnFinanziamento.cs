@@ -48,11 +48,11 @@ namespace AldaNix.JavaStub.FLFED
                 GestProvvAssegnFinanziamentoClsEntrataVB[] clsEntrateVB = new GestProvvAssegnFinanziamentoClsEntrataVB[interopObjectArray.Length];
                 for (int i = 0; i < interopObjectArray.Length; i++)
                 {
-                    FLFEDClassEntrata numero = (FLFEDClassEntrata)interopObjectArray.GetValue(i);
+                    FLFEDClassEntrata entrata = (FLFEDClassEntrata)interopObjectArray.GetValue(i);
                     GestProvvAssegnFinanziamentoClsEntrataVB clsEntrateVB2 = new GestProvvAssegnFinanziamentoClsEntrataVB();
-                    clsEntrateVB2.Numero = ((_FLFEDClassEntrata)numero).numero.value;
-                    clsEntrateVB2.Descrizione = ((_FLFEDClassEntrata)numero).descrizione.value;
-                    clsEntrateVB2.TipoFondi = ((_FLFEDClassEntrata)numero).tipoFondi.value;
+                    clsEntrateVB2.Numero = ((_FLFEDClassEntrata)entrata).numero.value;
+                    clsEntrateVB2.Descrizione = ((_FLFEDClassEntrata)entrata).descrizione.value;
+                    clsEntrateVB2.TipoFondi = ((_FLFEDClassEntrata)entrata).tipoFondi.value;
                     clsEntrateVB.SetValue(clsEntrateVB2, i);
                 }
                 return clsEntrateVB;
@@ -60,9 +60,7 @@ namespace AldaNix.JavaStub.FLFED
             catch (Exception ex)
             {
                 string message = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-                StubException lightEx = new StubException(message, ex);
-
-                throw lightEx;
+                throw new StubException(message, ex);
             }
             finally
             {
@@ -79,11 +77,11 @@ namespace AldaNix.JavaStub.FLFED
                 GestProvvAssegnFinanziamentoClsSpesaVB[] clsSpesaVB = new GestProvvAssegnFinanziamentoClsSpesaVB[interopObjectArray.Length];
                 for (int i = 0; i < interopObjectArray.Length; i++)
                 {
-                    FLFEDClassUscita numero = (FLFEDClassUscita)interopObjectArray.GetValue(i);
+                    FLFEDClassUscita uscita = (FLFEDClassUscita)interopObjectArray.GetValue(i);
                     GestProvvAssegnFinanziamentoClsSpesaVB clsSpesaVB2 = new GestProvvAssegnFinanziamentoClsSpesaVB();
-                    clsSpesaVB2.Numero = ((_FLFEDClassUscita)numero).numero.value;
-                    clsSpesaVB2.Descrizione = ((_FLFEDClassUscita)numero).descrizione.value;
-                    clsSpesaVB2.TipoFondi = ((_FLFEDClassUscita)numero).tipoFondi.value;
+                    clsSpesaVB2.Numero = ((_FLFEDClassUscita)uscita).numero.value;
+                    clsSpesaVB2.Descrizione = ((_FLFEDClassUscita)uscita).descrizione.value;
+                    clsSpesaVB2.TipoFondi = ((_FLFEDClassUscita)uscita).tipoFondi.value;
                     clsSpesaVB.SetValue(clsSpesaVB2, i);
                 }
                 return clsSpesaVB;
@@ -91,9 +89,7 @@ namespace AldaNix.JavaStub.FLFED
             catch (Exception ex)
             {
                 string message = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-                StubException lightEx = new StubException(message, ex);
-
-                throw lightEx;
+                throw new StubException(message, ex);
             }
             finally
             {

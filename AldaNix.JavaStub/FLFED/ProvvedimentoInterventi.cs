@@ -87,43 +87,43 @@ namespace AldaNix.JavaStub.FLFED
 
         public PD_EDISAN.EDISANProvvInterv getPD_ProvvedimentoInterventi()
         {
-            PD_EDISAN.EDISANProvvInterv i = new PD_EDISAN.EDISANProvvIntervClass();
-            i.classificazioneFinanz = StubUtil.ToWString(ClassificazioneFinanz);
-            i.codAzienda = StubUtil.ToWString(CodAzienda);
-            i.codStatoFinanz = StubUtil.ToWString(CodStatoFinanz);
-            i.dataProvvedimento = StubUtil.ToWString(DataProvvedimento);
-            i.descrBeneficiario = StubUtil.ToWString(DescrBeneficiario);
-            i.eccessoImp = StubUtil.ToWDouble(EccessoImp);
-            i.eccessoLiq = StubUtil.ToWDouble(EccessoLiq);
-            i.economiaBilancio = StubUtil.ToWDouble(EconomiaBilancio);
-            i.economiaProgetto = StubUtil.ToWDouble(EconomiaProgetto);
-            i.idFinanziamento = IdFinanziamento;
-            i.idIntervento = IdIntervento;
-            i.idProvvedimento = StubUtil.ToWInt(IdProvvedimento);
-            i.importoComplessivo = StubUtil.ToWDouble(ImportoComplessivo);
-            i.importoFinanziamento = StubUtil.ToWDouble(ImportoFinanziamento);
-            i.macroarea = StubUtil.ToWString(Macroarea);
-            i.numeroIntervento = StubUtil.ToWString(NumeroIntervento.ToString());
-            i.numeroProvvPrz1 = StubUtil.ToWInt(NumeroProvvPrz1);
-            i.numeroProvvPrz2 = StubUtil.ToWInt(NumeroProvvPrz2);
-            i.numProvv = StubUtil.ToWString(NumProvv);
-            i.oggettoProvvedimento = StubUtil.ToWString(OggettoProvvedimento);
-            i.quadrante = StubUtil.ToWString(Quadrante);
-            i.struttura = StubUtil.ToWString(Struttura);
-            i.tipoFinanziamento = StubUtil.ToWString(TipoFinanziamento);
-            i.tipoProvvedimento = StubUtil.ToWString(TipoProvvedimento);
-            i.titoloIntervento = StubUtil.ToWString(TitoloIntervento);
-            i.totaleImpegnato = StubUtil.ToWDouble(TotaleImpegnato);
-            i.totaleLiquidato = StubUtil.ToWDouble(TotaleLiquidato);
-            i.totalePagato = StubUtil.ToWDouble(TotalePagato);
-            i.tipoIntervento = StubUtil.ToWString(TipoIntervento);
-            i.descQualificaIntervento = StubUtil.ToWString(this.descQualificaIntervento);
-            i.annoQualifica = StubUtil.ToWInt(this.annoQualifica);
-            i.percentualeAvanzamento = StubUtil.ToWInt(this.percentualeAvanzamento);
-            i.dataNullaOsta = StubUtil.ToWString(this.dataNullaOsta);
-            i.numeroNullaOsta = StubUtil.ToWInt(this.numeroNullaOsta);
+            PD_EDISAN.EDISANProvvInterv interopObject = new PD_EDISAN.EDISANProvvIntervClass();
+            interopObject.classificazioneFinanz = StubUtil.ToWString(ClassificazioneFinanz);
+            interopObject.codAzienda = StubUtil.ToWString(CodAzienda);
+            interopObject.codStatoFinanz = StubUtil.ToWString(CodStatoFinanz);
+            interopObject.dataProvvedimento = StubUtil.ToWString(DataProvvedimento);
+            interopObject.descrBeneficiario = StubUtil.ToWString(DescrBeneficiario);
+            interopObject.eccessoImp = StubUtil.ToWDouble(EccessoImp);
+            interopObject.eccessoLiq = StubUtil.ToWDouble(EccessoLiq);
+            interopObject.economiaBilancio = StubUtil.ToWDouble(EconomiaBilancio);
+            interopObject.economiaProgetto = StubUtil.ToWDouble(EconomiaProgetto);
+            interopObject.idFinanziamento = IdFinanziamento;
+            interopObject.idIntervento = IdIntervento;
+            interopObject.idProvvedimento = StubUtil.ToWInt(IdProvvedimento);
+            interopObject.importoComplessivo = StubUtil.ToWDouble(ImportoComplessivo);
+            interopObject.importoFinanziamento = StubUtil.ToWDouble(ImportoFinanziamento);
+            interopObject.macroarea = StubUtil.ToWString(Macroarea);
+            interopObject.numeroIntervento = StubUtil.ToWString(NumeroIntervento.ToString());
+            interopObject.numeroProvvPrz1 = StubUtil.ToWInt(NumeroProvvPrz1);
+            interopObject.numeroProvvPrz2 = StubUtil.ToWInt(NumeroProvvPrz2);
+            interopObject.numProvv = StubUtil.ToWString(NumProvv);
+            interopObject.oggettoProvvedimento = StubUtil.ToWString(OggettoProvvedimento);
+            interopObject.quadrante = StubUtil.ToWString(Quadrante);
+            interopObject.struttura = StubUtil.ToWString(Struttura);
+            interopObject.tipoFinanziamento = StubUtil.ToWString(TipoFinanziamento);
+            interopObject.tipoProvvedimento = StubUtil.ToWString(TipoProvvedimento);
+            interopObject.titoloIntervento = StubUtil.ToWString(TitoloIntervento);
+            interopObject.totaleImpegnato = StubUtil.ToWDouble(TotaleImpegnato);
+            interopObject.totaleLiquidato = StubUtil.ToWDouble(TotaleLiquidato);
+            interopObject.totalePagato = StubUtil.ToWDouble(TotalePagato);
+            interopObject.tipoIntervento = StubUtil.ToWString(TipoIntervento);
+            interopObject.descQualificaIntervento = StubUtil.ToWString(this.descQualificaIntervento);
+            interopObject.annoQualifica = StubUtil.ToWInt(this.annoQualifica);
+            interopObject.percentualeAvanzamento = StubUtil.ToWInt(this.percentualeAvanzamento);
+            interopObject.dataNullaOsta = StubUtil.ToWString(this.dataNullaOsta);
+            interopObject.numeroNullaOsta = StubUtil.ToWInt(this.numeroNullaOsta);
 
-            return i;
+            return interopObject;
         }
     }
 }

@@ -6,21 +6,21 @@ namespace AldaNix.JavaStub.FLFED
 {
     public class RisElencoVociCapitoliProvvedimentiAssegnazioni
     {
-        private string meNumber;
-        private string meDescr;
+        private string mErrNumber;
+        private string mErrDescription;
         private ElencoVociCapitoliProvvedimentiAssegnazioni[] mCapEntrate;
         private ElencoVociCapitoliProvvedimentiAssegnazioni[] mCapSpesa;
 
         public string ErrNumber
         {
-            get { return meNumber; }
-            set { meNumber = value; }
+            get { return mErrNumber; }
+            set { mErrNumber = value; }
         }
 
         public string ErrDescription
         {
-            get { return meDescr; }
-            set { meDescr = value; }
+            get { return mErrDescription; }
+            set { mErrDescription = value; }
         }
 
         public ElencoVociCapitoliProvvedimentiAssegnazioni[] CapEntrate
@@ -39,8 +39,8 @@ namespace AldaNix.JavaStub.FLFED
 
         public RisElencoVociCapitoliProvvedimentiAssegnazioni(EDISANElencoVociTabS3 interopObject)
         {
-            this.meNumber = ((_EDISANElencoVociTabS3)interopObject).errNumber.value.ToString();
-            this.meDescr = ((_EDISANElencoVociTabS3)interopObject).errDescription.value.ToString();
+            this.mErrNumber = ((_EDISANElencoVociTabS3)interopObject).errNumber.value.ToString();
+            this.mErrDescription = ((_EDISANElencoVociTabS3)interopObject).errDescription.value.ToString();
             this.mCapEntrate = CapProvvFromArray(((_EDISANElencoVociTabS3)interopObject).entrate);
             this.mCapSpesa = CapProvvFromArray(((_EDISANElencoVociTabS3)interopObject).spese);
         }

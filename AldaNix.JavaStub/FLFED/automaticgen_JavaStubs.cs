@@ -96,8 +96,7 @@ namespace AldaNix.JavaStub.FLFED
             {
                 String strErrore = ("Errore durante il marshaling dei dati restituiti dalla porta delegata per il " +
                             "tipo." );
-                StubException stubException = new StubException(strErrore, ex);
-                throw stubException;
+                throw new StubException(strErrore, ex);
             }
             finally
             {
@@ -415,8 +414,7 @@ namespace AldaNix.JavaStub.FLFED
             {
                 String strErrore = ("Errore durante il marshaling dei dati restituiti dalla porta delegata per il " +
                             "tipo." );
-                StubException stubException = new StubException(strErrore, ex);
-                throw stubException;
+                throw new StubException(strErrore, ex);
             }
             finally
             {

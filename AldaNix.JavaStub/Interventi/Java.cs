@@ -207,7 +207,7 @@ namespace AldaNix.JavaStub.Interventi {
         }
 
         public object[] GetItemArray(){
-            object[] values = {
+            return new object[] {
                                                 mIdStruttura,
                                                 mASL,
                                                 mCodFIM,
@@ -218,7 +218,6 @@ namespace AldaNix.JavaStub.Interventi {
                                                 mDataChiusura,
                                                 mindirizzo
                                              };
-            return values;
         }
         #endregion
     } // Struttura
@@ -444,8 +443,7 @@ namespace AldaNix.JavaStub.Interventi {
 			catch (System.Exception e)
 			{
 				const string detail = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-                AldaNix.JavaStub.ServicesStub.StubException sce = new StubException(detail, e);
-				throw(sce);
+				throw new StubException(detail, e);
 			}
 			finally
 			{
@@ -479,8 +477,7 @@ namespace AldaNix.JavaStub.Interventi {
 			catch (System.Exception e)
 			{
 				const string detail = "Errore durante il marshaling dei dati restituiti dalla porta delegata per il tipo.";
-                AldaNix.JavaStub.ServicesStub.StubException sce = new StubException(detail, e);
-				throw(sce);
+				throw new StubException(detail, e);
 			}
 			finally
 			{

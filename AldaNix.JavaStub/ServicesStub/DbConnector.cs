@@ -188,9 +188,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( elencoVoci.errNumber.value != 0 )
 				throw new StubException( elencoVoci.errDescription.value, elencoVoci.errNumber.value.ToString() );
 
-			ServicesStubList lista = loadStubList( elencoVoci );
-
-			return lista;
+			return loadStubList( elencoVoci );
 		}
 
 		#endregion
@@ -610,7 +608,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedString c_user	= StubUtil.ToWString(user);
 				wrappedString c_pass	= StubUtil.ToWString(pwd);
-				resIdentity				= (EDISANRisIride)mStub.PDStub.EDISANInterface_identificaUserPwdEdisan(  ref c_user, ref c_pass );
+				resIdentity				= mStub.PDStub.EDISANInterface_identificaUserPwdEdisan(  ref c_user, ref c_pass );
 			}
 			catch( Exception xcp )
 			{
@@ -662,8 +660,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( elencoVoci.errNumber.value != "0" )
 				throw new StubException( elencoVoci.errDescription.value, elencoVoci.errNumber.value );
 
-			ServicesStubList lista = loadStubList( elencoVoci );
-			return lista;
+			return loadStubList( elencoVoci );
 		}
 
 		public ServicesStubList GetEstremiJavaStubList( string codice )
@@ -687,8 +684,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( elencoVoci.errNumber.value != 0 )
 				throw new StubException( elencoVoci.errDescription.value, (int)elencoVoci.errNumber.value );
 
-			ServicesStubList lista = loadStubList( elencoVoci );
-			return lista;
+			return loadStubList( elencoVoci );
 		}
 
 		public Intervento InsertIntervento( Intervento data, bool sovrascriviPriorita )
@@ -700,7 +696,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				EDISANIntervento c_intervento = data.GetStubType( sovrascriviPriorita );
 				Array c_avanzSpesa = data.GetAvanzamentoSpesaStubType();
 				Array c_pts = data.GetElencoPianiTriennali();
-				results = (EDISANRisInsert)mStub.PDStub.EDISANInterface_gestioneIntervento(  ref c_operazione, ref c_intervento, ref c_pts, ref c_avanzSpesa );
+				results = mStub.PDStub.EDISANInterface_gestioneIntervento(  ref c_operazione, ref c_intervento, ref c_pts, ref c_avanzSpesa );
 			}
 			catch( Exception xcp )
 			{
@@ -715,9 +711,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != "0" )
 				throw new Exception( results.errNumber.value + ": " + results.errDescription.value );
 
-			Intervento intervento = new Intervento( results.intervento, results.elencoPT, results.avanzamentoSpesa );
-
-			return intervento;
+			return new Intervento( results.intervento, results.elencoPT, results.avanzamentoSpesa );
 		}
 
 		public Intervento SelectIntervento( int idIntervento )
@@ -732,7 +726,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				Array dummy = new EDISANAvanzSpesaClass[0];
 				Array dummyPT = new String[]{"dummy string"};
 				
-				results = (EDISANRisInsert) mStub.PDStub.EDISANInterface_gestioneIntervento( ref operazione, ref intervento, ref dummyPT, ref dummy );
+				results = mStub.PDStub.EDISANInterface_gestioneIntervento( ref operazione, ref intervento, ref dummyPT, ref dummy );
 			}
 			catch(Exception xcp)
 			{
@@ -747,9 +741,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != "0" )
 				throw new StubException( results.errDescription.value, results.errNumber.value );
 
-			Intervento interventoLetto = new Intervento( results.intervento, results.elencoPT, results.avanzamentoSpesa );
-
-			return interventoLetto;
+			return new Intervento( results.intervento, results.elencoPT, results.avanzamentoSpesa );
 		}
 
 		public Boolean AnnoPrioritaNumeroDisponibile( int anno, int numero, string codRegione, string codAsl )
@@ -761,7 +753,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedInteger c_numero		= StubUtil.ToWInt( numero );
 				wrappedString c_azienda		= StubUtil.ToWString( codRegione + codAsl );
 
-				results = (EDISANRisVerifica)mStub.PDStub.EDISANInterface_verifiyAnnuNumPriorita( ref c_anno, ref c_numero, ref c_azienda );
+				results = mStub.PDStub.EDISANInterface_verifiyAnnuNumPriorita( ref c_anno, ref c_numero, ref c_azienda );
 			}
 			catch( Exception xcp )
 			{
@@ -790,7 +782,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				Array c_avanzSpesa = data.GetAvanzamentoSpesaStubType();
 				Array c_pts = data.GetElencoPianiTriennali();
 
-				results = (EDISANRisInsert)mStub.PDStub.EDISANInterface_gestioneIntervento(  ref c_operazione, ref c_intervento, ref c_pts, ref c_avanzSpesa );
+				results = mStub.PDStub.EDISANInterface_gestioneIntervento(  ref c_operazione, ref c_intervento, ref c_pts, ref c_avanzSpesa );
 			}
 			catch(Exception xcp)
 			{
@@ -805,9 +797,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results.errNumber.value != "0")
 				throw new StubException( results.errDescription.value, results.errNumber.value );
 
-			Intervento intervento = new Intervento( results.intervento, results.elencoPT, results.avanzamentoSpesa );
-
-			return intervento;
+			return new Intervento( results.intervento, results.elencoPT, results.avanzamentoSpesa );
 		}
 
 		public bool DeleteIntervento( int idIntervento )
@@ -822,7 +812,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				Array dummy		= new EDISANAvanzSpesaClass[0];
 				Array dummyPT	= new String[]{"dummy string"};
 
-				results = (EDISANRisInsert) mStub.PDStub.EDISANInterface_gestioneIntervento( ref operazione, ref intervento, ref dummyPT, ref dummy );
+				results = mStub.PDStub.EDISANInterface_gestioneIntervento( ref operazione, ref intervento, ref dummyPT, ref dummy );
 			}
 			catch(Exception xcp)
 			{
@@ -856,7 +846,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				Array c_aziendeArr					= args.elAziende;
 				Array c_struttureArr				= args.elStrutture;
 				
-				results = (EDISANRisRicercaInterv)mStub.PDStub.EDISANInterface_elencoInterventi(ref c_pianoTriennale, ref c_annoRif, ref c_macroarea, ref c_tipoIntervento, ref c_qualificaInt, ref c_finalita, ref c_quadrante, ref c_aziendeArr, ref c_struttureArr );
+				results = mStub.PDStub.EDISANInterface_elencoInterventi(ref c_pianoTriennale, ref c_annoRif, ref c_macroarea, ref c_tipoIntervento, ref c_qualificaInt, ref c_finalita, ref c_quadrante, ref c_aziendeArr, ref c_struttureArr );
 			}
 			catch( Exception xcp )
 			{
@@ -891,7 +881,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong anInterventoId				= StubUtil.ToWLong( idIntervento );
 				Array fake								= new EDISANFinanziamentoClass[0];
 				
-				results = (EDISANRisFinanziamento)mStub.PDStub.EDISANInterface_gestioneFinanziamenti( ref anInterventoOperazione, ref anInterventoId, ref fake );
+				results = mStub.PDStub.EDISANInterface_gestioneFinanziamenti( ref anInterventoOperazione, ref anInterventoId, ref fake );
 			}
 			catch( Exception xcp )
 			{
@@ -906,9 +896,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != "0" )
 				throw new StubException( results.errDescription.value, results.errNumber.value );
 
-			Finanziamento[] lista = FinanziamentiFromArray( results.listaFinanziamenti );
-			
-			return lista;
+			return FinanziamentiFromArray( results.listaFinanziamenti );
 		}
 
 		public Finanziamento[] UpdateFinanziamenti( int idIntervento, Finanziamento[] data )
@@ -920,7 +908,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong anInterventoId				= StubUtil.ToWLong( idIntervento );
 				Array finanziamenti						= FinanziamentiToArray( data );
 
-				results = (EDISANRisFinanziamento)mStub.PDStub.EDISANInterface_gestioneFinanziamenti( ref anInterventoOperazione, ref anInterventoId, ref finanziamenti );
+				results = mStub.PDStub.EDISANInterface_gestioneFinanziamenti( ref anInterventoOperazione, ref anInterventoId, ref finanziamenti );
 			}
 			catch( Exception xcp )
 			{
@@ -935,9 +923,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != "0" )
 				throw new StubException( results.errDescription.value, results.errNumber.value );
 
-			Finanziamento[] lista = FinanziamentiFromArray( results.listaFinanziamenti );
-			
-			return lista;
+			return FinanziamentiFromArray( results.listaFinanziamenti );
 		}
 
 		public AvanzamentoLavori[] SelectAvanzamentoLavori( int idIntervento )
@@ -949,7 +935,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong anInterventoId				= StubUtil.ToWLong( idIntervento );
 				Array fake								= new EDISANAvanzLavoroClass[0];
 				
-				results = (EDISANRisAvanzLavori)mStub.PDStub.EDISANInterface_gestioneAvanzLavori( ref anInterventoOperazione, ref anInterventoId, ref fake );
+				results = mStub.PDStub.EDISANInterface_gestioneAvanzLavori( ref anInterventoOperazione, ref anInterventoId, ref fake );
 			}
 			catch(Exception xcp)
 			{
@@ -964,9 +950,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != "0" )
 				throw new StubException( results.errDescription.value, results.errNumber.value );
 
-			AvanzamentoLavori[] lista = AvanzamentoLavoriFromArray( results.listaAvLavori );
-			
-			return lista;
+			return AvanzamentoLavoriFromArray( results.listaAvLavori );
 		}
 
 		public ElencoAccantonamentiFinanziariVB[] SelectAccantonamentiFin( string tipoFondi, string clsFinanziamento, int esercizio )
@@ -979,7 +963,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oClsFinanz		= StubUtil.ToWString(clsFinanziamento);
 				wrappedInteger oEsercizio		= StubUtil.ToWInt(esercizio);
 
-				results = (FLFEDRisElencoAccFinanz)mStub.PDStub.EDISANInterface_elencoAccTipoFin( ref oTipoFondi, ref oClsFinanz , ref oEsercizio );
+				results = mStub.PDStub.EDISANInterface_elencoAccTipoFin( ref oTipoFondi, ref oClsFinanz , ref oEsercizio );
 			}
 			catch(Exception xcp)
 			{
@@ -994,9 +978,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != 0 )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoAccantonamentiFinanziariVB[] lista = AccantonamentiFromArray( results.colAccantonamenti );
-			
-			return lista;
+			return AccantonamentiFromArray( results.colAccantonamenti );
 		}
 		public ElencoAccantonamentiFinanziariVB[] SelectAccantonamentiCapSpesa( int CapSpesa,int esercizio )
 		{
@@ -1007,7 +989,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong oCapSpesa      = StubUtil.ToWLong(CapSpesa);
 				wrappedInteger oEsercizio		= StubUtil.ToWInt(esercizio);
 
-				results = (FLFEDRisElencoAccFinanz)mStub.PDStub.EDISANInterface_elencoAccCapSpesa(ref oCapSpesa, ref oEsercizio );
+				results = mStub.PDStub.EDISANInterface_elencoAccCapSpesa(ref oCapSpesa, ref oEsercizio );
 			}
 			catch(Exception xcp)
 			{
@@ -1022,9 +1004,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != 0 )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoAccantonamentiFinanziariVB[] lista = AccantonamentiFromArray( results.colAccantonamenti );
-			
-			return lista;
+			return AccantonamentiFromArray( results.colAccantonamenti );
 		}
 		public ElencoAccantonamentiFinanziariVB[] SelectAccantonamentiProvvAss( int ProvvAss )
 		{
@@ -1034,7 +1014,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedLong oProvvAss      = StubUtil.ToWLong(ProvvAss);
 
-				results = (FLFEDRisElencoAccFinanz)mStub.PDStub.EDISANInterface_elencoAccProvvAss(ref oProvvAss);
+				results = mStub.PDStub.EDISANInterface_elencoAccProvvAss(ref oProvvAss);
 			}
 			catch(Exception xcp)
 			{
@@ -1049,9 +1029,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != 0 )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoAccantonamentiFinanziariVB[] lista = AccantonamentiFromArray( results.colAccantonamenti );
-			
-			return lista;
+			return AccantonamentiFromArray( results.colAccantonamenti );
 		}
 		
 		public ProvvedimentoInterventi[] elencoAssegnazioneInterventi(int idAssegnazione, string codAzienda)
@@ -1063,7 +1041,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong oIdAss = StubUtil.ToWLong(idAssegnazione);
 				wrappedString oCodAz = StubUtil.ToWString(codAzienda);
 
-				results = (EDISANRisProvvInterv)mStub.PDStub.EDISANInterface_elencoAssegnazioneInterventi(ref oIdAss, ref oCodAz);
+				results = mStub.PDStub.EDISANInterface_elencoAssegnazioneInterventi(ref oIdAss, ref oCodAz);
 			}
 			catch(Exception xcp)
 			{
@@ -1078,8 +1056,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ProvvedimentoInterventi[] lista = ElencoProvvInterv(results.provvedimenti);
-			return lista;
+			return ElencoProvvInterv(results.provvedimenti);
 		}
 		public ElencoImpegniVB[] elencoImpegniLiq(string esercizioFinanziario , int num_liq)
 		{
@@ -1089,7 +1066,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oEsercizio = StubUtil.ToWString(esercizioFinanziario);
 				wrappedLong onum_liq = StubUtil.ToWLong(num_liq);
 
-				results = (FLFEDRisElencoImpegni)mStub.PDStub.EDISANInterface_ElencoImpegniLiq(ref oEsercizio,ref onum_liq);
+				results = mStub.PDStub.EDISANInterface_ElencoImpegniLiq(ref oEsercizio,ref onum_liq);
 			}
 			catch(Exception xcp)
 			{
@@ -1104,8 +1081,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
-			return lista;
+			return ElencoImpLiqFromArray(results.clsImpegniArray);
 		}
 		public ElencoImpegniVB[] elencoImpegniNum(string Anno, int num_Impegno, int num_Finanziamento)
 		{
@@ -1116,7 +1092,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong onum_Imp = StubUtil.ToWLong(num_Impegno);
 				wrappedLong onum_Fin = StubUtil.ToWLong(num_Finanziamento);
 
-				results = (FLFEDRisElencoImpegni)mStub.PDStub.EDISANInterface_ElencoImpegniNum(ref oEsercizio,ref onum_Imp, ref onum_Fin);
+				results = mStub.PDStub.EDISANInterface_ElencoImpegniNum(ref oEsercizio,ref onum_Imp, ref onum_Fin);
 			}
 			catch(Exception xcp)
 			{
@@ -1131,8 +1107,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
-			return lista;
+			return ElencoImpLiqFromArray(results.clsImpegniArray);
 		}
 		public ElencoImpegniVB[] elencoImpegniDet(string Anno_Det, int Num_Det, int num_Finanziamento)
 		{
@@ -1143,7 +1118,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong onum_Det = StubUtil.ToWLong(Num_Det);
 				wrappedLong onum_Fin = StubUtil.ToWLong(num_Finanziamento);
 
-				results = (FLFEDRisElencoImpegni)mStub.PDStub.EDISANInterface_ElencoImpegniDet(ref oEsercizio,ref onum_Det, ref onum_Fin);
+				results = mStub.PDStub.EDISANInterface_ElencoImpegniDet(ref oEsercizio,ref onum_Det, ref onum_Fin);
 			}
 			catch(Exception xcp)
 			{
@@ -1158,8 +1133,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
-			return lista;
+			return ElencoImpLiqFromArray(results.clsImpegniArray);
 		}
 		public ElencoMandatiPagVB[] elencoMandati(string esercizioFinanziario, int num_liq)
 		{
@@ -1169,7 +1143,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oEsercizio = StubUtil.ToWString(esercizioFinanziario);
 				wrappedLong onum_liq = StubUtil.ToWLong(num_liq);
 
-				results = (FLFEDRisElencoMandati)mStub.PDStub.EDISANInterface_ElencoMandati(ref oEsercizio, ref onum_liq);
+				results = mStub.PDStub.EDISANInterface_ElencoMandati(ref oEsercizio, ref onum_liq);
 			}
 			catch(Exception xcp)
 			{
@@ -1184,8 +1158,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoMandatiPagVB[] lista = ElencoMandatiFromArray(results.clsMandatiPag);
-			return lista;
+			return ElencoMandatiFromArray(results.clsMandatiPag);
 		}
 		public ElencoMandatiPagVB[] elencoMandatiIdFinanziamento(int idFinanziamento)
 		{
@@ -1194,7 +1167,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedLong IdFinanziamento = StubUtil.ToWLong(idFinanziamento);
 
-				results = (FLFEDRisElencoMandati)mStub.PDStub.EDISANInterface_ElencoMandatiIdFinanziamento(ref IdFinanziamento);
+				results = mStub.PDStub.EDISANInterface_ElencoMandatiIdFinanziamento(ref IdFinanziamento);
 			}
 			catch(Exception xcp)
 			{
@@ -1209,8 +1182,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoMandatiPagVB[] lista = ElencoMandatiFromArray(results.clsMandatiPag);
-			return lista;
+			return ElencoMandatiFromArray(results.clsMandatiPag);
 		}
 		public SintesiInterventoFinanz[] elencoInterventiImpegno(string AnnoImpegno, int NumImpengo)
 		{
@@ -1219,7 +1191,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedString oAnnoImpegno = StubUtil.ToWString(AnnoImpegno);
 				wrappedLong oNumImpengo    = StubUtil.ToWLong(NumImpengo);
-								results = (FLFEDRisSintesiIntervFinanz)mStub.PDStub.EDISANInterface_ElencoInterventiImp(ref oAnnoImpegno, ref oNumImpengo);
+								results = mStub.PDStub.EDISANInterface_ElencoInterventiImp(ref oAnnoImpegno, ref oNumImpengo);
 			}
 			catch(Exception xcp)
 			{
@@ -1235,8 +1207,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
 
-			SintesiInterventoFinanz[] InterventiAssegnazioneArray  =(SintesiInterventoFinanz[])StubUtil.UnmarshalComArray(results.sintesiIntervFinanz,typeof(SintesiInterventoFinanz)); 
-			return InterventiAssegnazioneArray;
+			return (SintesiInterventoFinanz[])StubUtil.UnmarshalComArray(results.sintesiIntervFinanz,typeof(SintesiInterventoFinanz));
 		}
 		public ElencoInterventiLiqVB[] elencoInterventiLiquidazione(string AnnoLiquidazione, int NumLiquidazione)
 		{
@@ -1245,7 +1216,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedString oAnnoLiquidazione = StubUtil.ToWString(AnnoLiquidazione);
 				wrappedLong oNumLiquidazione    = StubUtil.ToWLong(NumLiquidazione);
-				results = (FLFEDRisElencoIntLiq)mStub.PDStub.EDISANInterface_ElencoInterventiLiq(ref oAnnoLiquidazione, ref oNumLiquidazione);
+				results = mStub.PDStub.EDISANInterface_ElencoInterventiLiq(ref oAnnoLiquidazione, ref oNumLiquidazione);
 			}
 			catch(Exception xcp)
 			{
@@ -1260,8 +1231,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoInterventiLiqVB[] lista = ElencoIntLiqFromArray(results.clsInterventoLiq);
-			return lista;
+			return ElencoIntLiqFromArray(results.clsInterventoLiq);
 		}
 		public ElencoLiquidazioniVB[] elencoLiquidazioniImp(string AnnoImpegno, int NumImpegno, int IdFinanziamento)
 		{
@@ -1271,7 +1241,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oAnnoImpegno = StubUtil.ToWString(AnnoImpegno);
 				wrappedLong oNumImpegno    = StubUtil.ToWLong(NumImpegno);
 				wrappedLong oIdFinanziamento    = StubUtil.ToWLong(IdFinanziamento);
-				results = (FLFEDRisElencoLiquidazioni)mStub.PDStub.EDISANInterface_ElencoLiqXImpegno(ref oAnnoImpegno, ref oNumImpegno, ref oIdFinanziamento);
+				results = mStub.PDStub.EDISANInterface_ElencoLiqXImpegno(ref oAnnoImpegno, ref oNumImpegno, ref oIdFinanziamento);
 			}
 			catch(Exception xcp)
 			{
@@ -1286,8 +1256,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoLiquidazioniVB[] lista = ElencoLiqFromArray(results.clsLiquidazione);
-			return lista;
+			return ElencoLiqFromArray(results.clsLiquidazione);
 		}
 		public ElencoLiquidazioniVB[] elencoLiquidazioniNum(string AnnoLiquidazione, int NumLiquidazione, int IdFinanziamento)
 		{
@@ -1297,7 +1266,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oAnnoLiquidazione = StubUtil.ToWString(AnnoLiquidazione);
 				wrappedLong oNumLiquidazione    = StubUtil.ToWLong(NumLiquidazione);
 				wrappedLong oIdFinanziamento    = StubUtil.ToWLong(IdFinanziamento);
-				results = (FLFEDRisElencoLiquidazioni)mStub.PDStub.EDISANInterface_ElencoLiqXNumero(ref oAnnoLiquidazione, ref oNumLiquidazione, ref oIdFinanziamento);
+				results = mStub.PDStub.EDISANInterface_ElencoLiqXNumero(ref oAnnoLiquidazione, ref oNumLiquidazione, ref oIdFinanziamento);
 			}
 			catch(Exception xcp)
 			{
@@ -1312,8 +1281,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoLiquidazioniVB[] lista = ElencoLiqFromArray(results.clsLiquidazione);
-			return lista;
+			return ElencoLiqFromArray(results.clsLiquidazione);
 		}
 		
 
@@ -1323,7 +1291,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			try
 			{
 				wrappedLong oNumIntervento    = StubUtil.ToWLong(NumIntervento);
-				results = (FLFEDRisElencoLiquidazioni)mStub.PDStub.EDISANInterface_ElencoLiqXIntervento(ref oNumIntervento);
+				results = mStub.PDStub.EDISANInterface_ElencoLiqXIntervento(ref oNumIntervento);
 			}
 			catch(Exception xcp)
 			{
@@ -1338,8 +1306,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoLiquidazioniVB[] lista = ElencoLiqFromArray(results.clsLiquidazione);
-			return lista;
+			return ElencoLiqFromArray(results.clsLiquidazione);
 		}
 		public ElencoLiquidazioniVB[] elencoLiquidazioniIdFinanziamento(int idFinanziamento)
 		{
@@ -1347,7 +1314,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			try
 			{
 				wrappedLong oidFinanziamento    = StubUtil.ToWLong(idFinanziamento);
-				results = (FLFEDRisElencoLiquidazioni)mStub.PDStub.EDISANInterface_ElencoLiquidazioniIdFinanziamento(ref oidFinanziamento);
+				results = mStub.PDStub.EDISANInterface_ElencoLiquidazioniIdFinanziamento(ref oidFinanziamento);
 			}
 			catch(Exception xcp)
 			{
@@ -1362,8 +1329,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoLiquidazioniVB[] lista = ElencoLiqFromArray(results.clsLiquidazione);
-			return lista;
+			return ElencoLiqFromArray(results.clsLiquidazione);
 		}
 		public ElencoImpegniVB[] elencoImpegniInt(int Id_Intervento)
 		{
@@ -1371,7 +1337,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			try
 			{
 				wrappedLong oId_Intervento    = StubUtil.ToWLong(Id_Intervento);
-				results = (FLFEDRisElencoImpegni)mStub.PDStub.EDISANInterface_ElencoImpegniInt(ref oId_Intervento);
+				results = mStub.PDStub.EDISANInterface_ElencoImpegniInt(ref oId_Intervento);
 			}
 			catch(Exception xcp)
 			{
@@ -1386,8 +1352,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
-			return lista;
+			return ElencoImpLiqFromArray(results.clsImpegniArray);
 		}
 		public ElencoImpegniVB[] elencoImpegniFin(int Id_FinInt)
 		{
@@ -1395,7 +1360,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			try
 			{
 				wrappedLong oId_FinInt    = StubUtil.ToWLong(Id_FinInt);
-				results = (FLFEDRisElencoImpegni)mStub.PDStub.EDISANInterface_ElencoImpegniFin(ref oId_FinInt);
+				results = mStub.PDStub.EDISANInterface_ElencoImpegniFin(ref oId_FinInt);
 			}
 			catch(Exception xcp)
 			{
@@ -1410,8 +1375,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
-			return lista;
+			return ElencoImpLiqFromArray(results.clsImpegniArray);
 		}
 		public ElencoImpegniVB[] elencoImpegniAcc(string esercizioFinanziario, int accantonamento)
 		{
@@ -1420,7 +1384,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedLong oAccantonamento = StubUtil.ToWLong(accantonamento);
 				wrappedString oEsercizio    = StubUtil.ToWString(esercizioFinanziario);
-				results = (FLFEDRisElencoImpegni)mStub.PDStub.EDISANInterface_ElencoImpegniAcc(ref oEsercizio, ref oAccantonamento);
+				results = mStub.PDStub.EDISANInterface_ElencoImpegniAcc(ref oEsercizio, ref oAccantonamento);
 			}
 			catch(Exception xcp)
 			{
@@ -1435,8 +1399,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
-			return lista;
+			return ElencoImpLiqFromArray(results.clsImpegniArray);
 		}
 		
 		public ElencoImpegniVB[] elencoImpegniCapSpesa(string esercizioFinanziario, int CapSpesa)
@@ -1444,9 +1407,9 @@ namespace AldaNix.JavaStub.ServicesStub
 			FLFEDRisElencoImpegni results;
 			try
 			{
-				wrappedLong oAccantonamento = StubUtil.ToWLong(CapSpesa);
+				wrappedLong oCapSpesa       = StubUtil.ToWLong(CapSpesa);
 				wrappedString oEsercizio    = StubUtil.ToWString(esercizioFinanziario);
-				results = (FLFEDRisElencoImpegni)mStub.PDStub.EDISANInterface_ElencoImpegniCapSpesa(ref oEsercizio, ref oAccantonamento);
+				results = mStub.PDStub.EDISANInterface_ElencoImpegniCapSpesa(ref oEsercizio, ref oCapSpesa);
 			}
 			catch(Exception xcp)
 			{
@@ -1461,8 +1424,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoImpegniVB[] lista = ElencoImpLiqFromArray(results.clsImpegniArray);
-			return lista;
+			return ElencoImpLiqFromArray(results.clsImpegniArray);
 		}
 		
 		public DettaglioImpegniVB[] GetDettaglioImpegni(string esercizioFinanziario, string AnnoImp, int NumImp)
@@ -1473,7 +1435,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong oNumImp    = StubUtil.ToWLong(NumImp);
 				wrappedString oAnnoImp    = StubUtil.ToWString(AnnoImp);
 				wrappedString oEsercizio    = StubUtil.ToWString(esercizioFinanziario);
-				results = (FLFEDRisDettImpegni)mStub.PDStub.EDISANInterface_DettaglioImpegni(ref oEsercizio, ref oAnnoImp, ref oNumImp);
+				results = mStub.PDStub.EDISANInterface_DettaglioImpegni(ref oEsercizio, ref oAnnoImp, ref oNumImp);
 			}
 			catch(Exception xcp)
 			{
@@ -1488,8 +1450,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			DettaglioImpegniVB[] lista = DettImpFromArray(results.ClsDettaglioImpegniArray);
-			return lista;
+			return DettImpFromArray(results.ClsDettaglioImpegniArray);
 		}
 		public DettaglioLiquidazioneVB[] GetDettaglioLiquidazione(string esercizioFinanziario,int NumLiquidazione)
 		{
@@ -1498,7 +1459,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedLong oNumLiq    = StubUtil.ToWLong(NumLiquidazione);
 				wrappedString oEsercizio    = StubUtil.ToWString(esercizioFinanziario);
-				results = (FLFEDRisDettLiquidazione)mStub.PDStub.EDISANInterface_DettaglioLiquidazione(ref oEsercizio, ref oNumLiq);
+				results = mStub.PDStub.EDISANInterface_DettaglioLiquidazione(ref oEsercizio, ref oNumLiq);
 			}
 			catch(Exception xcp)
 			{
@@ -1513,8 +1474,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(!results.errNumber.value.Equals(0))
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			DettaglioLiquidazioneVB[] lista = DettLiqFromArray(results.clsLiquidazione);
-			return lista;
+			return DettLiqFromArray(results.clsLiquidazione);
 		}
 
 		public Assegnazione[] SelectElencoAssegnazioni( string tipoFondi, string classFinaziamento, int tipologia )
@@ -1526,7 +1486,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oClasseFinanziamento	= StubUtil.ToWString(classFinaziamento);
 				wrappedLong oTipologia				= StubUtil.ToWLong(tipologia);
 
-				results = (FLFEDRisElencoAssegnazioni)mStub.PDStub.EDISANInterface_ElencoProvvAssegnFin( ref oTipoFondi, ref oClasseFinanziamento, ref oTipologia );
+				results = mStub.PDStub.EDISANInterface_ElencoProvvAssegnFin( ref oTipoFondi, ref oClasseFinanziamento, ref oTipologia );
 			}
 			catch(Exception xcp)
 			{
@@ -1541,8 +1501,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( !results.errNumber.value.Equals( 0 ) )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			Assegnazione[] lista = (Assegnazione[])StubUtil.UnmarshalComArray( results.assegnazioni, typeof( Assegnazione ) );
-			return lista;
+			return (Assegnazione[])StubUtil.UnmarshalComArray( results.assegnazioni, typeof( Assegnazione ) );
 		}
 
 		public ElencoVociCapitoliProvvedimentiAssegnazioni[] SelectElencoVociCapitoliProvvAss( string tipoFondi, string classFinaziamento, string codTabella )
@@ -1554,7 +1513,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oClasseFinanziamento	= StubUtil.ToWString(classFinaziamento);
 				wrappedString oCodiceTabella		= StubUtil.ToWString(codTabella);
 
-				results = (EDISANElencoVociTabS1)mStub.PDStub.EDISANInterface_ElencoVociCapitoliProvvAss( ref oCodiceTabella, ref oTipoFondi, ref oClasseFinanziamento );
+				results = mStub.PDStub.EDISANInterface_ElencoVociCapitoliProvvAss( ref oCodiceTabella, ref oTipoFondi, ref oClasseFinanziamento );
 			}
 			catch(Exception xcp)
 			{
@@ -1569,8 +1528,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( !results.errNumber.value.Equals( 0 ) )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoVociCapitoliProvvedimentiAssegnazioni[] lista = ElencoCapAssFromArray( results.Elementi );
-			return lista;
+			return ElencoCapAssFromArray( results.Elementi );
 		}
 
 		public AvanzamentoLavori[] UpdateAvanzamentoLavori( int idIntervento, AvanzamentoLavori[] data )
@@ -1582,7 +1540,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong anInterventoId				= StubUtil.ToWLong(idIntervento);
 				Array arrayAvanzamento					= AvanzamentoLavoriToArray(data);
 			
-				results = (EDISANRisAvanzLavori)mStub.PDStub.EDISANInterface_gestioneAvanzLavori( ref anInterventoOperazione, ref anInterventoId, ref arrayAvanzamento );
+				results = mStub.PDStub.EDISANInterface_gestioneAvanzLavori( ref anInterventoOperazione, ref anInterventoId, ref arrayAvanzamento );
 			}
 			catch(Exception xcp)
 			{
@@ -1597,9 +1555,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if(results.errNumber.value != "0")
 				throw new StubException( results.errDescription.value, results.errNumber.value );
 
-			AvanzamentoLavori[] lista = AvanzamentoLavoriFromArray(results.listaAvLavori);
-			
-			return lista;
+			return AvanzamentoLavoriFromArray(results.listaAvLavori);
 		}
 
 		public bool gestApprovaFin( ApprovaFin[] data )
@@ -1608,7 +1564,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			try
 			{
 				Array arrayApprovaFin = ApprovaFinToArray(data);
-				results = (EDISANRisBase)mStub.PDStub.EDISANInterface_gestApprovaFin(ref arrayApprovaFin);
+				results = mStub.PDStub.EDISANInterface_gestApprovaFin(ref arrayApprovaFin);
 			}
 			catch(Exception xcp)
 			{
@@ -1636,7 +1592,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			try
 			{
 				wrappedString oType = StubUtil.ToWString( pCodASL );
-				results = (EDISANRisElencoStrutture)mStub.PDStub.EDISANInterface_cercaElencoStrutture( ref oType );
+				results = mStub.PDStub.EDISANInterface_cercaElencoStrutture( ref oType );
 			}
 			catch(Exception xcp)
 			{
@@ -1656,8 +1612,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			Struttura[] lista = new Struttura[ arr.Length ];
 			for( int i=0; i<arr.Length; i++ )
 			{
-				Struttura obj = new Struttura( (EDISANStruttura)arr.GetValue(i) );
-				lista[i] = obj;
+				lista[i] = new Struttura( (EDISANStruttura)arr.GetValue(i) );
 			}
 			htDataCache[pCodASL] = lista;
 			return lista;
@@ -1672,7 +1627,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString c_tipoInfo	= StubUtil.ToWString("");
 				wrappedString c_codFiscale	= StubUtil.ToWString(pCodFisc);
 
-				results = (EDISANRisInfoOperatore)mStub.PDStub.EDISANInterface_acquisizioneInfoOperatore( ref c_tipoInfo, ref c_codFiscale );
+				results = mStub.PDStub.EDISANInterface_acquisizioneInfoOperatore( ref c_tipoInfo, ref c_codFiscale );
 			}
 			catch(Exception xcp)
 			{
@@ -1687,8 +1642,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != 0 )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			string codSanitario = StubUtil.FromWString( results.codAzienda );
-			return codSanitario;
+			return StubUtil.FromWString( results.codAzienda );
 		}
 
 		public ServicesStubList GetQuadranti()
@@ -1712,7 +1666,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			try
 			{
 				Array interventi = idInterventi;
-				results = (EDISANRisIntervDettagli)mStub.PDStub.EDISANInterface_estraiDettaglio4Export( ref interventi );
+				results = mStub.PDStub.EDISANInterface_estraiDettaglio4Export( ref interventi );
 			}
 			catch(Exception xcp)
 			{
@@ -1727,9 +1681,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != "0" )
 				throw new StubException( results.errDescription.value, results.errNumber.value );
 
-			InterventoDettagli[] lista = InterventoDettagliFromArray( results.elencoInterventi );
-			
-			return lista;
+			return InterventoDettagliFromArray( results.elencoInterventi );
 		}
 
 		public DettaglioAccantonamentoVB[] GetDettaglioAccantomenti( string esercizioFinanziario, int numeroAccantonamento )
@@ -1739,7 +1691,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedString oEsercizio = StubUtil.ToWString(esercizioFinanziario);
 				wrappedLong oNumeroAccantonamento = StubUtil.ToWLong(numeroAccantonamento);
-				results = (FLFEDRisDettAccantonamento)mStub.PDStub.EDISANInterface_DettaglioAccantonamento(ref oEsercizio, ref oNumeroAccantonamento);
+				results = mStub.PDStub.EDISANInterface_DettaglioAccantonamento(ref oEsercizio, ref oNumeroAccantonamento);
 			}
 			catch(Exception xcp)
 			{
@@ -1754,8 +1706,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != 0 )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			DettaglioAccantonamentoVB[] lista = DetAccFromArray(results.colAccant);
-			return lista;
+			return DetAccFromArray(results.colAccant);
 		}
 
 		public ElencoCapitoliSpesaVB[] elencoCapitoliSpesa( string tipoFondo, string numeroCapitolo , int esercizioFinanziario )
@@ -1768,7 +1719,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oNumeroCapitolo	= StubUtil.ToWString (numeroCapitolo);
 				wrappedInteger oEsercizio		= StubUtil.ToWInt(esercizioFinanziario);
 
-				results = (FLFEDRisElCapSpesa)mStub.PDStub.EDISANInterface_ElencoCapSpeTFin(ref oTipoFondo, ref oNumeroCapitolo, ref oEsercizio);
+				results = mStub.PDStub.EDISANInterface_ElencoCapSpeTFin(ref oTipoFondo, ref oNumeroCapitolo, ref oEsercizio);
 			}
 			catch(Exception xcp)
 			{
@@ -1783,9 +1734,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != 0 )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoCapitoliSpesaVB[] lista = ElencoCapFromArray( results.clsCapSpesa );
-			
-			return lista;
+			return ElencoCapFromArray( results.clsCapSpesa );
 		}
 
 		public ElencoVociCapitoliProvvedimentiAssegnazioni[] GetCapSpesaEntrata( string ClassFin, string TipoFondi, string CodTabella )
@@ -1798,7 +1747,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString oTipoFondo	= StubUtil.ToWString (TipoFondi);
 				wrappedString oCodiceTabella= StubUtil.ToWString(CodTabella);
 
-				results = (EDISANElencoVociTabS1)mStub.PDStub.EDISANInterface_ElencoVociCapitoliProvvAss(ref oCodiceTabella,ref oTipoFondo, ref oClassFin);
+				results = mStub.PDStub.EDISANInterface_ElencoVociCapitoliProvvAss(ref oCodiceTabella,ref oTipoFondo, ref oClassFin);
 			}
 			catch(Exception xcp)
 			{
@@ -1813,8 +1762,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( results.errNumber.value != 0 )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			ElencoVociCapitoliProvvedimentiAssegnazioni[] lista = CapProvvFromArray( results.Elementi );
-			return lista;
+			return CapProvvFromArray( results.Elementi );
 		}
 		public ServicesStubList ElencoAssegnazioni(string Filone , string TipoFin)
 		{
@@ -1839,8 +1787,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( elencoVoci.errNumber.value != "0" )
 				throw new StubException( elencoVoci.errDescription.value, elencoVoci.errNumber.value.ToString() );
 
-			ServicesStubList lista = loadStubList( elencoVoci );
-			return lista;
+			return loadStubList( elencoVoci );
 		}
 
 		public GestProvvAssegnFinanziamento UpdateAssegnazione( string op, Assegnazione obj )
@@ -1869,10 +1816,8 @@ namespace AldaNix.JavaStub.ServicesStub
 			c_assegnazione.tipoFondi = StubUtil.ToWString(obj.TipoFondi);
 			c_assegnazione.tipologia = StubUtil.ToWLong(obj.Tipologia);
 
-			res = (FLFEDGesAssegnazioni)mStub.PDStub.EDISANInterface_GestProvvAssegnFinanziamento( ref c_operazione, ref c_assegnazione );
-			FLFEDGesAssegnazioni results = res;
-			GestProvvAssegnFinanziamento LastUpdateAssegnazione = new GestProvvAssegnFinanziamento( results );
-			return LastUpdateAssegnazione;
+			res = mStub.PDStub.EDISANInterface_GestProvvAssegnFinanziamento( ref c_operazione, ref c_assegnazione );
+			return new GestProvvAssegnFinanziamento( res );
 		}
 
 		public GestioneCollCapProvvAssFinanziamento GesCapSpesa(string operazione , string tipoCapitolo , int idAssegnazione, int numCapitolo)
@@ -1885,7 +1830,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedLong oIdAss          = StubUtil.ToWLong(idAssegnazione);
 				wrappedLong oNumCap         = StubUtil.ToWLong(numCapitolo);
 
-				results = (FLFEDGesCapSpesa)mStub.PDStub.EDISANInterface_GestCapSpesa(ref oOperazione,ref oTipoCapitolo,ref oIdAss,ref oNumCap);
+				results = mStub.PDStub.EDISANInterface_GestCapSpesa(ref oOperazione,ref oTipoCapitolo,ref oIdAss,ref oNumCap);
 			}
 			catch(Exception xcp)
 			{
@@ -1900,8 +1845,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( !results.errNumber.value.ToString().Equals("0") )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			GestioneCollCapProvvAssFinanziamento elencoCapSpesa = new GestioneCollCapProvvAssFinanziamento( results );
-			return elencoCapSpesa ;
+			return new GestioneCollCapProvvAssFinanziamento( results );
 		}
 
 		public GestCollegamentoImpIntVB[] GestImpInt(string op , string AnnoImpegno , int IdFinanziamento, double ImportoImpegno, int NumeroImpegno)
@@ -1920,7 +1864,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				oClsImpIntervento.numImpegno = StubUtil.ToWLong(NumeroImpegno);
 				
 				oClsImpInterventoArray.SetValue(oClsImpIntervento,0);
- 				results = (FLFEDGestCollImpInt)mStub.PDStub.EDISANInterface_GestCollegamentoImpInt(ref oOperazione,ref oClsImpInterventoArray);
+ 				results = mStub.PDStub.EDISANInterface_GestCollegamentoImpInt(ref oOperazione,ref oClsImpInterventoArray);
 			}
 			catch(Exception xcp)
 			{
@@ -1932,8 +1876,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				throw new StubException("L'esecuzione del metodo EDISANInterface_GestCollegamentoImpInt(\"SEL\") ha restituito un valore null.");
 			if( !results.errNumber.value.ToString().Equals("0") )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
-			GestCollegamentoImpIntVB[] elencoImpInt = ElencoImpintFromArray(results.clsImpInterventiArray);
-			return elencoImpInt;
+			return ElencoImpintFromArray(results.clsImpInterventiArray);
 		}
 
 		public GestCollegamentoLiqIntVB[] GestLiqInt(string op , string Esercizio , int IdFinanziamento, double ImportoLiquidazione, int NumeroLiquidazione)
@@ -1946,13 +1889,13 @@ namespace AldaNix.JavaStub.ServicesStub
 				Array oClsLiqInterventoArray = new FLFEDClsLiqInterventoClass[1];
 
 				FLFEDClsLiqInterventoClass oClsLiqIntervento = new FLFEDClsLiqInterventoClass();
-				((FLFEDClsLiqInterventoClass)oClsLiqIntervento).esercizio = StubUtil.ToWString( Esercizio );
-				((FLFEDClsLiqInterventoClass)oClsLiqIntervento).idFinaziamento = StubUtil.ToWLong( IdFinanziamento );
-				((FLFEDClsLiqInterventoClass)oClsLiqIntervento).importoLiq     = StubUtil.ToWDouble( ImportoLiquidazione );
-				((FLFEDClsLiqInterventoClass)oClsLiqIntervento).numLiq         = StubUtil.ToWLong( NumeroLiquidazione );
+				oClsLiqIntervento.esercizio = StubUtil.ToWString( Esercizio );
+				oClsLiqIntervento.idFinaziamento = StubUtil.ToWLong( IdFinanziamento );
+				oClsLiqIntervento.importoLiq     = StubUtil.ToWDouble( ImportoLiquidazione );
+				oClsLiqIntervento.numLiq         = StubUtil.ToWLong( NumeroLiquidazione );
 				
 				oClsLiqInterventoArray.SetValue(oClsLiqIntervento,0);
-				results = (FLFEDGesCollLiqInt)mStub.PDStub.EDISANInterface_GestCollegamentoLiqInt(ref oOperazione,ref oClsLiqInterventoArray);
+				results = mStub.PDStub.EDISANInterface_GestCollegamentoLiqInt(ref oOperazione,ref oClsLiqInterventoArray);
 			}
 			catch(Exception xcp)
 			{
@@ -1964,8 +1907,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				throw new StubException("L'esecuzione del metodo EDISANInterface_GestCollegamentoLiqInt(\"SEL\") ha restituito un valore null.");
 			if( !results.errNumber.value.ToString().Equals("0") )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
-			GestCollegamentoLiqIntVB[] elencoLiqInt = ElencoLiqIntFromArray(results.clsLiqInterventiArray);
-			return elencoLiqInt;
+			return ElencoLiqIntFromArray(results.clsLiqInterventiArray);
 		}
 
 		public ElencoInterventiApprovatiVB[] SelectElencoInterventiApprovati( RicercaArgs args) 
@@ -1975,7 +1917,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			{
 				wrappedInteger anno			= StubUtil.ToWInt(args.annoRif);
 				wrappedString macroarea		= StubUtil.ToWString(args.codMacroarea);
-				wrappedString qualInt		= StubUtil.ToWString(args.tipoIntervento);
+				wrappedString tipoInt		= StubUtil.ToWString(args.tipoIntervento);
 				wrappedString qualInter		= StubUtil.ToWString(args.qualificaIntervento);
 				wrappedString finalita		= StubUtil.ToWString(args.codFinalita);
 				wrappedString quadr			= StubUtil.ToWString(args.quadrante);
@@ -1985,7 +1927,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				wrappedString filone		= StubUtil.ToWString(args.filone);
 				wrappedString codProvv		= StubUtil.ToWString(args.codProvv);
 				
-				results = (FLFEDRisElencoIntApprovati)mStub.PDStub.EDISANInterface_ElencoInterventiApprovati(ref anno, ref macroarea, ref qualInt, ref finalita, ref quadr,ref aziendeArr,ref struttureArr,ref tipoFondi,ref filone, ref codProvv, ref qualInter);
+				results = mStub.PDStub.EDISANInterface_ElencoInterventiApprovati(ref anno, ref macroarea, ref tipoInt, ref finalita, ref quadr,ref aziendeArr,ref struttureArr,ref tipoFondi,ref filone, ref codProvv, ref qualInter);
 			}
 			catch( Exception xcp )
 			{
@@ -1998,20 +1940,16 @@ namespace AldaNix.JavaStub.ServicesStub
 				throw new StubException("L'esecuzione del metodo EDISANInterface_ElencoInterventiApprovati() ha restituito un valore null.");
 			if( !results.errNumber.value.Equals(0) )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
-			ElencoInterventiApprovatiVB[] lista = ElencoIntApprFromArray(results.clsInterventoApp);
-
-			return lista;
+			return ElencoIntApprFromArray(results.clsInterventoApp);
 		}
 
 		private FLFEDColAziende[] DrillAziende( string[] data )
 		{
 			FLFEDColAziende[] dataArr = new FLFEDColAziende[ data.Length ];
-			string s = "";
 			for(int i=0 ; i< data.Length; i++)
 			{
-				s = data[i];
 				FLFEDColAziende el = new FLFEDColAziendeClass();
-				el.codiceAzienda = StubUtil.ToWString(s);
+				el.codiceAzienda = StubUtil.ToWString(data[i]);
 				dataArr.SetValue(el,i);
 			} 
 			return dataArr;
@@ -2020,12 +1958,10 @@ namespace AldaNix.JavaStub.ServicesStub
 		private FLFEDColStrutture[] DrillStrutture( string[] data )
 		{
 			FLFEDColStrutture[] dataArr = new FLFEDColStrutture[ data.Length ];
-			string s = "";
 			for(int i=0 ; i< data.Length; i++)
 			{
-				s = data[i];
 				FLFEDColStrutture el = new FLFEDColStruttureClass();
-				el.codStruttura = StubUtil.ToWString(s);
+				el.codStruttura = StubUtil.ToWString(data[i]);
 				dataArr.SetValue(el,i);
 			} 
 			return dataArr;
@@ -2041,7 +1977,7 @@ namespace AldaNix.JavaStub.ServicesStub
 				Array oCapitoliEntrata              = capEnt;
 				Array oCapitoliSpesa                = capSpe;
 
-				results = (EDISANElencoVociTabS3)mStub.PDStub.EDISANInterface_gestioneCapitoli(ref oOperazione ,ref oIdAssegnazione,ref oCapitoliEntrata,ref oCapitoliSpesa);
+				results = mStub.PDStub.EDISANInterface_gestioneCapitoli(ref oOperazione ,ref oIdAssegnazione,ref oCapitoliEntrata,ref oCapitoliSpesa);
 			}
 			catch(Exception xcp)
 			{
@@ -2056,8 +1992,7 @@ namespace AldaNix.JavaStub.ServicesStub
 			if( !results.errNumber.value.Equals(0) )
 				throw new StubException( results.errDescription.value, results.errNumber.value.ToString() );
 
-			RisElencoVociCapitoliProvvedimentiAssegnazioni capAss = new RisElencoVociCapitoliProvvedimentiAssegnazioni( results );
-			return capAss;
+			return new RisElencoVociCapitoliProvvedimentiAssegnazioni( results );
 		}
 		#endregion
 		#endregion
