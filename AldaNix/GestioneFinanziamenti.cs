@@ -1019,9 +1019,7 @@ namespace AldaNix
 			// Imposta i gestori degli eventi per eventuali modifiche dei dati.
 			setEventHandlersRecursive( this.Controls );
 			setStatusMessage("Pronto.", AldaNix.Utils.AppIconsEnum.Info);
-			ImageList imgList;
-			imgList			= Utility.Icons;
-			using (Bitmap bmp = (Bitmap)imgList.Images[4])
+			using (Bitmap bmp = (Bitmap)Utility.Icons.Images[(int)AppIconsEnum.Connected])
 				sbStatus.SetSecondaryIcon( Icon.FromHandle(bmp.GetHicon()) );
 
 			BloccaModalitaAltro();
@@ -1306,16 +1304,16 @@ namespace AldaNix
 			if( ricerca.DialogResult != DialogResult.OK ) return;
 
 			//Set textbox con il risultato estratto in base al tipo di finanziamento selezionato sopra
-			txtProvvedimentoAssegn.Text = ricerca.SingleStruttura.DescrClassFinanziamento + " - " + ricerca.SingleStruttura.DescrTipo + " - N° " + ricerca.SingleStruttura.NumeroComposto + " del " + ricerca.SingleStruttura.DataProvvedimento + " - Oggetto: "+ricerca.SingleStruttura.Provvedimento;
-			txtProvvedimentoAssegn.Tag	= ricerca.SingleStruttura.IdAssegnazione.ToString();
+			txtProvvedimentoAssegn.Text = ricerca.SingleAssegnazione.DescrClassFinanziamento + " - " + ricerca.SingleAssegnazione.DescrTipo + " - N° " + ricerca.SingleAssegnazione.NumeroComposto + " del " + ricerca.SingleAssegnazione.DataProvvedimento + " - Oggetto: "+ricerca.SingleAssegnazione.Provvedimento;
+			txtProvvedimentoAssegn.Tag	= ricerca.SingleAssegnazione.IdAssegnazione.ToString();
 			
 			mDisponibilita = 0;
-			if(ricerca.SingleStruttura.Disponibilita > 0 )
-				mDisponibilita = ricerca.SingleStruttura.Disponibilita;
+			if(ricerca.SingleAssegnazione.Disponibilita > 0 )
+				mDisponibilita = ricerca.SingleAssegnazione.Disponibilita;
 
-			mNumProvvAss = ricerca.SingleStruttura.NumeroComposto.ToString();
-			mDataProvvAss = ricerca.SingleStruttura.DataProvvedimento;
-			mFilone = ricerca.SingleStruttura.DescrClassFinanziamento;
+			mNumProvvAss = ricerca.SingleAssegnazione.NumeroComposto.ToString();
+			mDataProvvAss = ricerca.SingleAssegnazione.DataProvvedimento;
+			mFilone = ricerca.SingleAssegnazione.DescrClassFinanziamento;
 		}
 
 		/// <summary>
@@ -1339,7 +1337,7 @@ namespace AldaNix
 			string cod = elem.Code;
 
 			//se è di tipo edilizia pubblica primaria e secondaria
-			if(QualificaIntervento.Equals("00003") || QualificaIntervento.Equals("00004"))
+			if(QualificaIntervento.Equals(JavaStub.Interventi.Intervento.QUALIFICA_CORSO_OPERA) || QualificaIntervento.Equals(JavaStub.Interventi.Intervento.QUALIFICA_ELENCO_ANNUALE))
 			{
 				return cod.Equals(CODICE_CONTO_REGIONALE)||cod.Equals(CODICE_CONTO_STATALE);
 			}
@@ -1381,7 +1379,7 @@ namespace AldaNix
 		{
 			if(SelProvvAssegnAbilitato())
 			{
-				if(QualificaIntervento.Equals("00003") || QualificaIntervento.Equals("00004"))
+				if(QualificaIntervento.Equals(JavaStub.Interventi.Intervento.QUALIFICA_CORSO_OPERA) || QualificaIntervento.Equals(JavaStub.Interventi.Intervento.QUALIFICA_ELENCO_ANNUALE))
 				{
 					return true;
 				}
@@ -1400,10 +1398,7 @@ namespace AldaNix
 			double totFin = (double)txtTotale.Tag;
 			double CostoTotInt = (double)txtCostoIntervento.Tag;
 
-			double diff = totFin-CostoTotInt;
-			double assDiff = System.Math.Abs(diff);
-
-			if(assDiff < 0.01)
+			if(System.Math.Abs(totFin-CostoTotInt) < 0.01)
 			{
 				return true;
 			}

@@ -822,7 +822,7 @@ namespace AldaNix {
             args.qualificaIntervento = this.getComboValue(this.cboQualifica);
           } 
           this._ricercaPerProposto = false;
-          if(args.qualificaIntervento.Equals("00002"))
+          if(args.qualificaIntervento.Equals(AldaNix.FLFED.GestioneIntervento.QUALIFICA_PROPOSTO))
             this._ricercaPerProposto = true;
           args.quadrante = this.getComboValue(this.cboQuadrante);
           args.elAziende = this.getAziende();
@@ -909,12 +909,11 @@ namespace AldaNix {
     private void loadComboBox(System.Windows.Forms.ComboBox pCombo, System.Collections.ArrayList pList, string minvalue) {
       pCombo.Items.Clear();
       if(pList != null && pList.Count > 0) {
-        object objs = new ListElement("-1", "[Seleziona]");
-        pCombo.Items.Add(objs);
+        pCombo.Items.Add(new ListElement("-1", "[Seleziona]"));
 
         for(int i = 1; i <= pList.Count;i++) {
-          string mina = ((Periodo)pList[i-1]).AnnoDa.ToString();
-          if(System.Convert.ToInt32(mina.Substring(0,4))>=System.Convert.ToInt32(minvalue)) {
+          string annoIniz = ((Periodo)pList[i-1]).AnnoDa.ToString();
+          if(System.Convert.ToInt32(annoIniz.Substring(0,4))>=System.Convert.ToInt32(minvalue)) {
             pCombo.Items.Add(pList[i - 1]);
           }
         }
@@ -1324,8 +1323,7 @@ namespace AldaNix {
       celId = (string)this.columnsRef["Qualifica"] + this.currentExcelRow.ToString();
       this.excel.WriteCell(celId, DataCache.QualificaIntervento.LookupId(intervento.CodQualifica, "Descr"));
       celId = (string)this.columnsRef["Macroarea"] + this.currentExcelRow.ToString();
-      string tar= DataCache.MacroAreaIntervento.LookupId(intervento.CodMacroarea, "Descr");
-      this.excel.WriteCell(celId,tar);
+      this.excel.WriteCell(celId, DataCache.MacroAreaIntervento.LookupId(intervento.CodMacroarea, "Descr"));
       this.excel.AutoFitColumn((string)this.columnsRef["Macroarea"]);
       celId = (string)this.columnsRef["Titolo"] + this.currentExcelRow.ToString();
       this.excel.WriteCell(celId, intervento.Titolo);
@@ -1342,23 +1340,23 @@ namespace AldaNix {
       this.excel.WriteCell(celId, intervento.Importo.ToString());
       this.excel.AutoFitColumn((string)this.columnsRef["FinImportoTot"]);
 
-      double fin = 0, art =0, soc = 0;
+      double finRegionale = 0, finAltro =0, finStatale = 0;
       foreach(FinanziamentoDettagli f in intervento.Finanziamenti) {
-        if(f.Tipo == "00006")
-          fin += f.Importo;
-        else if(f.Tipo == "00005")
-          soc += f.Importo;
+        if(f.Tipo == GestioneFinanziamenti.CODICE_CONTO_REGIONALE)
+          finRegionale += f.Importo;
+        else if(f.Tipo == GestioneFinanziamenti.CODICE_CONTO_STATALE)
+          finStatale += f.Importo;
         else
-          art += f.Importo;
+          finAltro += f.Importo;
       }
       celId = (string)this.columnsRef["FinR"] + this.currentExcelRow.ToString();
-      this.excel.WriteCell(celId, fin.ToString());
+      this.excel.WriteCell(celId, finRegionale.ToString());
       this.excel.AutoFitColumn((string)this.columnsRef["FinR"]);
       celId = (string)this.columnsRef["FinS"] + this.currentExcelRow.ToString();
-      this.excel.WriteCell(celId, soc.ToString());
+      this.excel.WriteCell(celId, finStatale.ToString());
       this.excel.AutoFitColumn((string)this.columnsRef["FinS"]);
       celId = (string)this.columnsRef["FinA"] + this.currentExcelRow.ToString();
-      this.excel.WriteCell(celId, art.ToString());
+      this.excel.WriteCell(celId, finAltro.ToString());
       this.excel.AutoFitColumn((string)this.columnsRef["FinA"]);
       double totAvs=0;
       foreach(AvanzamentoSpesa avs in intervento.AvSpesa) {
@@ -1368,11 +1366,11 @@ namespace AldaNix {
         this.excel.AutoFitColumn((string)this.columnsRef[avs.Anno.ToString()]);
       }
       double tot;
-      if(intervento.CodQualifica.Equals("00002") || intervento.CodQualifica.Equals("99999")) {
+      if(intervento.CodQualifica.Equals(AldaNix.FLFED.GestioneIntervento.QUALIFICA_PROPOSTO) || intervento.CodQualifica.Equals(AldaNix.FLFED.GestioneIntervento.QUALIFICA_ANNULLATO)) {
         tot = totAvs;
       }
       else {
-        tot = fin + soc;
+        tot = finRegionale + finStatale;
       }
       celId = (string)this.columnsRef["RichFin"] + this.currentExcelRow.ToString();
       this.excel.WriteCell(celId, tot.ToString());

@@ -145,7 +145,7 @@ namespace AldaNix
 		{
 			this.initData();
 			ImageList images = Utility.Icons;
-			using(Bitmap bmp = (Bitmap)images.Images[4]){
+			using(Bitmap bmp = (Bitmap)images.Images[(int)AppIconsEnum.Connected]){
 				this.sbStatus.SetSecondaryIcon(Icon.FromHandle(bmp.GetHicon()));
 			}
 		

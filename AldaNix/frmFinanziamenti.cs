@@ -308,7 +308,7 @@ namespace AldaNix {
 
 		private void addFinanziamento(Finanziamento data) {
 			//Preleva il testo del tipo finanziamento
-			String tipoF = getStubListDescr(DataCache.ModalitaFinanziamento, (String)data.TipoFinanziamento);
+			String tipoF = getStubListDescr(DataCache.ModalitaFinanziamento, data.TipoFinanziamento);
 			if(data.TipoFinanziamento == CODICE_ALTRO) {
 				String tipoAltro = Utility.lookupStubList(DataCache.AltroModalitaFinanziamento, data.TipoFinAltro);
 				if(tipoAltro != "") {
@@ -341,7 +341,7 @@ namespace AldaNix {
 		private void editFinanziamento(Finanziamento data) {
 			lvwFinanziamenti.BeginUpdate();
 			//Preleva il testo del tipo finanziamento
-			String tipoF = getStubListDescr(DataCache.ModalitaFinanziamento, (String)data.TipoFinanziamento);
+			String tipoF = getStubListDescr(DataCache.ModalitaFinanziamento, data.TipoFinanziamento);
 			if(data.TipoFinanziamento == CODICE_ALTRO) {
 				String tipoAltro = Utility.lookupStubList(DataCache.AltroModalitaFinanziamento, data.TipoFinAltro);
 				if(tipoAltro != "") {
@@ -438,14 +438,14 @@ namespace AldaNix {
 			fin.Note = txtNote.Text;
 			fin.CodUtente = Utils.Utility.CurrentIdentity.CodiceFisc;
 			
-			AttoApprovazione [] a = new AttoApprovazione[1];
-			AttoApprovazione tmp = new AttoApprovazione();
-			tmp.IdApprovazione = "";
-			tmp.Estremi = "";
-			tmp.Descrizione = "";
-			tmp.TipoFin = "";
-			a[0] = tmp;
-			fin.AttiApprovazione = a;
+			AttoApprovazione [] attiApprovazione = new AttoApprovazione[1];
+			AttoApprovazione attoApprovazione = new AttoApprovazione();
+			attoApprovazione.IdApprovazione = "";
+			attoApprovazione.Estremi = "";
+			attoApprovazione.Descrizione = "";
+			attoApprovazione.TipoFin = "";
+			attiApprovazione[0] = attoApprovazione;
+			fin.AttiApprovazione = attiApprovazione;
 			
 			ProvvAssegnasioni pro = new ProvvAssegnasioni();
 			pro.Numero = mNumProvvAss;
@@ -552,7 +552,7 @@ namespace AldaNix {
                 double somma = 0;
 				ListViewItem[] visItems = new ListViewItem[lista.Length];
 				foreach(Finanziamento fi in lista) {
-					string tipoF = Utility.lookupStubList(DataCache.ModalitaFinanziamento, (String)fi.TipoFinanziamento);
+					string tipoF = Utility.lookupStubList(DataCache.ModalitaFinanziamento, fi.TipoFinanziamento);
 					if(fi.TipoFinanziamento == CODICE_ALTRO) {
 						String tipoAltro = Utility.lookupStubList(DataCache.AltroModalitaFinanziamento, fi.TipoFinAltro);
 						if(tipoAltro != "") {
@@ -577,7 +577,7 @@ namespace AldaNix {
                     }
 
                     ListViewItem visItem = new ListViewItem(new string[] { tipoF, fi.ImportoFinanziato.ToString("C"), finFont, approvazione });
-                    somma += (double)fi.ImportoFinanziato;
+                    somma += fi.ImportoFinanziato;
 					visItem.Tag = fi;
 					visItems[i++] = visItem;
 				}
@@ -692,7 +692,7 @@ namespace AldaNix {
 			initData();
 			setEventHandlersRecursive(Controls);
 			setStatusMessage("Pronto.", AppIconsEnum.Info);
-			using (Bitmap b = (Bitmap)Utils.Utility.Icons.Images[4]) {
+			using (Bitmap b = (Bitmap)Utils.Utility.Icons.Images[(int)AppIconsEnum.Connected]) {
 				sbStatus.SetSecondaryIcon(Icon.FromHandle(b.GetHicon()));
 			}
 		}
@@ -795,16 +795,16 @@ namespace AldaNix {
                     catch { }
 					suspendDirtyFlag = true;
 
-                    lookupComboBox(cboModalita, (string)fin.TipoFinanziamento);
+                    lookupComboBox(cboModalita, fin.TipoFinanziamento);
 
                     String tmp = "";
                     mDisponibilita = 0;
                     try
                     {
                         tmp = fin.Assegnazione.Filone + " - " + fin.Assegnazione.Tipo + " N°" + fin.Assegnazione.Numero + " del " + fin.Assegnazione.Data + " - " + fin.Assegnazione.Oggetto;
-                        mDisponibilita = (double)fin.ImportoFinanziato + (double)fin.Assegnazione.Disponibilita;
-                        mDataProvvAss = (String)fin.Assegnazione.Data;
-                        mNumProvvAss = (String)fin.Assegnazione.Numero;
+                        mDisponibilita = fin.ImportoFinanziato + fin.Assegnazione.Disponibilita;
+                        mDataProvvAss = fin.Assegnazione.Data;
+                        mNumProvvAss = fin.Assegnazione.Numero;
                         mFilone = fin.Assegnazione.Filone;
                     }
                     catch { }
@@ -827,8 +827,8 @@ namespace AldaNix {
                         txtAttStat.Text = "";
                     }
 
-                    lookupComboBox(cboAltro, (string)fin.TipoFinAltro);
-                    c1Importo.Value = (double)fin.ImportoFinanziato;
+                    lookupComboBox(cboAltro, fin.TipoFinAltro);
+                    c1Importo.Value = fin.ImportoFinanziato;
                     txtNote.Text = fin.Note;
                     pnlInputData.Tag = fin;
                     lvwFinanziamenti.Tag = lvwFinanziamenti.SelectedIndices[0];
@@ -865,14 +865,12 @@ namespace AldaNix {
         {
             double totale = (double)txtTotale.Tag;
             double costo = (double)txtCostoIntervento.Tag;
-            double flt = totale - costo;
-            double dec = Math.Abs(flt);
-            if (dec < 0.01)
+            if (Math.Abs(totale - costo) < 0.01)
                 return true;
             if (totale > costo)
             {
                 String error = "Il totale dei finanziamenti inseriti superano il costo totale dell’intervento." + Environment.NewLine + 
-                    "Il totale dei finanziamenti eccede di " + ((double)(totale - costo)).ToString("C")
+                    "Il totale dei finanziamenti eccede di " + (totale - costo).ToString("C")
                     + Environment.NewLine+ "Impossibile proseguire."; ;
 				MessageBox.Show(this, error, Utility.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 setStatusMessage("Il totale dei finanziamenti inseriti superano il costo totale dell’intervento.", AppIconsEnum.Warning);
@@ -885,7 +883,7 @@ namespace AldaNix {
                     //informa e chiede conferma
                     String info = "I finanziamenti inseriti non coprono il costo totale dell’intervento." + Environment.NewLine + 
                         "La differenza è di "
-                        + ((double)(costo - totale)).ToString("C") + Environment.NewLine + "Si desidera proseguire ugualmente?";
+                        + (costo - totale).ToString("C") + Environment.NewLine + "Si desidera proseguire ugualmente?";
                     setStatusMessage("I finanziamenti inseriti non coprono il costo totale dell’intervento.", AppIconsEnum.Warning);
 					DialogResult r = MessageBox.Show(this, info, Utility.AppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     return (r == DialogResult.Yes);
@@ -1428,15 +1426,15 @@ namespace AldaNix {
 				frmAtti.ShowDialog(this);
 				
 				if(frmAtti.DialogResult == DialogResult.OK) {
-					this.txtAttReg.Text = frmAtti.SingleStruttura.DescrClassFinanziamento + " - " + frmAtti.SingleStruttura.DescrTipo + " - N° " +
-						frmAtti.SingleStruttura.NumeroComposto + " del " + frmAtti.SingleStruttura.DataProvvedimento + " - Oggetto: " + frmAtti.SingleStruttura.Provvedimento;
-					this.txtAttReg.Tag = frmAtti.SingleStruttura.IdAssegnazione.ToString();
+					this.txtAttReg.Text = frmAtti.SingleAssegnazione.DescrClassFinanziamento + " - " + frmAtti.SingleAssegnazione.DescrTipo + " - N° " +
+						frmAtti.SingleAssegnazione.NumeroComposto + " del " + frmAtti.SingleAssegnazione.DataProvvedimento + " - Oggetto: " + frmAtti.SingleAssegnazione.Provvedimento;
+					this.txtAttReg.Tag = frmAtti.SingleAssegnazione.IdAssegnazione.ToString();
 					mDisponibilita = 0;
-					if(frmAtti.SingleStruttura.Disponibilita > 0)
-						mDisponibilita = (double)frmAtti.SingleStruttura.Disponibilita;
-					mNumProvvAss = frmAtti.SingleStruttura.NumeroComposto.ToString();
-					mDataProvvAss = frmAtti.SingleStruttura.DataProvvedimento;
-					mFilone = frmAtti.SingleStruttura.DescrClassFinanziamento;
+					if(frmAtti.SingleAssegnazione.Disponibilita > 0)
+						mDisponibilita = frmAtti.SingleAssegnazione.Disponibilita;
+					mNumProvvAss = frmAtti.SingleAssegnazione.NumeroComposto.ToString();
+					mDataProvvAss = frmAtti.SingleAssegnazione.DataProvvedimento;
+					mFilone = frmAtti.SingleAssegnazione.DescrClassFinanziamento;
 				}
 			}
         }
@@ -1447,16 +1445,16 @@ namespace AldaNix {
 				frmAtti.ShowDialog(this);
 				
 				if(frmAtti.DialogResult == DialogResult.OK) {
-					this.txtAttStat.Text = frmAtti.SingleStruttura.DescrClassFinanziamento + " - " + frmAtti.SingleStruttura.DescrTipo + " - N° " +
-						frmAtti.SingleStruttura.NumeroComposto + " del " + frmAtti.SingleStruttura.DataProvvedimento + " - Oggetto: " + frmAtti.SingleStruttura.Provvedimento;
-					this.txtAttStat.Tag = frmAtti.SingleStruttura.IdAssegnazione.ToString();
+					this.txtAttStat.Text = frmAtti.SingleAssegnazione.DescrClassFinanziamento + " - " + frmAtti.SingleAssegnazione.DescrTipo + " - N° " +
+						frmAtti.SingleAssegnazione.NumeroComposto + " del " + frmAtti.SingleAssegnazione.DataProvvedimento + " - Oggetto: " + frmAtti.SingleAssegnazione.Provvedimento;
+					this.txtAttStat.Tag = frmAtti.SingleAssegnazione.IdAssegnazione.ToString();
 					mDisponibilita = 0;
-					if(frmAtti.SingleStruttura.Disponibilita > 0)
-						mDisponibilita = (double)frmAtti.SingleStruttura.Disponibilita;
+					if(frmAtti.SingleAssegnazione.Disponibilita > 0)
+						mDisponibilita = frmAtti.SingleAssegnazione.Disponibilita;
 
-					mNumProvvAss = frmAtti.SingleStruttura.NumeroComposto.ToString();
-					mDataProvvAss = frmAtti.SingleStruttura.DataProvvedimento;
-					mFilone = frmAtti.SingleStruttura.DescrClassFinanziamento;
+					mNumProvvAss = frmAtti.SingleAssegnazione.NumeroComposto.ToString();
+					mDataProvvAss = frmAtti.SingleAssegnazione.DataProvvedimento;
+					mFilone = frmAtti.SingleAssegnazione.DescrClassFinanziamento;
 				}
 			}
         }

@@ -169,7 +169,7 @@ namespace AldaNix
 				this.setStatusMessage(string.Format("Errore durante il caricamento dei dati {0}.", sDataType), InfoBarIconEnum.Error);
 
 				LoadDataException dataEx = new LoadDataException(string.Format("Errore durante il caricamento dei dati {0}.", sDataType), sDataType, e.InnerException);
-				Utility.DisplayErrorDialog(this, (Exception)dataEx);
+				Utility.DisplayErrorDialog(this, dataEx);
 
 				// Se il caricamento si chiude in un errore grave, chiudiamo l'applicazione.
 				this.Close();
@@ -399,7 +399,7 @@ namespace AldaNix
 
 			if (DialogResult.No == answer)
 			{
-				_updater.StopUpdater((string)e.ApplicationName);
+				_updater.StopUpdater(e.ApplicationName);
 				this.setStatusMessage("Updater: Aggiornamento interrotto.", InfoBarIconEnum.Information);
 			}
 			else

@@ -13,7 +13,7 @@ namespace AldaNix
 	/// <summary>
 	/// Ricerca dei provvedimenti di assegnazione dei fondi (DbConnector.SelectElencoAssegnazioni) di un tipo di
 	/// fondi (flagPatto: R regionali, S statali) e, se indicato, di un filone, filtrati per oggetto.
-	/// Restituisce il provvedimento scelto (SingleStruttura) per il finanziamento dell'intervento.
+	/// Restituisce il provvedimento scelto (SingleAssegnazione) per il finanziamento dell'intervento.
 	/// </summary>
 	public class frmRicercaAttiAssegnFin : System.Windows.Forms.Form
 	{
@@ -452,7 +452,7 @@ namespace AldaNix
 		/// <summary>
 		/// Il provvedimento di assegnazione scelto (null se nessuno).
 		/// </summary>
-		public Assegnazione SingleStruttura
+		public Assegnazione SingleAssegnazione
 		{
 			get
 			{

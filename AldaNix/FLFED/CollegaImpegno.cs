@@ -219,7 +219,7 @@ namespace AldaNix.FLFED
             txtImportoSuIntervento.Value = dsflfed.Impegni[indice].ImportoFinInt;
             txtQuotaDaCoprire.Value = QuotaDaCoprire;
             
-            txtDispImpegno.Value = (double) dsflfed.Impegni[indice].Disponibilita + (double) txtImportoSuIntervento.Value;
+            txtDispImpegno.Value = dsflfed.Impegni[indice].Disponibilita + (double) txtImportoSuIntervento.Value;
 
             try {txtDataRicezione.Value = dsflfed.Impegni[indice].DATA_RICEZIONE_ASL;}
             catch {txtDataRicezione.Value = DBNull.Value;}
@@ -292,8 +292,8 @@ namespace AldaNix.FLFED
 
             if (IsValidated())
             {
-                string AnnoImpegno = txtImpegnoSel.Text; int pos = AnnoImpegno.Substring(0, 4).Length + 1;
-                string annoImpegno = AnnoImpegno.Substring(0, 4); decimal numImpegno = Convert.ToDecimal(AnnoImpegno.Substring(pos));
+                string annoNumeroImpegno = txtImpegnoSel.Text; int pos = annoNumeroImpegno.Substring(0, 4).Length + 1;
+                string annoImpegno = annoNumeroImpegno.Substring(0, 4); decimal numImpegno = Convert.ToDecimal(annoNumeroImpegno.Substring(pos));
 
                 conCollegaImp.Open();
                 OleDbTransaction trans = conCollegaImp.BeginTransaction();

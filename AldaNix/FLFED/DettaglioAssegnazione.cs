@@ -235,7 +235,7 @@ namespace AldaNix.FLFED {
 					createExcelReport();
 					break;
 				case "DETTAGLIO":
-					GestioneDettagli(((Control)TabControlDati.SelectedTabPage).Tag as string);
+					GestioneDettagli(TabControlDati.SelectedTabPage.Tag as string);
 					break;
 				case "ESCI":
 					this.DialogResult = DialogResult.OK;
@@ -256,8 +256,7 @@ namespace AldaNix.FLFED {
 			if(colEconomiaProgetto.SummaryItem.SummaryValue == null) {
 				return;
 			}
-			importoFinanziamento = Convert.ToDouble(colEconomiaProgetto.SummaryItem.SummaryValue);
-			txtTotEconomie.Value = importoFinanziamento;
+			txtTotEconomie.Value = Convert.ToDouble(colEconomiaProgetto.SummaryItem.SummaryValue);
 		}
 
 
@@ -400,13 +399,13 @@ namespace AldaNix.FLFED {
 		}
 
 		private void ExcWriteRow(DSFLFED.ProvvedimentoInterventiRow row) {
-			string[] aziendaDaSplittare;
-			aziendaDaSplittare = (row.NumeroIntervento).Split('/');
+			string[] annoNumero;
+			annoNumero = (row.NumeroIntervento).Split('/');
 
 			object[] dataValues = new object[12] {
 												row.DescrBeneficiario,
-												aziendaDaSplittare[0],
-												aziendaDaSplittare[1],
+												annoNumero[0],
+												annoNumero[1],
 												row.TitoloIntervento,
 												row.TipoIntervento,
 												row.descQualificaIntervento,
@@ -537,7 +536,7 @@ namespace AldaNix.FLFED {
 			}
 			foreach( ProvvedimentoInterventi p in vet )
 			{
-				DSFLFED.ProvvedimentoInterventiRow row = ((DSFLFED.ProvvedimentoInterventiRow)dsFLFED.ProvvedimentoInterventi.NewProvvedimentoInterventiRow());
+				DSFLFED.ProvvedimentoInterventiRow row = dsFLFED.ProvvedimentoInterventi.NewProvvedimentoInterventiRow();
 				CaricaRow( row, p );
 				dsFLFED.ProvvedimentoInterventi.AddProvvedimentoInterventiRow( row );
 			}

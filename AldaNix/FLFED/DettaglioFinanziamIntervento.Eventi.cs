@@ -40,15 +40,15 @@ namespace AldaNix.FLFED
 			switch(buttonTag)
 			{
 				case "DETTAGLIO":
-					GestioneDettagli(((Control)TabControlDati.SelectedTabPage).Tag as string);
+					GestioneDettagli(TabControlDati.SelectedTabPage.Tag as string);
 					break;
 
 				case "AGGIUNGI":
-					GestioneInserimento(((Control)TabControlDati.SelectedTabPage).Tag as string);
+					GestioneInserimento(TabControlDati.SelectedTabPage.Tag as string);
 					break;
 
                 case "RIMUOVI":
-					GestioneRimozione(((Control)TabControlDati.SelectedTabPage).Tag as string);
+					GestioneRimozione(TabControlDati.SelectedTabPage.Tag as string);
                     break;
 
                 case "LOCKFINANZ":
@@ -145,8 +145,7 @@ namespace AldaNix.FLFED
 			if(colPagatoSuIntervento.SummaryItem.SummaryValue == null)
 				return;
 			
-			double totImportoSuIntervento = Convert.ToDouble(colPagatoSuIntervento.SummaryItem.SummaryValue);
-			txtTotaleMan.Value = totImportoSuIntervento;
+			txtTotaleMan.Value = Convert.ToDouble(colPagatoSuIntervento.SummaryItem.SummaryValue);
 		}
 
 		private void txtTotaleMan_ValueChanged(object sender, EventArgs e)

@@ -126,7 +126,7 @@ namespace AldaNix.FLFED
 		}
 
 		#region eventi form
-		private void ElencoLiquidazioni_Load(object sender, System.EventArgs e)
+		private void ElencoImpegni_Load(object sender, System.EventArgs e)
         {
 			initData();
         }
@@ -207,7 +207,7 @@ namespace AldaNix.FLFED
 		#endregion
 		
 		#region eventi griglie
-		private void gridLiquidazioni_DoubleClick(object sender, System.EventArgs e)
+		private void gridImpegni_DoubleClick(object sender, System.EventArgs e)
 		{
 			doDettaglio();
 		}
@@ -451,7 +451,7 @@ namespace AldaNix.FLFED
             this.gridImpegni.TabIndex = 2;
             this.gridImpegni.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewImpegni});
-            this.gridImpegni.DoubleClick += new System.EventHandler(this.gridLiquidazioni_DoubleClick);
+            this.gridImpegni.DoubleClick += new System.EventHandler(this.gridImpegni_DoubleClick);
             // 
             // dsFLFED
             // 
@@ -1292,7 +1292,7 @@ namespace AldaNix.FLFED
             this.Name = "ElencoImpegni";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Impegni";
-            this.Load += new System.EventHandler(this.ElencoLiquidazioni_Load);
+            this.Load += new System.EventHandler(this.ElencoImpegni_Load);
             this.gbxElenco.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridImpegni)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsFLFED)).EndInit();

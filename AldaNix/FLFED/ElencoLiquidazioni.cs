@@ -1514,9 +1514,9 @@ namespace AldaNix.FLFED
 
 				if(this.cmbEsercizio.SelectedIndex > 0)
 				{
-					AldaNix.JavaStub.ServicesStub.ServicesStubList.IElement etr = (AldaNix.JavaStub.ServicesStub.ServicesStubList.IElement)this.cmbEsercizio.SelectedItem;
+					AldaNix.JavaStub.ServicesStub.ServicesStubList.IElement esercizio = (AldaNix.JavaStub.ServicesStub.ServicesStubList.IElement)this.cmbEsercizio.SelectedItem;
 					sqlSelect = sqlSelect + " AND SP.ANNO_ESERCIZIO = ?";
-					parametri.AddWithValue("ANNO_ESERCIZIO", etr.Code);
+					parametri.AddWithValue("ANNO_ESERCIZIO", esercizio.Code);
 				}
 
 				if(txtAnnoImpegno.Text.Trim().Length > 0)
@@ -1547,9 +1547,9 @@ namespace AldaNix.FLFED
 			{
 				this.Cursor = Cursors.WaitCursor;
 
-				DSFLFED.ImpegnoLiquidazioniRow rByKey = ( DSFLFED.ImpegnoLiquidazioniRow )this.gridViewLiquidazioni.GetDataRow( this.gridViewLiquidazioni.FocusedRowHandle );
+				DSFLFED.ImpegnoLiquidazioniRow rigaLiquidazione = ( DSFLFED.ImpegnoLiquidazioniRow )this.gridViewLiquidazioni.GetDataRow( this.gridViewLiquidazioni.FocusedRowHandle );
 
-				DettaglioLiquidazione frmDett = new DettaglioLiquidazione( ref rByKey );
+				DettaglioLiquidazione frmDett = new DettaglioLiquidazione( ref rigaLiquidazione );
 
 				this.Cursor = Cursors.Default;
 				

@@ -781,23 +781,23 @@ namespace AldaNix.FLFED
 				return;
 			}
 			
-			string [] cap_spesa  = new string[dsFLFEDe.EDISAN_T_CAP_SPESA.Rows.Count + 1];
-			string [] cap_entrata = new string[dsFLFEDu.EDISAN_T_CAP_SPESA.Rows.Count + 1];
+			string [] capitoliEntrata  = new string[dsFLFEDe.EDISAN_T_CAP_SPESA.Rows.Count + 1];
+			string [] capitoliSpesa = new string[dsFLFEDu.EDISAN_T_CAP_SPESA.Rows.Count + 1];
 
-			for(int i=1;i<cap_spesa.Length;i++)
+			for(int i=1;i<capitoliEntrata.Length;i++)
 			{
 				DSImpegni.EDISAN_T_CAP_SPESARow row = (DSImpegni.EDISAN_T_CAP_SPESARow)dsFLFEDe.EDISAN_T_CAP_SPESA.Rows[i-1];
-				cap_spesa[i] = row.NRO_CAPITOLO.ToString();
+				capitoliEntrata[i] = row.NRO_CAPITOLO.ToString();
 
 			}
 
-			for(int i=1;i<cap_entrata.Length;i++)
+			for(int i=1;i<capitoliSpesa.Length;i++)
 			{
 				DSImpegni.EDISAN_T_CAP_SPESARow row = (DSImpegni.EDISAN_T_CAP_SPESARow)dsFLFEDu.EDISAN_T_CAP_SPESA.Rows[i-1];
-				cap_entrata[i] = row.NRO_CAPITOLO.ToString();
+				capitoliSpesa[i] = row.NRO_CAPITOLO.ToString();
 			}
 			
-			AldaNix.Data.DataCache.Connetor.GestCapitoliAssegnazioni("UPD", this.ID_assegnazione, cap_spesa, cap_entrata);
+			AldaNix.Data.DataCache.Connetor.GestCapitoliAssegnazioni("UPD", this.ID_assegnazione, capitoliEntrata, capitoliSpesa);
 		
 		}
 

@@ -506,7 +506,7 @@ namespace AldaNix.FLFED
             this.dsInterrogazioni.CapitoliSpesa.Clear();
             this.dsInterrogazioni.EDISAN_D_BENEFICIARIO.Clear();
 
-            RowInterrogazione = (DSInterrogazioni.EDISAN_T_INTERROGAZIONIRow)dsInterrogazioni.EDISAN_T_INTERROGAZIONI.FindByID_INTERROGAZIONE((decimal)cmbTipoInterrogazione.SelectedValue);
+            RowInterrogazione = dsInterrogazioni.EDISAN_T_INTERROGAZIONI.FindByID_INTERROGAZIONE((decimal)cmbTipoInterrogazione.SelectedValue);
 
             cmbTipoFin.Enabled = RowInterrogazione.TIPOFIN.Equals("S");
             lblTipoFin.Enabled = cmbTipoFin.Enabled;

@@ -549,12 +549,12 @@ namespace AldaNix.FLFED
         private string getDesStruttura(string pCodAzienda, string pCodHsp11, string pCodBis)
         {
             Struttura[] listaStrutture = DataCache.Connetor.ElencoStrutture(pCodAzienda);
-            foreach (Struttura id in listaStrutture)
+            foreach (Struttura struttura in listaStrutture)
             {
-                if (id.CodFIM == pCodHsp11 &&
-                    id.SubCod == pCodBis)
+                if (struttura.CodFIM == pCodHsp11 &&
+                    struttura.SubCod == pCodBis)
                 {
-                    return id.Denominazione;
+                    return struttura.Denominazione;
                 }
             }
             return string.Empty;
@@ -624,7 +624,7 @@ namespace AldaNix.FLFED
             string tipo = Utility.getStubListDescr(DataCache.ModalitaFinanziamento,
                 data.TipoFinanziamento);
             string tipo2;
-            if (data.TipoFinanziamento.Equals(QUALIFICA_ANNULLATO))
+            if (data.TipoFinanziamento.Equals(GestioneFinanziamenti.CODICE_ALTRO))
             {
                 tipo2 = Utility.lookupStubList(DataCache.AltroModalitaFinanziamento,
                     data.TipoFinAltro);
@@ -635,9 +635,9 @@ namespace AldaNix.FLFED
             string filone = "";
             string assegn = "";
 
-            if (data.TipoFinanziamento.Equals("00006")
+            if (data.TipoFinanziamento.Equals(GestioneFinanziamenti.CODICE_CONTO_REGIONALE)
                 ||
-                data.TipoFinanziamento.Equals("00005"))
+                data.TipoFinanziamento.Equals(GestioneFinanziamenti.CODICE_CONTO_STATALE))
             {
                 try
                 {
@@ -1259,12 +1259,12 @@ namespace AldaNix.FLFED
         private Struttura getStruttura(string pCodAzienda, string pCodHsp11, string pCodBis)
         {
             Struttura[] listaStrutture = DataCache.Connetor.ElencoStrutture(pCodAzienda);
-            foreach (Struttura id in listaStrutture)
+            foreach (Struttura struttura in listaStrutture)
             {
-                if (id.CodFIM == pCodHsp11 &&
-                    id.SubCod == pCodBis)
+                if (struttura.CodFIM == pCodHsp11 &&
+                    struttura.SubCod == pCodBis)
                 {
-                    return id;
+                    return struttura;
                 }
             }
             return null;

@@ -178,28 +178,28 @@ namespace AldaNix.FLFED {
                     this.dsInterventi.Interventi.AddInterventiRow(newRow);
 
                     foreach (ClsFinanziamenti finanziamento in intervento.Fl_clsFinanziamenti) {
-                        DSInterventi.DettaglioFinanziamentoRow newRow1 = dsInterventi.DettaglioFinanziamento.NewDettaglioFinanziamentoRow();
-                        newRow1.classificazioneFinanziamento = finanziamento.Fl_classificazioneFinanziamento ?? string.Empty;
-                        newRow1.dataProvvedimento = finanziamento.Fl_dataProvvedimento ?? string.Empty;
-                        newRow1.descrizioneProvvedimentoAssegnazione = finanziamento.Fl_descrizioneProvvedimentoAssegnazione ?? string.Empty;
-                        newRow1.economiaBilancio = 0;
-                        newRow1.economiaProgetto = 0;
-                        newRow1.enteProvenienza = finanziamento.Fl_enteprovenienza ?? string.Empty;
-                        newRow1.idFinanziamento = finanziamento.Fl_idFinanziamento;
-                        newRow1.idIntervento = intervento.Fl_identificativoIntervento;
-                        newRow1.idProvvedimentoAssegnazione = finanziamento.Fl_idProvvedimentoAssegnazione;
-                        newRow1.importo = finanziamento.Fl_importo;
-                        newRow1.importoAssgnazione = finanziamento.Fl_importoAssegnazione;
-                        newRow1.noteAssegnazione = finanziamento.Fl_noteAssegnazione ?? string.Empty;
-                        newRow1.numeroProvvedimento = finanziamento.NumeroProvvedimento ?? string.Empty;
-                        newRow1.stato = string.Empty;
-                        newRow1.tipoFondi = Utility.getStubListDescr(DataCache.TipoFondi, finanziamento.Fl_tipoFondi);
-                        newRow1.tipologiaFinanziamento = finanziamento.Fl_tipologiaFinanziamento ?? string.Empty;
-                        newRow1.tipoProvvedimento = finanziamento.TipoProvvedimento ?? string.Empty;
-                        newRow1.totImpegnato = 0;
-                        newRow1.totLiquidato = 0;
-                        newRow1.totPagato = 0;
-                        this.dsInterventi.DettaglioFinanziamento.AddDettaglioFinanziamentoRow(newRow1);
+                        DSInterventi.DettaglioFinanziamentoRow rigaFinanziamento = dsInterventi.DettaglioFinanziamento.NewDettaglioFinanziamentoRow();
+                        rigaFinanziamento.classificazioneFinanziamento = finanziamento.Fl_classificazioneFinanziamento ?? string.Empty;
+                        rigaFinanziamento.dataProvvedimento = finanziamento.Fl_dataProvvedimento ?? string.Empty;
+                        rigaFinanziamento.descrizioneProvvedimentoAssegnazione = finanziamento.Fl_descrizioneProvvedimentoAssegnazione ?? string.Empty;
+                        rigaFinanziamento.economiaBilancio = 0;
+                        rigaFinanziamento.economiaProgetto = 0;
+                        rigaFinanziamento.enteProvenienza = finanziamento.Fl_enteprovenienza ?? string.Empty;
+                        rigaFinanziamento.idFinanziamento = finanziamento.Fl_idFinanziamento;
+                        rigaFinanziamento.idIntervento = intervento.Fl_identificativoIntervento;
+                        rigaFinanziamento.idProvvedimentoAssegnazione = finanziamento.Fl_idProvvedimentoAssegnazione;
+                        rigaFinanziamento.importo = finanziamento.Fl_importo;
+                        rigaFinanziamento.importoAssgnazione = finanziamento.Fl_importoAssegnazione;
+                        rigaFinanziamento.noteAssegnazione = finanziamento.Fl_noteAssegnazione ?? string.Empty;
+                        rigaFinanziamento.numeroProvvedimento = finanziamento.NumeroProvvedimento ?? string.Empty;
+                        rigaFinanziamento.stato = string.Empty;
+                        rigaFinanziamento.tipoFondi = Utility.getStubListDescr(DataCache.TipoFondi, finanziamento.Fl_tipoFondi);
+                        rigaFinanziamento.tipologiaFinanziamento = finanziamento.Fl_tipologiaFinanziamento ?? string.Empty;
+                        rigaFinanziamento.tipoProvvedimento = finanziamento.TipoProvvedimento ?? string.Empty;
+                        rigaFinanziamento.totImpegnato = 0;
+                        rigaFinanziamento.totLiquidato = 0;
+                        rigaFinanziamento.totPagato = 0;
+                        this.dsInterventi.DettaglioFinanziamento.AddDettaglioFinanziamentoRow(rigaFinanziamento);
                     }
                 }
                 gridViewFinanziamenti.BestFitColumns();

@@ -95,8 +95,8 @@ namespace AldaNix.FLFED.SelectionForms
 			try
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				sb.Append(String.Format("TipoFondi = '{0}' ",Convert.ToString(rowPadre.TipoFondi).Replace("'", "''")));
-				sb.Append(String.Format("AND ClassificazioneFin = '{0}' ",Convert.ToString(rowPadre.ClassificazioneFin).Replace("'", "''")));
+				sb.Append(String.Format("TipoFondi = '{0}' ",rowPadre.TipoFondi.Replace("'", "''")));
+				sb.Append(String.Format("AND ClassificazioneFin = '{0}' ",rowPadre.ClassificazioneFin.Replace("'", "''")));
 				sb.Append(String.Format("AND Tipologia = {0}",rowPadre.Tipologia.ToString()));
 				
 				DSFLFED.AssegnazioniRow[] rows = (DSFLFED.AssegnazioniRow[])tblAssegnazioni.Select(sb.ToString());
@@ -150,8 +150,7 @@ namespace AldaNix.FLFED.SelectionForms
 		{
 			if (gridViewProvvedimenti.FocusedRowHandle > -1)
 			{
-				DSFLFED.AssegnazioniRow rowFocused = (DSFLFED.AssegnazioniRow)gridViewProvvedimenti.GetDataRow(gridViewProvvedimenti.FocusedRowHandle);
-				rowPadre = rowFocused;
+				rowPadre = (DSFLFED.AssegnazioniRow)gridViewProvvedimenti.GetDataRow(gridViewProvvedimenti.FocusedRowHandle);
 			}
 		}
 		#endregion
