@@ -118,13 +118,16 @@ namespace AldaNix.Tests
 				guardia.Tick += delegate
 				{
 					Form avviso = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f.GetType().Name == "MessageBoxForm" || f is frmErrorDialog));
-					if (avviso is frmErrorDialog && avviso == visto)
+					if (avviso != null && avviso == visto)
 					{
-						inatteso = ((frmErrorDialog)avviso).Message;
-						avviso.Close();
+						if (avviso is frmErrorDialog)
+						{
+							inatteso = ((frmErrorDialog)avviso).Message;
+							avviso.Close();
+						}
+						else
+							inatteso = Rispondi(avviso, null);
 					}
-					else if (avviso != null && avviso == visto)
-						inatteso = Rispondi(avviso, null);
 					visto = avviso;
 				};
 				guardia.Start();
