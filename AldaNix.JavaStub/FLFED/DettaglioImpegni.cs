@@ -51,8 +51,7 @@ namespace AldaNix.JavaStub.FLFED
 				for (int i = 0; i < interopObjectArray.Length; i++)
 				{
 					PD_EDISAN.FLFEDDettImpegniVB item = (PD_EDISAN.FLFEDDettImpegniVB) interopObjectArray.GetValue(i);
-					DettaglioImpegniVB dettImpegni = new DettaglioImpegniVB();
-					dettImpegni.Fl_accantonamento= item.fl_accantonamento.value;
+					DettaglioImpegniVB dettImpegni = new DettaglioImpegniVB(item);
 					dettImpegniArray.SetValue(dettImpegni, i);
 				}
 				return dettImpegniArray;
