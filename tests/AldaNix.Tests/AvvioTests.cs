@@ -194,7 +194,7 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 		}
 
 		// Esegue avvio con un xdg-open finto primo nel PATH, che sta per il programma del desktop e scrive in un file
-		// l'indirizzo che riceve; restituisce quell'indirizzo, null se xdg-open non è stato avviato.
+		// l'indirizzo che riceve (per intero: lo scrive a parte e poi lo rinomina); restituisce quell'indirizzo, null se xdg-open non è stato avviato.
 		private static string IndirizzoAperto(Action avvio)
 		{
 			string cartella = Path.Combine(Path.GetTempPath(), "AldaNix_xdg-open");
@@ -202,7 +202,7 @@ INSERT INTO edisan_r_impegni_interventi (id_finanziamento, anno_impegno, nro_imp
 			string script = Path.Combine(cartella, "xdg-open");
 			Directory.CreateDirectory(cartella);
 			File.Delete(ricevuto);
-			File.WriteAllText(script, "#!/bin/sh\nprintf '%s' \"$1\" > '" + ricevuto + "'\n");
+			File.WriteAllText(script, "#!/bin/sh\nprintf '%s' \"$1\" > '" + ricevuto + ".tmp' && mv '" + ricevuto + ".tmp' '" + ricevuto + "'\n");
 			Process.Start(new ProcessStartInfo("chmod", "+x \"" + script + "\"") { UseShellExecute = false }).WaitForExit();
 			string path = Environment.GetEnvironmentVariable("PATH");
 			Environment.SetEnvironmentVariable("PATH", cartella + Path.PathSeparator + path);
